@@ -1,0 +1,70 @@
+using System.Linq;
+using System.Windows.Forms;
+
+using Lib5GUI;
+
+using LANRITRA.Data;
+
+namespace LANRITRA.DlgDbCfgDecoder
+{
+  public partial class DlgEditDecoderPgFxEffects2 : xDialogPage
+  {
+    public delegateDecoderConfig EventCfgWrite08;
+
+    private ZSysDataTypeLoco tLoco = null;
+
+    private ZSysDataBase.enumLocoMemory eMemory = ZSysDataBase.enumLocoMemory.DataBase;
+
+
+    public DlgEditDecoderPgFxEffects2 (MainForm _dlgMain)
+    {
+      InitializeComponent ();
+      xImgPageActiv=Properties.Resources.DecoderEffects_White;
+      xImgPageHidden=Properties.Resources.DecoderEffects_White;
+      xFrmMaster=_dlgMain;
+      // The control exists only after InitializeComponent.
+      ctrlSmokeFan.AssignToolTips ();
+    }
+
+    /// <summary>
+    ///   Display data from the indicated memory of the decoder.
+    /// </summary>
+    ///
+    public void xMemorySet (ZSysDataBase.enumLocoMemory _eMemory)
+    {
+      // Kept in the field; of the three controls, only the cab light follows the selected memory.
+      eMemory=_eMemory;
+      ctrlDecoderCabLight.xMemorySelect (eMemory);
+    }
+
+    /// <summary>
+    ///   Config and active Let this page display informations about the
+    ///   given decoder.
+    /// </summary>
+    ///
+    public void xLocoSet (ZSysDataTypeLoco _tLoco)
+    {
+      // _tLoco must not be null, as its decoder is read next.
+      tLoco=_tLoco;
+
+      ctrlDecoderCabLight.xDecoderSet (tLoco.tDecoder);
+    }
+
+    /// <summary>
+    ///   Config and active Let this page display informations about the
+    ///   given decoder.
+    /// </summary>
+    ///
+    public void xCfgSet (ZSysDataTypeDecoderConfig _tCfg)
+    {
+      ctrlDecoderCabLight.xCfgSet (_tCfg);
+    }
+
+    private void CtrlEventCfgWrite08 (uint _u32Num, ushort _u16Val)
+    {
+      // Skipped while no handler is assigned; the value argument is not passed on.
+      if (EventCfgWrite08!=null)
+        EventCfgWrite08 (_u32Num);
+    }
+  }
+}

@@ -1,0 +1,56 @@
+using LibZSA2DecoderControl.Base;
+using Lib5GUI;
+using LibZSA2GUI;
+using Lib5Util;
+using LANRITRA.Data;
+using LANRITRA.Interface;
+
+namespace LANRITRA.LibZSA2DecoderControl
+{
+    public partial class CtrlSoundMuteIncDec : xCtrlBaseDecoder
+    {
+        private xGroupBox grpMuteIncDec;
+        private xEditUpDn fldCfg381;
+        /// <summary>
+        /// The designer limits this slider to 0–255, in steps of 1 (large step 5), starting at 30.
+        /// </summary>
+        private ColorSlider sldCfg381;
+        private xLabel lblCfg356;
+        private xDropDownTrackFmt fldCfg356;
+        private xLabel lblCfg397;
+        private xDropDownTrackFmt fldCfg397;
+        private xLabel lblCfg396;
+        private xDropDownTrackFmt fldCfg396;
+        private xLabel lblCfg345;
+        private xDropDownTrackFmt fldCfg345;
+        private xLabel lblCfg346_0_1;
+
+        public CtrlSoundMuteIncDec()
+        {
+            InitializeComponent();
+            // The dropdowns exist only after InitializeComponent, so they must be filled after it.
+            xFillDropDownFx(fldCfg345);
+            xFillDropDownFx(fldCfg396);
+            xFillDropDownFx(fldCfg397);
+            xFillDropDownFx(fldCfg356);
+            AssignToolTips();
+        }
+
+        public override void xMemorySelect(ZSysDataBase.enumLocoMemory _eMemory)
+        {
+            base.xMemorySelect(eMemory);
+            if (tDecoder == null) return;
+
+        }
+
+        public void xDecoderSet(clsZSysAppDataDecoder _tDecoder)
+        {
+            // Stored before the null check, so passing null clears the previous decoder instead of
+            // keeping it.
+            tDecoder = _tDecoder;
+            if (tDecoder == null) return;
+
+        }
+
+    }
+}

@@ -1,0 +1,112 @@
+using System;
+using System.Collections.Generic;
+using System.Net;                       // FTP
+using System.Xml;                       // get List on FTP
+using LANRITRA.Data;
+using Lib5XML;
+
+namespace LANRITRA.Util;
+
+/// <summary>
+/// Fetches the update list over FTP into lstFiles and uploads program packages. Every FTP call here
+/// blocks until the transfer ends, and a failed transfer throws WebException, which nothing here
+/// catches.
+/// </summary>
+public class ZSysAppUtilFTP
+{
+    /// <summary>
+    /// Never cleared in this class, so each UpDateInfoLoad call appends to the entries already
+    /// loaded.
+    /// </summary>
+    public List<ZSysAppUtilFtpUpdFile> lstFiles = new();
+    public ZSysAppUtilFTP()
+    {
+    }
+
+    public void CheckUpdate()
+    {
+        string      strFtpLink = "ftp://updates.example/SystemDaten/ZsUpd-Info.zsx";
+
+        using (var clUpd = new WebClient())
+        {
+            clUpd.Credentials = new NetworkCredential("<ftp-user>", "<ftp-password>");
+
+            // The whole file is held in memory before the local copy is written.
+            Byte[] tByte = (clUpd.DownloadData(strFtpLink));
+            using (System.IO.FileStream dst = System.IO.File.Create("D:\\LANRITRA.Data\\FTP.Mirror\\Upd01.zsx"))
+            {
+                dst.Write(tByte, 0, tByte.Length);
+                dst.Close();
+            }
+
+            XmlDocument xmlDoc = new XmlDocument();
+            // ASCII decoding turns every byte above 0x7F into '?' before the XML is parsed.
+            xmlDoc.LoadXml(System.Text.Encoding.ASCII.GetString(tByte));
+        }
+    }
+
+    public void UpDateInfoLoad()
+    {
+        string strUser;
+        string strPass;
+        string strLink;
+        LANRITRA.Data.clsZSysAppDataGlobal.gConfig.FtpAccessGet(out strUser, out strPass, out strLink);
+
+        ZsxTypeHeader tRead = new();
+        string ftpPath = "ftp://updates.example/SystemDaten/ZsUpd-Info.zsx";
+        using (var webClient = new WebClient()) 
+        {
+            webClient.Credentials = new NetworkCredential(strUser, strPass);
+            byte[] downloadedData = webClient.DownloadData(ftpPath); // Blocking download method
+            string xmlContent = System.Text.Encoding.ASCII.GetString(downloadedData);
+            XmlDocument _ndSource = new XmlDocument();
+            _ndSource.LoadXml(xmlContent);
+            XmlNode ndRead = tRead.Load(_ndSource, LANRITRA.Data.clsZSysAppDataGlobal.gsRootNode );
+            // Any other header code means the wrong file was fetched. It is logged and lstFiles
+            // stays unchanged.
+            if(tRead.strCode != "ZsUpd")
+            {
+                LANRITRA.Data.clsZSysAppDataGlobal.gLog.AppLogWrite("Upd Info is not Upd Info");
+                return;
+            }
+                
+            // Only direct "File" children of the node returned by the header load are taken.
+            XmlNodeList ndFiles = ndRead.SelectNodes("File");
+
+            foreach (XmlNode ndFile in ndFiles)
+            {
+                ZSysAppUtilFtpUpdFile clUpd = new(ndFile);
+                lstFiles.Add(clUpd);
+            }
+
+        }
+    }
+
+    public void UpDateInfoSave()
+    {
+
+    }
+
+    public void UpLoadFile(string _strFile)
+    {
+        string strUser;
+        string strPass;
+        string strLink;
+        LANRITRA.Data.clsZSysAppDataGlobal.gConfig.FtpAccessGet(out strUser, out strPass, out strLink);
+
+        WebClient client = new WebClient();
+        client.Credentials = new NetworkCredential("<ftp-user>", "<ftp-password>");
+
+        client.UploadFile("ftp://updates.example/SystemDaten/ZSA2Prog.zip", _strFile);
+
+        // Reloading appends to lstFiles again, so entries read earlier are still in the list.
+        UpDateInfoLoad();
+        foreach (ZSysAppUtilFtpUpdFile clFile in lstFiles)
+        {
+            if(clFile.strType == "ZSA2Prg")
+            {
+                clFile.strDate = "2025.11.04";
+            }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using Lib5GUI;
+using Lib5Log;
+
+using LANRITRA.Data;
+
+namespace LibZSA2GUI {
+    public class xDropDownTrackFmt : xDropDown {
+        public void xInit () {
+            xAddItem (0, "---");
+            xAddItem (1, "1");
+            xAddItem (4, "4");
+            xAddItem (8, "8");
+            xAddItem (12, "12");
+            xAddItem (28, "28");
+            xAddItem (32, "32");
+
+            // These ids repeat those of "12", "28" and "32" above, so one id maps back to two
+            // captions.
+            xAddItem (12, "40");
+            xAddItem (28, "50");
+            xAddItem (32, "60");
+
+            // Preselects id 28.
+            xRecIdSet (28);
+        }
+    }
+}
