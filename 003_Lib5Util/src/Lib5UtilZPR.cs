@@ -201,11 +201,11 @@ public class Lib5UtilZPR
                     break;
                 case "sample.event2typ": 
                     int.TryParse(sd[1], out iValue);
-                    arSamples[iSampleMax].iEvent1Typ = iValue; 
+                    arSamples[iSampleMax].iEvent2Typ = iValue; 
                     break;
                 case "sample.event2akt": 
                     int.TryParse(sd[1], out iValue);
-                    arSamples[iSampleMax].iEvent1Act = iValue; 
+                    arSamples[iSampleMax].iEvent2Act = iValue; 
                     break;
                  case "diset.nummer":
                     break;
