@@ -71,6 +71,15 @@ namespace Lib5GUI
         /// <summary>
         /// fügt einen neuen Eintrag in das Object ein
         /// </summary>
+        /// <param name="_u32Code">Record Id bei der Datenbankrecord</param>
+        /// <param name="_sName">angezeigter String</param>
+        public void xAddItem(uint _u32Code, string _sName)
+        {
+            xAddItem((int)_u32Code, _sName);
+        }
+        /// <summary>
+        /// fügt einen neuen Eintrag in das Object ein
+        /// </summary>
         /// <param name="_sCode">String-Code des Eintrags</param>
         /// <param name="_sName">angezeigter String</param>
         public void xAddItem(string _sCode, string _sName)

@@ -24,6 +24,15 @@ namespace Lib5GUI
             BitValue = 3,
         };
 
+        /// <summary>
+        /// Symbol frame shown for button state 0 (off) and state 1 (on).
+        /// </summary>
+        public enum enumStateIdx
+        {
+            fxoff = 9,
+            fxon = 10,
+        };
+
         [Category("LibGUI"),
            Description("Aktueller Status")]
         private uint u32State = 0;
@@ -34,7 +43,7 @@ namespace Lib5GUI
 
         [Category("LibGUI"),
             Description("Item Num")]
-        private int iItemNum = 0;
+        private uint u32ItemNum = 0;
 
         [Category("LibGUI"),
             Description("Bit Nummer")]
@@ -51,7 +60,7 @@ namespace Lib5GUI
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public eFieldMode xMode { get => eMode; set { eMode = value; Invalidate(); } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public int xItemNum { get => iItemNum; set { iItemNum = value; Invalidate(); } }
+        public uint xItemNum { get => u32ItemNum; set { u32ItemNum = value; Invalidate(); } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public int xBitNum { get => iBitNum; set { iBitNum = value; Invalidate(); } }
         [Category("LibGUI"),Description("State Max")]
@@ -112,12 +121,16 @@ namespace Lib5GUI
         public void xItemsClear()
         { 
             lstStates.Clear();
-            iItemNum = 0;
+            u32ItemNum = 0;
             Invalidate();
         }
         public void xItemAdd(int _iStateNum, Image _imgState )
         {
             xItemAdd(_iStateNum, _imgState, string.Empty);
+        }
+        public void xItemAdd(uint _u32StateNum, Image _imgState)
+        {
+            xItemAdd((int)_u32StateNum, _imgState, string.Empty);
         }
 
         /// <summary>

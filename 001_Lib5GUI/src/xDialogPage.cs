@@ -14,6 +14,8 @@ namespace Lib5GUI
     /// </summary>
     public class xDialogPage : Form
     {
+        public delegate void delegateDecoderConfig(uint _u32CfgNum);
+
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public bool         xIsVisible            { get; set; }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]

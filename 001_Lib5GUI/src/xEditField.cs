@@ -17,7 +17,10 @@ namespace Lib5GUI
             Double = 3,
             Date = 4,
             IP = 5,
-            Hex = 6
+            Hex = 6,
+            // Names the callers use for the values above.
+            eText = Text, xText = Text, String = Text, ePfadFile = Text,
+            IntegerU = Int, IntU = Int, IntS = Int, Int32S = Int, HexU = Hex
         }
 
         public enum enumTextCase : short
@@ -32,7 +35,11 @@ namespace Lib5GUI
         {
             AsZero = 0,
             AsBlank = 1,
-            AsPoints = 2
+            AsPoints = 2,
+            // Names the callers use for the values above.
+            Show = AsZero, show = AsZero, eShow = AsZero, ShowZero = AsZero, AlwaysShow = AsZero, Yes = AsZero, showZeroAscii = AsZero,
+            NotShow = AsBlank, HideZero = AsBlank, no = AsBlank, eDontShow = AsBlank, eNoZero = AsBlank, eBlank = AsBlank,
+            ausblenden = AsBlank, xShowZeroHide = AsBlank, ENABLED_USED = AsBlank
         }
 
         #region Properties
@@ -360,12 +367,7 @@ namespace Lib5GUI
                 SelectAll();
             }
 
-            // The hint is shown only when both the strip and its panel are assigned.
-            if ((m_SBar != null) && (m_SBarPanel != null))
-            {
-                m_SBarPanel.Text = xStatusText;
-                m_SBar.Refresh();
-            }
+            StatusShow(m_SBar, m_SBarPanel, xStatusText);
         }
 
         protected override void OnLeave(EventArgs e)
@@ -374,25 +376,46 @@ namespace Lib5GUI
             // error shows again only on the next entry or the next xErrorSet(true).
             this.BackColor = xColorBack;
 
-            if ((m_SBar != null) && (m_SBarPanel != null))
-            {
-                m_SBarPanel.Text = "";
-                m_SBar.Refresh();
-            }
+            StatusShow(m_SBar, m_SBarPanel, "");
 
             base.OnLeave(e);
         }
 
         protected override bool ProcessCmdKey(ref Message m, Keys k)
         {
-            // Return is always turned into Tab to move focus, whatever xTabOnReturn holds. The key
-            // is marked as handled so it never reaches the box.
+            // Return is always turned into Tab to move focus, whatever xTabOnReturn holds.
+            if (TabOnReturn(k))
+            {
+                return true;
+            }
+            return base.ProcessCmdKey(ref m, k);
+        }
+
+        /// <summary>
+        /// Shared with xEditUpDn. The hint is shown only when both the strip and its panel are
+        /// assigned; an empty text clears it.
+        /// </summary>
+        internal static void StatusShow(StatusStrip _SBar, ToolStripStatusLabel _SBarPanel, string _sText)
+        {
+            if ((_SBar != null) && (_SBarPanel != null))
+            {
+                _SBarPanel.Text = _sText;
+                _SBar.Refresh();
+            }
+        }
+
+        /// <summary>
+        /// Shared with xEditUpDn. Return is turned into Tab to move focus, and the key is marked as
+        /// handled so it never reaches the box.
+        /// </summary>
+        internal static bool TabOnReturn(Keys k)
+        {
             if (k == Keys.Return)
             {
                 SendKeys.Send("\t");
                 return true;
             }
-            return base.ProcessCmdKey(ref m, k);
+            return false;
         }
 
         protected override void OnKeyPress(KeyPressEventArgs e)

@@ -33,8 +33,8 @@ namespace Lib5GUI
 
         [Category("xLibGUI")]
         [Description("Definiert die Rahmen Farbe")]
-        [DefaultValue(typeof(int), "2")]
-        public int xBorderWidth { get; set; }
+        [DefaultValue(typeof(float), "2")]
+        public float xBorderWidth { get; set; }
 
         [Category("xLibGUI")]
         [Description("Definiert den Rahmen Radius")]
@@ -75,10 +75,11 @@ namespace Lib5GUI
             g.Clear(this.BackColor);
 
             // Berechnung des "Ungen-genauen" Versatz der Rahmenlinien  
-            int xoffset = xBorderWidth % 2 == 0 ? rect.X + (xBorderWidth / 2) : rect.X + 1 + (xBorderWidth / 2);
+            int iBorderWidth = (int)xBorderWidth;
+            int xoffset = iBorderWidth % 2 == 0 ? rect.X + (iBorderWidth / 2) : rect.X + 1 + (iBorderWidth / 2);
             // Odd widths shift one pixel further in: width 2 gives X+1 and Height-1, width 3 gives
             // X+2 and Height-2.
-            int yoffset = xBorderWidth % 2 == 0 ? rect.Height - (xBorderWidth / 2) : rect.Height - 1 - (xBorderWidth / 2);
+            int yoffset = iBorderWidth % 2 == 0 ? rect.Height - (iBorderWidth / 2) : rect.Height - 1 - (iBorderWidth / 2);
 
             // Rahmen mit der gegebenen Dicke zeichnen
             g.DrawRectangle(borderPen, xoffset, rect.Y, rect.Width, yoffset);

@@ -49,7 +49,7 @@ namespace Lib5GUI
             Clear();
             xCollumnAdd(_tColList);
         }
-        public void xCollumnAdd(string _sTag, string _sText, int _iWidth, HorizontalAlignment _eAlignH)
+        public void xCollumnAdd(string _sTag, string _sText, int _iWidth, HorizontalAlignment _eAlignH = HorizontalAlignment.Left)
         {
             ColumnHeader pColumn = new ColumnHeader();
             pColumn.Tag    = _sTag;

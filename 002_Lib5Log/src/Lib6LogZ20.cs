@@ -225,6 +225,8 @@ namespace Lib5Log
         {
             if (bZ20Log == false)
                 return;
+            // One line per message, for example "Tx: Loco LocoSpeed M=1 NId=C000: 03 00 05 04".
+            Z20LogWrite(_eRxTx.ToString() + ": " + tMsg.ToString());
         }
 
     }//      public class Lib6LogZ20

@@ -169,11 +169,11 @@ namespace Lib5Log
             bool bTst = default, bTse = default;
             foreach (System.Xml.XmlNode ndLog in xnLog)
             {
-                Lib5XML.LibXML.AttributeGetString(ndLog, "Type", ref strType);
-                Lib5XML.LibXML.AttributeGetString(ndLog, "File", ref strFile);
-                Lib5XML.LibXML.AttributeGetBoolean(ndLog, "TimeStamp", ref bTst);
-                Lib5XML.LibXML.AttributeGetInt(ndLog, "Items", ref iTmp);
-                Lib5XML.LibXML.AttributeGetBoolean(ndLog, "LogTSE", ref bTse);
+                Lib5XML.LibXML.AttributeGetString(ndLog, "Type", out strType);
+                Lib5XML.LibXML.AttributeGetString(ndLog, "File", out strFile);
+                Lib5XML.LibXML.AttributeGetBoolean(ndLog, "TimeStamp", out bTst);
+                Lib5XML.LibXML.AttributeGetInt(ndLog, "Items", out iTmp);
+                Lib5XML.LibXML.AttributeGetBoolean(ndLog, "LogTSE", out bTse);
                 // This is assigned for every "Log" node, whatever its type, so the LogTSE value of
                 // the last node read is the one kept.
                 bZ20LogTSE = bTse;
@@ -516,6 +516,8 @@ namespace Lib5Log
         {
             if (bZ20Log == false)
                 return;
+            // One line per message, for example "Tx: Loco LocoSpeed M=1 NId=C000: 03 00 05 04".
+            Z20LogWrite(_eRxTx.ToString() + ": " + tMsg.ToString());
         }
     }//      public class LibLogApp
 }

@@ -94,7 +94,7 @@ namespace LANRITRA.DlgZSys900
             fldTemplate.Items.Clear();
             // Id 0 is the fallback entry. The draft entries that follow use the draft name as both
             // id and text.
-            _ = fldTemplate.xAddItem(0, "Unknown");
+            fldTemplate.xAddItem(0, "Unknown");
 
             // The list is filled once at construction, so only drafts present at that moment can
             // be chosen.
@@ -104,7 +104,7 @@ namespace LANRITRA.DlgZSys900
                 // for an output.
                 if (!tPt.bDeleted && tPt.eType == ZSysDataTypeDraft.enumDraftType.Point)
                 {
-                    _ = fldTemplate.xAddItem(tPt.strName, tPt.strName);
+                    fldTemplate.xAddItem(tPt.strName, tPt.strName);
                 }
             }
         }
@@ -215,7 +215,7 @@ namespace LANRITRA.DlgZSys900
                     // The record id is the zero-based index into lstPinOut, while the text counts
                     // from one: with u32MaxTrack 4 the ids are 0..3, shown as "Ausgang 1" to
                     // "Ausgang 4". The handlers rely on id and index matching.
-                    _ = fldSelectPin.xAddItem(u32I, "Ausgang " + (u32I + 1).ToString());
+                    fldSelectPin.xAddItem(u32I, "Ausgang " + (u32I + 1).ToString());
                 }
             }
 
