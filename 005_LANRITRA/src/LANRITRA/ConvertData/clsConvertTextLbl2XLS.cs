@@ -73,10 +73,8 @@ namespace LANRITRA.ConvertData
       _frmMain.ProgressBar.Value    = 0;
 
 
-      // Creates the Excel application through COM by class id and casts it to the Interop
-      // Application, so Excel must be installed.
-      Application xlApp =
-        (Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+      Microsoft.Office.Interop.Excel.Application xlApp =
+        new Microsoft.Office.Interop.Excel.Application();
 
       Workbook xlWorkBook = xlApp.Workbooks.Add(XlWBATemplate.xlWBATWorksheet);
 
@@ -90,9 +88,9 @@ namespace LANRITRA.ConvertData
       int iRow = 4; //stArts with line 4
       foreach (ZSysDataTypeText _tText in _lstLbl)
       {
-        // eAll exports every entry. Any other tag exports only entries with that tag, and skipped
+        // eNone exports every entry. Any other tag exports only entries with that tag, and skipped
         // entries use no row.
-        if ((_eBaseTag != clsZSysDataTextLbl.enumBaseTag.eAll) &&
+        if ((_eBaseTag != clsZSysDataTextLbl.enumBaseTag.eNone) &&
           (_eBaseTag != _tText.eTag0)) continue;
 
         _frmMain.UpdateSBarInfo1(_tText.strNameSys[0]);
@@ -338,8 +336,8 @@ namespace LANRITRA.ConvertData
       //============================================
       int[] _iColImportIdx = new int[strColNames.Length];
       //============================================
-      Application xlApp =
-        (Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+      Microsoft.Office.Interop.Excel.Application xlApp =
+        new Microsoft.Office.Interop.Excel.Application();
 
       Workbook xlWorkBook = xlApp.Workbooks.Open(_strPathFile,
         Type.Missing, Type.Missing, Type.Missing, Type.Missing,

@@ -101,7 +101,7 @@ namespace LANRITRA.Data
             LogZSA2Data.SetPathDirName(clsZSysAppDataGlobal.cPathLogZSA2Data, true);
 
             // Excel Instanz erzeugen
-            Microsoft.Office.Interop.Excel.Application ExcelObj = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(System.Runtime.InteropServices.Marshal.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+            Microsoft.Office.Interop.Excel.Application ExcelObj = new Microsoft.Office.Interop.Excel.Application();
 
             // Arbeitsmappe (Datei) öffnen
             LogZSA2Data.LogWrite("Datei Öffnen: '" + _sPathFile + "'", LogZSA2Data.eLogLevelInfo);
@@ -309,7 +309,7 @@ namespace LANRITRA.Data
 
             if (objModul == null)
             {
-                objModul = new ZSysDataTypeModul(u16NetId, ZSysDataBase.enumType.Device);
+                objModul = new ZSysDataTypeModul(u16NetId, ZSysDataBase.enumType.Modul);
                 clsZSysAppDataGlobal.gZSysData.lstData.Add(objModul);
             }
 
