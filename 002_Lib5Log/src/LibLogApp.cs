@@ -468,6 +468,8 @@ namespace Lib5Log
         {
             if (bZ20Log == false)
                 return;
+            // The link's receiver thread and the UI thread both write here.
+            lock (lstZ20Log)
             try
             {
                 // Unlike the app log, this count only increases while the file is open.

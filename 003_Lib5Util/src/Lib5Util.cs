@@ -103,7 +103,11 @@ namespace Lib5Util
             // Updates
             UpdZs100 = 20,
             UpdZs300,
-            UpdZs900
+            UpdZs900,
+            // Names the program uses for the same contents
+            Image_Loco = LocoImg,
+            Symbol = Design,
+            FileAllZip = Design
         }
 
         public enum enumZSC_Group
@@ -118,6 +122,7 @@ namespace Lib5Util
 
            Image = 4,
            ImageDone = Image + 1000,
+           Image_Close = ImageDone,
 
            LocoDb = 5,
            LocoDbDone,

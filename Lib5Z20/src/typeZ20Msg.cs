@@ -271,7 +271,7 @@ namespace Lib5Z20
     public class typeZ20MsgDataNameX : typeZ20Msg
     {
         public ushort u16DataNId; public string strName;
-        protected override void Decode() { u16DataNId = Rd16(); strName = RdStr(); }
+        protected override void Decode() { u16DataNId = Rd16(); Rd16s(4, 0); strName = RdStr(); }
     }
 
     public class typeZ20MsgDataValueX : typeZ20Msg

@@ -137,6 +137,10 @@ namespace LANRITRA
       TreeInit();
 
       LibNetZ20.objSysRx.EventRxSystemStateAck += EventRxSysState;
+      // The receiver runs on its own thread: the counters in the status bar are set on the UI thread.
+      LibNetZ20.EventRxMsg += tMsg => clsZSysAppDataGlobal.gLog.Z20LogWrite(Lib5Log.LibLogApp.enumLogRxTx.Rx, tMsg);
+      LibNetZ20.EventTxMsg += tMsg => clsZSysAppDataGlobal.gLog.Z20LogWrite(Lib5Log.LibLogApp.enumLogRxTx.Tx, tMsg);
+      LibNetZ20.EventRxMsg += tMsg => BeginInvoke(new Action(() => MsgRx(tMsg)));
       clsZSysAppDataGlobal.gZSysData.EventRxSysPowerChange += EventRxPowerAck;
 
       // This produces a status text such as "Build: <assembly version>, Date: <dtBuild>", with ",
@@ -323,6 +327,13 @@ namespace LANRITRA
 
       TreeInitDbLoco();
       TreeInitDbPanel();
+
+      if (clsZSysAppDataGlobal.gConfig.UserRightGet(clsZSysAppDataConfig.enumUserRight.DbScript))
+      {
+        TreeApp.xPageAdd(dlgScript, (Panel)splitForm.Panel2);
+        iSplitterOpenWidth = MeasureTextPixel(dlgScript.Text, iSplitterOpenWidth);
+      }
+
       TreeInitRailWayControlCenter();
       TreeInitAccessory();
 
@@ -374,6 +385,10 @@ namespace LANRITRA
       if (!clsZSysAppDataGlobal.gConfig.PathFileExist(clsZSysAppDataConfig.enumPathFile.LocoDbZSX))
       {
         clsZSysAppDataGlobal.gLog.AppLogWarning("TreeInitDbLoco: No Loco Db Path");
+        if (clsZSysAppDataGlobal.gConfig.UserRightGet(clsZSysAppDataConfig.enumUserRight.DbLoco))
+        {
+          TreeApp.xPageAdd(dlgInfoNoDb, (Panel)splitForm.Panel2);
+        }
         return;
       }
 
@@ -416,6 +431,8 @@ namespace LANRITRA
       {
         TreeApp.xPageAdd(dlgRRC, (Panel)splitForm.Panel2);
         iSplitterOpenWidth = MeasureTextPixel(dlgRRC.Text, iSplitterOpenWidth);
+        TreeApp.xPageAdd(dlgDataSigBoxItemEdit, (Panel)splitForm.Panel2);
+        iSplitterOpenWidth = MeasureTextPixel(dlgDataSigBoxItemEdit.Text, iSplitterOpenWidth);
       }
     }
 
@@ -445,6 +462,12 @@ namespace LANRITRA
         TreeApp.xPageAdd(dlgZxController, oNode, (Panel)splitForm.Panel2);
         TreeApp.xPageAdd(dlgZxCtrlServo, oNode, (Panel)splitForm.Panel2);
         TreeApp.xPageAdd(dlgZxCtrlLamp, oNode, (Panel)splitForm.Panel2);
+      }
+
+      if (clsZSysAppDataGlobal.gConfig.UserRightGet(clsZSysAppDataConfig.enumUserRight.BlockInfo))
+      {
+        TreeApp.xPageAdd(dlgZSxBlockInfo, oNode, (Panel)splitForm.Panel2);
+        iSplitterOpenWidth = MeasureTextPixel(dlgZSxBlockInfo.Text, iSplitterOpenWidth);
       }
 
     }
@@ -519,6 +542,7 @@ namespace LANRITRA
       if (clsZSysAppDataGlobal.gConfig.UserRightGet(clsZSysAppDataConfig.enumUserRight.DbgZ20Log))
       {
         TreeApp.xPageAdd(dlgDbgZ20, oCntSel, (Panel)splitForm.Panel2);
+        TreeApp.xPageAdd(dlgLog, oCntSel, (Panel)splitForm.Panel2);
       }
 
       if (clsZSysAppDataGlobal.gConfig.UserRightGet(clsZSysAppDataConfig.enumUserRight.DbgBiDiAD))

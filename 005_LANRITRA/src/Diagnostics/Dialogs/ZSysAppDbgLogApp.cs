@@ -68,11 +68,11 @@ namespace Diagnostics.Dialogs
                         // Other log types keep the grid's default colours.
                         switch (LogItem.eType)
                         {
-                            case clsLogItem.enumLogType.lsMessage:
+                            case clsLogItem.enumLogType.Info:
                                 gridLogRow.SubItems[(int)eColAppLog.LogInfo].ForeColor = Color.FromArgb(248, 252, 5);
                                 gridLogRow.SubItems[(int)eColAppLog.LogInfo].BackColor = Color.FromArgb(64, 64, 64);
                                 break;
-                            case clsLogItem.enumLogType.lsError:
+                            case clsLogItem.enumLogType.Error:
                                 gridLogRow.SubItems[(int)eColAppLog.LogInfo].ForeColor = Color.White;
                                 gridLogRow.SubItems[(int)eColAppLog.LogInfo].BackColor = Color.DarkRed;
                                 break;

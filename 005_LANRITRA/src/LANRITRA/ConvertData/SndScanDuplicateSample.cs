@@ -1,4 +1,5 @@
 using Lib5Z20;
+using u16 = System.UInt16;
 
 namespace LANRITRA.ConvertData
 {

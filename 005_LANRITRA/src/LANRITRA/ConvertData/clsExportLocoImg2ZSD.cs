@@ -188,7 +188,7 @@ public class clsExportLocoImg2ZSD
         {   return;
         }
 
-        LANRITRA.UtilZSC.ZSysAppUtilFile  zUFile = new LANRITRA.UtilZSC.ZSysAppUtilFile();
+        LANRITRA.Util.ZSysAppUtilFile  zUFile = new LANRITRA.Util.ZSysAppUtilFile();
         
         // Resize to full size.
         Bitmap bmpStandard = new Bitmap(_iSizeX, _iSizeY, System.Drawing.Imaging.PixelFormat.Format16bppRgb565);

@@ -4,9 +4,6 @@ using System.IO;
 
 using LANRITRA.Data;
 
-using Lib5Z20.data;
-using Lib5Z20.formats;
-using Lib5Z20.util;
 
 namespace LANRITRA.ConvertData
 {

@@ -2,16 +2,12 @@ using Lib5XML;
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
-using System.Net.Quic;
-using System.Reflection.Metadata;
 using System.Security.AccessControl;
 using System.Xml;
-using LANRITRA.SystemForm;
-using LANRITRA.UserControls;
 using static Lib5Z20.D_6;
 using static System.Net.Mime.MediaTypeNames;
 using static LANRITRA.Data.ZSysDataBase;
-using static LANRITRA.clsZSysAppDataGlobal;
+using static LANRITRA.Data.clsZSysAppDataGlobal;
 
 namespace LANRITRA.Data {
      /// <summary>

@@ -73,6 +73,10 @@ namespace LANRITRA.Data
             StEin3 = 36867, // 0xD003
             StEinGA = 36883, // 0xD013
             R10808 = 37377, // 0xD201
+            /// <summary>R10808 with speed step fields (Zs900CtrlTrack).</summary>
+            R10808HLU = 37378, // 0xD202
+            /// <summary>Module that takes the active configuration like the StEin types.</summary>
+            SCC901 = 36868, // 0xD004
             ZxTrackInfo = 40962,
             ZxL432Servo = 43368,
             ZxCtrlESP32 = 41760, // 0xA320

@@ -39,6 +39,14 @@ namespace LANRITRA.Data
             TurnStraight,
             StraightLeft,
             StraightRight,
+            // Names of DraftCtrlPoint
+            unknown = None,
+            left_right = LeftRight,
+            right_left = RightLeft,
+            straight_turn = StraightTurn,
+            turn_straight = TurnStraight,
+            straight_left = StraightLeft,
+            straight_right = StraightRight,
         }
         public enumPosLogic ePosLogic = enumPosLogic.None;
 

@@ -4,11 +4,10 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Xml;
-using Lib5;
+using static LANRITRA.Data.ZSysDataBase;
 using Lib5Log;
 using Lib5XML;
 using Lib5Z20;
-using Lib5Z20.Replay;
 using LANRITRA.Util;
 using LANRITRA.UtilZSC;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Xml;
 using Lib5Z20;
-using Lib5Z20.Lib5Z20Enums;
+using static Lib5Z20.Lib5Z20Enums;
 using Lib5Util;
 using Lib5XML;
 using System.Collections.Generic;

@@ -11,7 +11,7 @@ namespace LANRITRA.Data
     {
         public List<ZSysDataTypeModulDisplay> lstDisplay { get; set; }
 
-        public ZSysDataTypeModulBlockInfo(ushort _u16NId) : base(_u16NId, enumType.Block)
+        public ZSysDataTypeModulBlockInfo(ushort _u16NId) : base(_u16NId, ZSysDataBase.enumType.ZxTrackInfo)
         {
             lstDisplay = new List<ZSysDataTypeModulDisplay>();
         }

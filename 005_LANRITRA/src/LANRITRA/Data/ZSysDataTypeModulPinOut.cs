@@ -36,6 +36,16 @@ namespace LANRITRA.Data
             RightLeft,
         }
 
+        /// <summary>
+        /// External switch of an output (Zs900CtrlCfgOut08).
+        /// </summary>
+        public enum enumSwitchType : UInt16
+        {
+            NoSwitch,
+            SwitchMinus,
+            SwitchPlus,
+        }
+
         public UInt16 u16Num { get; set; } = 0;
         public string strName { get; set; } = string.Empty;
         public string strSysCode { get; set; } = string.Empty;

@@ -104,7 +104,7 @@ namespace LANRITRA.Data
 
             foreach(ZSysDataTypePanelItem item in lstItems)
             {
-                if((item.eType!= ZSysDataTypePanelItem.enumType.None)
+                if((item.eType!= ZSysDataBase.enumObjType.None)
                     && (item.u32Symbol != 0))
                 {
                     item.SaveZsx(_xDoc, ndNode);

@@ -251,9 +251,10 @@ namespace LANRITRA.Data
                 // Only rows classed "GA" are tracks. Template rows and other rows are skipped.
                 if (strType != "GA") continue;
 
-                objModul = ModulInit(strName);
                 if (sModulNrPrev != strName)
                 {
+                    objModul = ModulInit(strName);
+                    sModulNrPrev = strName;
                     iTrackIdx = 0;
 
                     clsZSysAppDataGlobal.gLog.AppLogWrite("ModulInit: Row=" + iRow.ToString().PadLeft(3, ' ') + ", MODULNR=" + strName + " ==> NId=" + objModul.u16NetId.ToString("X4"));
@@ -313,8 +314,8 @@ namespace LANRITRA.Data
                 clsZSysAppDataGlobal.gZSysData.lstData.Add(objModul);
             }
 
-            // Applies the template named in the current row to all 8 tracks on every call. This
-            // matches u32MaxTrack = 8.
+            // Applies the template named in the module's first row to all 8 tracks. This matches
+            // u32MaxTrack = 8.
             for (UInt16 u16TrackIdx = 0; u16TrackIdx < 8; u16TrackIdx++)
             {
                 ZSysDataTypeDraftTrack objTrackDraft = (ZSysDataTypeDraftTrack)clsZSysAppDataGlobal.gModulDraft.TrackGet(strTemplate);

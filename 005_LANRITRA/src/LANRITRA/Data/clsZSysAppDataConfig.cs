@@ -462,7 +462,7 @@ namespace LANRITRA.Data
         {
           Directory.CreateDirectory(strPath);
         }
-        strPath = Path.Combine(strBasePath, @"ZSA2App.log");
+        strPath = Path.Combine(strPath, @"ZSA2App.log");
         gConfig.PathFileSet(enumPathFile.LogApp, strPath);
         bSave = true;
       }
@@ -477,7 +477,7 @@ namespace LANRITRA.Data
         {
           Directory.CreateDirectory(strPath);
         }
-        strPath = Path.Combine(strBasePath, @"ZSA2Z20.log");
+        strPath = Path.Combine(strPath, @"ZSA2Z20.log");
         gConfig.PathFileSet(enumPathFile.LogZ20, strPath);
         bSave = true;
       }

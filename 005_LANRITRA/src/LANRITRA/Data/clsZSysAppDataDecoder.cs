@@ -7,6 +7,16 @@ using static Lib5Z20.Lib5Z20Enums;
 
 namespace LANRITRA.Data {
 	/// <summary>
+	/// Write one decoder setting (number, value).
+	/// </summary>
+	public delegate void delegateCfgWrite08(uint _u32CfgNum, ushort _u16CfgVal);
+
+	/// <summary>
+	/// Write one bit of a decoder setting (number, bit value, bit).
+	/// </summary>
+	public delegate void delegateCfgWriteBit(uint _u32CfgNum, ushort _u16Val, int _iBit);
+
+	/// <summary>
 	/// One decoder's numbered settings. Each has a database value (u16ValDb), a read value
 	/// (u16ValRd) and a previous value. Lookups use the first entry with a matching u32Num.
 	/// </summary>
@@ -181,15 +191,14 @@ namespace LANRITRA.Data {
 		if( tCfg == null)
 			return false;
 
-		// Database gives u16ValDb, while Rd, Write and RdOld give u16ValRd. Any other member
-		// leaves 0 but still returns true.
+		// DataBase gives u16ValDb, while the system and decoder memories give u16ValRd.
 		switch (_eMemory) {
-		case enumLocoMemory.Database:
+		case enumLocoMemory.DataBase:
 			u16Val = tCfg.u16ValDb;
 			break;
-		case enumLocoMemory.Rd:
-		case enumLocoMemory.Write:
-		case enumLocoMemory.RdOld:
+		case enumLocoMemory.SysCan:
+		case enumLocoMemory.SysLan:
+		case enumLocoMemory.Decoder:
 			u16Val = tCfg.u16ValRd;
 			break;
 		}

@@ -39,6 +39,16 @@ namespace LANRITRA.Data
 		public static clsZSysDesignRCC gDesignRCC = new clsZSysDesignRCC();
 
 		/// <summary>
+		/// Folder of the application log file.
+		/// </summary>
+		public static string cPathLogZSA2Data => System.IO.Path.GetDirectoryName(gConfig.PathFileGet(clsZSysAppDataConfig.enumPathFile.LogApp));
+
+		/// <summary>
+		/// Index into the name arrays of a text (strNameSys, strNameApp); Sys is the system language.
+		/// </summary>
+		public enum enumLang { Sys = 0 }
+
+		/// <summary>
 		/// Entries are upper case, and List.Contains compares case-sensitively, so an extension
 		/// must be upper-cased before it is looked up.
 		/// </summary>

@@ -4,8 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Xml;
-using LANRITRA.Data.DataTypes;
-using LANRITRA.Draft;
 using static LANRITRA.Data.clsZSysAppDataGlobal;
 
 namespace LANRITRA.Data

@@ -288,9 +288,9 @@ namespace LANRITRA.Data
             sMain = Path.GetDirectoryName(_sPathFile);
             Debug.WriteLine("Symbol Main Path: " + sMain);
             fValid = false;
-            while (cZSC.sr.Peek() > -1)
+            while (cZSC.Reader.Peek() > -1)
             {
-                sLine = cZSC.sr.ReadLine();
+                sLine = cZSC.Reader.ReadLine();
 
                 // A new block resets number, index, name, author and values. Type and file name
                 // are not reset, so a block that omits them takes them over from the block before.
@@ -846,40 +846,40 @@ namespace LANRITRA.Data
                 // first block only.
                 if (tSym.strFilesBMP[0] != string.Empty)
                 {
-                    cZSC.sw.WriteLine("//");
-                    cZSC.sw.WriteLine("//-------------------------------------\t" + tSym.strNameDeS);
-                    cZSC.sw.WriteLine("[Image]");
-                    cZSC.sw.WriteLine("Id=" + tSym.u32Num.ToString() + ".1");
-                    cZSC.sw.WriteLine("Type=" + tSym.eType.ToString());
-                    cZSC.sw.WriteLine("Name=" + tSym.strNameDeS);
-                    cZSC.sw.WriteLine("Autor=" + tSym.strSource);
+                    cZSC.Writer.WriteLine("//");
+                    cZSC.Writer.WriteLine("//-------------------------------------\t" + tSym.strNameDeS);
+                    cZSC.Writer.WriteLine("[Image]");
+                    cZSC.Writer.WriteLine("Id=" + tSym.u32Num.ToString() + ".1");
+                    cZSC.Writer.WriteLine("Type=" + tSym.eType.ToString());
+                    cZSC.Writer.WriteLine("Name=" + tSym.strNameDeS);
+                    cZSC.Writer.WriteLine("Autor=" + tSym.strSource);
                     if (tSym.u32Val1 != 0)
-                        cZSC.sw.WriteLine("Value=1:" + tSym.u32Val1.ToString());
+                        cZSC.Writer.WriteLine("Value=1:" + tSym.u32Val1.ToString());
                     if (tSym.u32Val2 != 0)
-                        cZSC.sw.WriteLine("Value=2:" + tSym.u32Val2.ToString());
+                        cZSC.Writer.WriteLine("Value=2:" + tSym.u32Val2.ToString());
                     if (tSym.u32Val3 != 0)
-                        cZSC.sw.WriteLine("Value=3:" + tSym.u32Val3.ToString());
+                        cZSC.Writer.WriteLine("Value=3:" + tSym.u32Val3.ToString());
                     if (tSym.u32Val4 != 0)
-                        cZSC.sw.WriteLine("Value=4:" + tSym.u32Val4.ToString());
-                    cZSC.sw.WriteLine("File=" + Path.GetFileName(tSym.strFilesBMP[0]));
+                        cZSC.Writer.WriteLine("Value=4:" + tSym.u32Val4.ToString());
+                    cZSC.Writer.WriteLine("File=" + Path.GetFileName(tSym.strFilesBMP[0]));
 
-                    cZSC.sw.WriteLine("[/Image]");
+                    cZSC.Writer.WriteLine("[/Image]");
                     for (int i = 1; i < tSym.strFilesBMP.Length; i++)
                     {
                         if (tSym.strFilesBMP[i] != string.Empty)
                         {
-                            cZSC.sw.WriteLine("//");
-                            cZSC.sw.WriteLine("[Image]");
+                            cZSC.Writer.WriteLine("//");
+                            cZSC.Writer.WriteLine("[Image]");
                             // The index written is slot plus one, for example slot 2 is written as
                             // Id=701.3.
-                            cZSC.sw.WriteLine("Id=" + tSym.u32Num.ToString() + "." + (i + 1).ToString());
-                            cZSC.sw.WriteLine("Type=" + tSym.eType.ToString());
-                            cZSC.sw.WriteLine("Name=" + tSym.strNameDeS);
-                            cZSC.sw.WriteLine("Autor=" + tSym.strSource);
+                            cZSC.Writer.WriteLine("Id=" + tSym.u32Num.ToString() + "." + (i + 1).ToString());
+                            cZSC.Writer.WriteLine("Type=" + tSym.eType.ToString());
+                            cZSC.Writer.WriteLine("Name=" + tSym.strNameDeS);
+                            cZSC.Writer.WriteLine("Autor=" + tSym.strSource);
                             if (tSym.u32Val1 != 0)
-                                cZSC.sw.WriteLine("Value=1:" + tSym.u32Val1.ToString());
-                            cZSC.sw.WriteLine("File=" + Path.GetFileName(tSym.strFilesBMP[i]));
-                            cZSC.sw.WriteLine("[/Image]");
+                                cZSC.Writer.WriteLine("Value=1:" + tSym.u32Val1.ToString());
+                            cZSC.Writer.WriteLine("File=" + Path.GetFileName(tSym.strFilesBMP[i]));
+                            cZSC.Writer.WriteLine("[/Image]");
                         }
                     }
                 }

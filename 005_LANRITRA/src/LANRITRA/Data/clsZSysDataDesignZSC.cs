@@ -48,8 +48,8 @@ namespace LANRITRA.Data {
 			// "[Image]" resets the current block and starts collecting lines. "[/Image]" stops
 			// collecting and adds the block only if Num is nonzero, Idx is positive and a name was
 			// read. Lines outside a block and empty lines are ignored.
-			while (clZSC.sr.Peek () > -1) {
-				strLine = clZSC.sr.ReadLine ();
+			while (clZSC.Reader.Peek () > -1) {
+				strLine = clZSC.Reader.ReadLine ();
 				if (strLine == "[Image]") {
 					tImageZSC.Clear ();
 					bNow = true;

@@ -75,6 +75,7 @@ namespace LANRITRA.Data
             eItem = 17,
             eButton = 18,
             eLine = 19,
+            eFlag = 20,
             Group0 = 32,
             Group1 = 33
         }

@@ -1,6 +1,6 @@
 using Lib5XML;
 using System.Xml;
-using static LANRITRA.ZSysDataBase;
+using static LANRITRA.Data.ZSysDataBase;
 using static LANRITRA.Data.clsZSysAppDataConfig;
 using LANRITRA.Data;
 using Lib5Util;

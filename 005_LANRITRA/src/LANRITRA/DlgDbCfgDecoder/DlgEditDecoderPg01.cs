@@ -80,10 +80,10 @@ public class DlgEditDecoderPg01 : xDialogPage
 		// completely.
 		if (!clsZSysAppDataGlobal.gConfig.bAdminMode)
 		{
-			ctrlCfgBase.xAllowEdit(bAllow: false);
-			ctrlDecoderAddr.xAllowEdit(bAllow: false);
-			ctrlCfgRailCom.xAllowEdit(bAllow: false);
-			ctrlCfg144.xAllowEdit(bAllow: false);
+			ctrlCfgBase.xAllowEdit(false);
+			ctrlDecoderAddr.xAllowEdit(false);
+			ctrlCfgRailCom.xAllowEdit(false);
+			ctrlCfg144.xAllowEdit(false);
 			ctrlCfg112.Enabled = false;
 			ctrlCfgSuSi.Enabled = false;
 			ctrlCfgMan.Enabled = false;

@@ -10,6 +10,18 @@ using LANRITRA.LibZSA2DecoderControl;
 namespace LANRITRA.DlgDbCfgDecoder
 {
     /// <summary>
+    /// Motor control modes offered in fldMotorControl.
+    /// </summary>
+    public enum enumDecoderMotorControl : uint
+    {
+        Normal = 0,
+        Niederohmig,
+        MesslückenAuto,
+        MesslückenFestUndAuto,
+        PRegler
+    }
+
+    /// <summary>
     /// Settings page that hosts the motor, PI and load panels and passes the selected memory area,
     /// the decoder and the decoder configuration on to each of them.
     /// </summary>

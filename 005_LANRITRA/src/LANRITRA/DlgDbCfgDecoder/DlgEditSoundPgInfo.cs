@@ -60,12 +60,12 @@ namespace LANRITRA.DlgDbCfgDecoder {
         }
 
         private void DataShow() {
-            fldProjectPathZPP.xValueSet(tLoco.strSndFiles[(int)ZSndFileType.ZPP]);
-            fldProjectPathZPR.xValueSet(tLoco.strSndFiles[(int)ZSndFileType.ZPR]);
-            fldProjectPathDocu.xValueSet(tLoco.strSndFiles[(int)ZSndFileType.PDF]);
-            fldDocuXLS.xValueSet(tLoco.strSndFiles[(int)ZSndFileType.XLS]);
-            fldProjectPathImage1.xValueSet(tLoco.strSndFiles[(int)ZSndFileType.IMAGE1]);
-            fldProjectPathImage2.xValueSet(tLoco.strSndFiles[(int)ZSndFileType.IMAGE2]);
+            fldProjectPathZPP.xValueSet(tLoco.strSndFiles[(int)ZSysDataTypeLoco.enumSoundFiles.ZPP]);
+            fldProjectPathZPR.xValueSet(tLoco.strSndFiles[(int)ZSysDataTypeLoco.enumSoundFiles.ZPR]);
+            fldProjectPathDocu.xValueSet(tLoco.strSndFiles[(int)ZSysDataTypeLoco.enumSoundFiles.PDF]);
+            fldDocuXLS.xValueSet(tLoco.strSndFiles[(int)ZSysDataTypeLoco.enumSoundFiles.XLS]);
+            fldProjectPathImage1.xValueSet(tLoco.strSndFiles[(int)ZSysDataTypeLoco.enumSoundFiles.Img1]);
+            fldProjectPathImage2.xValueSet(tLoco.strSndFiles[(int)ZSysDataTypeLoco.enumSoundFiles.Img2]);
 
             // Author, vendor, build, template, MD5 and last import are always blanked here. Only
             // the paths, project code and order code come from the vehicle.
@@ -127,40 +127,40 @@ namespace LANRITRA.DlgDbCfgDecoder {
             // project number.
             switch (System.IO.Path.GetExtension(_strFileName).ToLower()) {
                 case ".zpr":
-                    tLoco.strSndFiles[(int)ZSndFileType.ZPR] = _strFileName;
+                    tLoco.strSndFiles[(int)ZSysDataTypeLoco.enumSoundFiles.ZPR] = _strFileName;
                     // A .zpp with the same base name is filled in only while the ZPP slot is empty
                     // and the file exists, so an earlier choice is never overwritten.
-                    if (tLoco.strSndFiles[(int)ZSndFileType.ZPP] == string.Empty) {
+                    if (tLoco.strSndFiles[(int)ZSysDataTypeLoco.enumSoundFiles.ZPP] == string.Empty) {
                         string strZppTry = tUtilString.FileXtensionChange(_strFileName, ".zpp");
                         if (System.IO.File.Exists(strZppTry)) {
-                            tLoco.strSndFiles[(int)ZSndFileType.ZPP] = strZppTry;
+                            tLoco.strSndFiles[(int)ZSysDataTypeLoco.enumSoundFiles.ZPP] = strZppTry;
                         }
                     }
                     bProjektNum = true;
                     break;
                 case ".zpp":
-                    tLoco.strSndFiles[(int)ZSndFileType.ZPP] = _strFileName;
-                    if (tLoco.strSndFiles[(int)ZSndFileType.ZPR] == string.Empty) {
+                    tLoco.strSndFiles[(int)ZSysDataTypeLoco.enumSoundFiles.ZPP] = _strFileName;
+                    if (tLoco.strSndFiles[(int)ZSysDataTypeLoco.enumSoundFiles.ZPR] == string.Empty) {
                         string strZprTry = tUtilString.FileXtensionChange(_strFileName, ".zpr");
                         if (System.IO.File.Exists(strZprTry)) {
-                            tLoco.strSndFiles[(int)ZSndFileType.ZPR] = strZprTry;
+                            tLoco.strSndFiles[(int)ZSysDataTypeLoco.enumSoundFiles.ZPR] = strZprTry;
                         }
                     }
                     // The documentation PDF follows the same rule: only an empty slot is filled,
                     // and only from an existing file.
-                    if (tLoco.strSndFiles[(int)ZSndFileType.PDF] == string.Empty) {
+                    if (tLoco.strSndFiles[(int)ZSysDataTypeLoco.enumSoundFiles.PDF] == string.Empty) {
                         string strDocuTry = tUtilString.FileXtensionChange(_strFileName, ".pdf");
                         if (System.IO.File.Exists(strDocuTry)) {
-                            tLoco.strSndFiles[(int)ZSndFileType.PDF] = strDocuTry;
+                            tLoco.strSndFiles[(int)ZSysDataTypeLoco.enumSoundFiles.PDF] = strDocuTry;
                         }
                     }
                     bProjektNum = true;
                     break;
                 case ".pdf":
-                    tLoco.strSndFiles[(int)ZSndFileType.PDF] = _strFileName;
+                    tLoco.strSndFiles[(int)ZSysDataTypeLoco.enumSoundFiles.PDF] = _strFileName;
                     break;
                 case ".xls":
-                    tLoco.strSndFiles[(int)ZSndFileType.XLS] = _strFileName;
+                    tLoco.strSndFiles[(int)ZSysDataTypeLoco.enumSoundFiles.XLS] = _strFileName;
                     break;
             }
 

@@ -5,9 +5,7 @@ using Lib5Log;
 
 using Lib5GUI;
 
-using ZCA2.Data;
 using LANRITRA.Data;
-using static ZCA2.Data.clsZCtlApp;
 
 
 namespace LANRITRA.DlgDbDraft

@@ -6,7 +6,6 @@ using Lib5Log;
 using Lib5GUI;
 
 using LANRITRA.Data;
-using LANRITRA.LibLANRITRA.CharData;
 using LANRITRA.LibLANRITRA.GUI;
 
 namespace LANRITRA.DlgDbDraft

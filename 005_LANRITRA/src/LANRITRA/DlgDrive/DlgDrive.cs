@@ -207,7 +207,7 @@ namespace LANRITRA.DlgDrive
             // xItemNum carries the function number that btnFx_Click sends.
             for (int N=0; N<60; N++)
             {
-                xFxBtn[N].xItemNum = N;
+                xFxBtn[N].xItemNum = (uint)N;
                 xFxBtn[N].AllowDrop = true;
                 
                 xFxBtn[N].Click += new System.EventHandler(btnFx_Click);

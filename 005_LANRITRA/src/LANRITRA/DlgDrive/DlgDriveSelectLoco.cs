@@ -771,7 +771,7 @@ namespace LANRITRA.DlgDrive
             else                        // show logon ready, with Addr, VendorName, and Decoder, found in Fahrzeugdatenbank
             {
                 lviRow.SubItems[(int)enumFindRCN218Collums.Addr].Text = tFound.NodeId.ToString();
-                string strVendorName = ZSysData.clsZSysAppDataGlobal.gTextLbl.VendorNameGet(tFound.u16VendorId);
+                string strVendorName = ZSysData.clsZSysAppDataGlobal.gTextLbl.VendorNameGet(tFound.u16VendorId, "");
                 lviRow.SubItems[(int)enumFindRCN218Collums.Vendor].Text = strVendorName;
                 lviRow.SubItems[(int)enumFindRCN218Collums.DecoderId].Text = tFound.u32DecoderId.ToString("X8");
 

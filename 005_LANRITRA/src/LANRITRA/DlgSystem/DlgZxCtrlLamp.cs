@@ -1,6 +1,5 @@
 using Lib5GUI;
 
-using LANRITRA.Modul;
 
 #nullable disable
 

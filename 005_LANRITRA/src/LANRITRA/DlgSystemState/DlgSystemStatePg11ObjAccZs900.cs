@@ -2,8 +2,7 @@ using Lib5GUI;
 using Lib5Log;
 using Lib5Z20;
 using System.ComponentModel;
-using static LANRITRA.DlgSystemState.DlgSystemStatePg03ObjOut;
-using static LANRITRA.LibZSA2SystemControl;
+using LANRITRA.LibZSA2SystemControl;
 
 namespace LANRITRA.DlgSystemState
 {

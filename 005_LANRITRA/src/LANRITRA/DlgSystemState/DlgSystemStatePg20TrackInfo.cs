@@ -8,7 +8,6 @@ using Lib5GUI;
 
 using LANRITRA.Data;
 using LANRITRA.LibZSA2SystemControl;
-using LANRITRA.LibZSA2SystemObj;
 using LANRITRA.Properties;
 
 namespace LANRITRA.DlgSystemState

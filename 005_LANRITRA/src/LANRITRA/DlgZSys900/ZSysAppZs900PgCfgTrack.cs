@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using static LANRITRA.Data.clsZSysAppData;
 using LANRITRA.Data;
 using Lib5GUI;
 using System.Xml.Linq;

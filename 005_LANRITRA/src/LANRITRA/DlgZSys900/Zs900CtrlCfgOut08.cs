@@ -228,9 +228,9 @@ namespace LANRITRA.DlgZSys900
             Fld.Items.Clear();
             // Item ids are the enum values themselves, so DataShow can select an entry directly
             // from ePinOutType and fldEngine_Changed can cast the selected id back to the enum.
-            Fld.xAddItem((ushort)(ZSysDataTypeModulPinOut.enumPinOutType.Keine), "Keiner");
-            Fld.xAddItem((ushort)(ZSysDataTypeModulPinOut.enumPinOutType.ElectroLamp), "Lamp");
-            Fld.xAddItem((ushort)(ZSysDataTypeModulPinOut.enumPinOutType.Direckt), "Manuel");
+            Fld.xAddItem((ushort)(ZSysDataTypeModulPinOut.enumPinOutType.None), "Keiner");
+            Fld.xAddItem((ushort)(ZSysDataTypeModulPinOut.enumPinOutType.Lamp), "Lamp");
+            Fld.xAddItem((ushort)(ZSysDataTypeModulPinOut.enumPinOutType.Manual), "Manuel");
             Fld.xAddItem((ushort)(ZSysDataTypeModulPinOut.enumPinOutType.Coil), "Spule");
             Fld.xAddItem((ushort)(ZSysDataTypeModulPinOut.enumPinOutType.Motor), "Motor");
             Fld.xAddItem((ushort)(ZSysDataTypeModulPinOut.enumPinOutType.EPL), "EPL");
@@ -253,11 +253,11 @@ namespace LANRITRA.DlgZSys900
 
             layoutControl.Controls.Add(Fld, _iCol, _iRow + 1);
             Fld.Items.Clear();
-            Fld.xAddItem((ushort)ZSysDataTypeModulPinOut.enumPositionLogic.Keine, "Keine");
-            Fld.xAddItem((ushort)ZSysDataTypeModulPinOut.enumPositionLogic.LeftRight, "Links/Rechts");
-            Fld.xAddItem((ushort)ZSysDataTypeModulPinOut.enumPositionLogic.RightLeft, "Rechts/Links");
+            Fld.xAddItem((ushort)ZSysDataTypeModulPinOut.enumPosLogic.None, "Keine");
+            Fld.xAddItem((ushort)ZSysDataTypeModulPinOut.enumPosLogic.LeftRight, "Links/Rechts");
+            Fld.xAddItem((ushort)ZSysDataTypeModulPinOut.enumPosLogic.RightLeft, "Rechts/Links");
             // New rows start with left/right logic until DataShow loads the stored value.
-            Fld.xRecIdSet((ushort)ZSysDataTypeModulPinOut.enumPositionLogic.LeftRight);
+            Fld.xRecIdSet((ushort)ZSysDataTypeModulPinOut.enumPosLogic.LeftRight);
             return Fld;
         }
         private xDropDown FieldExtSwitchInit2Grid(int _iRow, int _iCol, System.Windows.Forms.HorizontalAlignment _Alignment)

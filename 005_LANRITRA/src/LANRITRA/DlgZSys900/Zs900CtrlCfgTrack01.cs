@@ -1,7 +1,7 @@
 using System;
 using Lib5GUI;
 using LANRITRA.Data;
-using App.Dialogs.Keyboard.DlgZs900;
+using static App.Dialogs.Keyboard.DlgZs900;
 using LANRITRA.LibLANRITRA.GUI;
 
 namespace LANRITRA.DlgZSys900

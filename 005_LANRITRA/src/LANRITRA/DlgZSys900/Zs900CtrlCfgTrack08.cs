@@ -532,9 +532,9 @@ namespace LANRITRA.DlgZSys900
                 fldFastPause[_iTrack].xValueSet(tModul.lstTrack[_iTrack].u16FastPause);
                 fldFastRetry[_iTrack].xValueSet(tModul.lstTrack[_iTrack].u16FastRetry);
                 // Input Connect
-                fldConnect01NId[_iTrack].xValueSet((int)tModul.lstTrack[_iTrack].u16Inp01NId);
+                fldConnect01NId[_iTrack].xValueSet((int)tModul.lstTrack[_iTrack].Input1NodeId);
                 fldConnect01Pin[_iTrack].xValueSet((int)tModul.lstTrack[_iTrack].u16Inp01Pin);
-                fldConnect02NId[_iTrack].xValueSet((int)tModul.lstTrack[_iTrack].u16Inp02NId);
+                fldConnect02NId[_iTrack].xValueSet((int)tModul.lstTrack[_iTrack].Input2NodeId);
                 fldConnect02Pin[_iTrack].xValueSet((int)tModul.lstTrack[_iTrack].u16Inp02Pin);
             }
         }

@@ -60,9 +60,9 @@ namespace LANRITRA.DlgZSys900
         // fields keep the values and visibility of the module shown before.
         switch (this.tModul.eType)
         {
-          case ZSysDataBase.enumType.ZS900:
-          case ZSysDataBase.enumType.ZS900Rx:
-          case ZSysDataBase.enumType.ZS900Ax:
+          case ZSysDataBase.enumType.StEin1:
+          case ZSysDataBase.enumType.StEin2:
+          case ZSysDataBase.enumType.StEin3:
             this.Zs900Show();
             break;
 

@@ -8,6 +8,9 @@ using LANRITRA.Data;
 
 namespace LANRITRA.LibZSA2DecoderControl
 {
+    public delegate void delegateCfgOnesUpdate(uint _u32CfgNum, ushort _u16Ones);
+    public delegate void delegateCfgTensUpdate(uint _u32CfgNum, ushort _u16Tens);
+
     /// <summary>
     /// LANRITRA decoder control: flashing and ditch lights (CVs 117, 64)
     /// </summary>

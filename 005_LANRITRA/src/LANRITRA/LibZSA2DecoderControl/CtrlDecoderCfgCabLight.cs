@@ -567,7 +567,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 
       // Read-modify-write: the stored value is the base, so bits edited by other controls keep
       // their current state.
-      tDecoder.CfgValueGet(107, out var u88);
+      tDecoder.CfgValueGet(107, out ushort u88);
       // Keeps bits 5-7 and clears the key bits before the new key is put in. For example, 67 with
       // FA 05 selected gives 64 | 5 = 69.
       u88 &= 0b11100000;
@@ -589,7 +589,7 @@ namespace LANRITRA.LibZSA2DecoderControl
         return; //Abbruch
       xLockEdit = true;
 
-      tDecoder.CfgValueGet(107, out var u88);
+      tDecoder.CfgValueGet(107, out ushort u88);
       u88 &= 0b00011111;
       // The output number 0..7 moves into bits 5-7. For example, output 2 becomes 64.
       u88 |= (ushort)(fldCfg107_567.xRecIdGet() << 5);
@@ -622,7 +622,7 @@ namespace LANRITRA.LibZSA2DecoderControl
         return; //Abbruch
       xLockEdit = true;
 
-      tDecoder.CfgValueGet(109, out var u88);
+      tDecoder.CfgValueGet(109, out ushort u88);
       u88 &= 0b10001111;
       u88 |= (ushort)(fldCfg109_345.xRecIdGet() << 5);
       CtrlConfigUpdate(109, u88);
@@ -641,7 +641,7 @@ namespace LANRITRA.LibZSA2DecoderControl
         return; //Abbruch
       xLockEdit = true;
 
-      tDecoder.CfgValueGet(108, out var u88);
+      tDecoder.CfgValueGet(108, out ushort u88);
       u88 &= 0b11100000;
       u88 |= (ushort)fldCfg108_01234.xRecIdGet();
       CtrlConfigUpdate(108, u88);
@@ -660,7 +660,7 @@ namespace LANRITRA.LibZSA2DecoderControl
         return; //Abbruch
       xLockEdit = true;
 
-      tDecoder.CfgValueGet(108, out var u88);
+      tDecoder.CfgValueGet(108, out ushort u88);
       u88 &= 0b00011111;
       u88 |= (ushort)(fldCfg108_567.xRecIdGet() << 5);
       CtrlConfigUpdate(108, u88);
@@ -679,7 +679,7 @@ namespace LANRITRA.LibZSA2DecoderControl
         return; //Abbruch
       xLockEdit = true;
 
-      tDecoder.CfgValueGet(110, out var u88);
+      tDecoder.CfgValueGet(110, out ushort u88);
       // Clears only bits 0-2 of value 110; bits 3-7, including the checkbox bit, are kept.
       u88 &= 0b11111000;
       u88 |= (ushort)fldCfg110_012.xRecIdGet();
@@ -699,7 +699,7 @@ namespace LANRITRA.LibZSA2DecoderControl
         return; //Abbruch
       xLockEdit = true;
 
-      tDecoder.CfgValueGet(110, out var u88);
+      tDecoder.CfgValueGet(110, out ushort u88);
       u88 &= 0b11000111;
       // Clears bits 3-5 and keeps bits 0-2 and 6-7. For example, 149 with output 6 gives 133 | 48
       // = 181.

@@ -103,7 +103,7 @@ namespace LANRITRA.LibZSA2DecoderControl
             if( tDecoder == null || xLockEdit ) return;
 
             tDecoder.CfgValueSet( 157, (UInt16)fldCfg157.xRecIdGet(), true );
-            if( EventCfgWrite08 is not null ) this.EventCfgWrite08( this, new clsCtrlDecoderCfgEventArgs( 157, (UInt16)fldCfg157.xRecIdGet() ) );
+            if( EventCfgWrite08 is not null ) this.EventCfgWrite08( 157, (UInt16)fldCfg157.xRecIdGet() );
         }
 
         private void fldCfg124_2_CheckedChanged( object sender, EventArgs e )
@@ -122,7 +122,7 @@ namespace LANRITRA.LibZSA2DecoderControl
             u16 &= 0xFFFC;
             u16 |= (UInt16)fldCfg124_0_1.xRecIdGet();
             tDecoder.CfgValueSet( 124, u16, true );
-            if( EventCfgWrite08 is not null ) this.EventCfgWrite08( this, new clsCtrlDecoderCfgEventArgs( 124, u16 ) );
+            if( EventCfgWrite08 is not null ) this.EventCfgWrite08( 124, u16 );
         }
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace LANRITRA.LibZSA2DecoderControl
             if( _chk.Checked ) u16 = 1;
             tDecoder.CfgBitSet( _u32Num, _u16Bit, u16, true );
             // The event carries the full CV value after the bit change, not just the bit.
-            if( EventCfgWrite08 is not null ) this.EventCfgWrite08( this, new clsCtrlDecoderCfgEventArgs( _u32Num, (uint)tDecoder.CfgValueGet( _u32Num ) ) );
+            if( EventCfgWrite08 is not null ) this.EventCfgWrite08( _u32Num, tDecoder.CfgValueGet( _u32Num ) );
         }
 
 
@@ -173,10 +173,10 @@ namespace LANRITRA.LibZSA2DecoderControl
         {
             xGroupBox1 = new Lib5GUI.xGroupBox();
             layoutControl = new TableLayoutPanel();
-            fldCfg124_0_1 = new LANRITRA.LibZSA2GUI.xDropDownDecoderTyp();
+            fldCfg124_0_1 = new LibZSA2GUI.xDropDownDecoderTyp();
             fldCfg124_2 = new Lib5GUI.xCheckBox();
             fldCfg124_6 = new Lib5GUI.xCheckBox();
-            fldCfg157 = new LANRITRA.LibZSA2GUI.xDropDownDecoderTyp();
+            fldCfg157 = new LibZSA2GUI.xDropDownDecoderTyp();
             chkCfg124_0_1 = new Lib5GUI.xLabel();
             lblCfg157 = new Lib5GUI.xLabel();
             xGroupBox1.SuspendLayout();

@@ -1,9 +1,7 @@
-using LibZSA2DecoderControl.Base;
 using Lib5GUI;
 using LibZSA2GUI;
 using Lib5Util;
 using LANRITRA.Data;
-using LANRITRA.Interface;
 
 namespace LANRITRA.LibZSA2DecoderControl
 {

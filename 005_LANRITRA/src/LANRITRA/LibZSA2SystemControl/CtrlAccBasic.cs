@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Text;
-using System.Text.Json.Serialization;
 using System.Windows.Forms;
 using Lib5GUI;
 using LANRITRA.Data;

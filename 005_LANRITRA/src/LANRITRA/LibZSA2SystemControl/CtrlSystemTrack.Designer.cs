@@ -78,13 +78,13 @@ namespace LANRITRA.LibZSA2SystemControl
         {
             dicImgStates.Clear();
             dicImgStates.Add(ZSysDataTypeModul.enumModulTrackStates.None, LANRITRA.Properties.Resources.TrackStateBlocked);
-            dicImgStates.Add(ZSysDataTypeModul.enumModulTrackStates.ShortCircuit, LANRITRA.Properties.Resources.TrackStateBlocked);
-            dicImgStates.Add(ZSysDataTypeModul.enumModulTrackStates.LocoRight1, LANRITRA.Properties.Resources.TrackStateFree);
-            dicImgStates.Add(ZSysDataTypeModul.enumModulTrackStates.LocoLeft1, LANRITRA.Properties.Resources.TrackStateBlocked);
-            dicImgStates.Add(ZSysDataTypeModul.enumModulTrackStates.LocoRight3, LANRITRA.Properties.Resources.TrackStateFree);
-            dicImgStates.Add(ZSysDataTypeModul.enumModulTrackStates.LocoLeft3, LANRITRA.Properties.Resources.TrackStateBlocked);
-            dicImgStates.Add(ZSysDataTypeModul.enumModulTrackStates.Overload, LANRITRA.Properties.Resources.TrackStateOverload);
-            dicImgStates.Add(ZSysDataTypeModul.enumModulTrackStates.NoData, LANRITRA.Properties.Resources.TrackStateNA);
+            dicImgStates.Add(ZSysDataTypeModul.enumModulTrackStates.TrackMaxLoadBlocked, LANRITRA.Properties.Resources.TrackStateBlocked);
+            dicImgStates.Add(ZSysDataTypeModul.enumModulTrackStates.TrackPwrFree, LANRITRA.Properties.Resources.TrackStateFree);
+            dicImgStates.Add(ZSysDataTypeModul.enumModulTrackStates.TrackOffBlocked, LANRITRA.Properties.Resources.TrackStateBlocked);
+            dicImgStates.Add(ZSysDataTypeModul.enumModulTrackStates.TrackMaxLoadFree, LANRITRA.Properties.Resources.TrackStateFree);
+            dicImgStates.Add(ZSysDataTypeModul.enumModulTrackStates.TrackPwrBlocked, LANRITRA.Properties.Resources.TrackStateBlocked);
+            dicImgStates.Add(ZSysDataTypeModul.enumModulTrackStates.TrackOvrLoadBlocked, LANRITRA.Properties.Resources.TrackStateOverload);
+            dicImgStates.Add(ZSysDataTypeModul.enumModulTrackStates.TrackNoData, LANRITRA.Properties.Resources.TrackStateNA);
         }
 
         private void CreateFields()
@@ -237,9 +237,9 @@ namespace LANRITRA.LibZSA2SystemControl
 
                 switch ( _tModu.eType)
                 {
-                    case ZSysDataBase.enumType.R610610:
-                    case ZSysDataBase.enumType.R610640:
-                    case ZSysDataBase.enumType.LR610:
+                    case ZSysDataBase.enumType.StEin1:
+                    case ZSysDataBase.enumType.StEin2:
+                    case ZSysDataBase.enumType.StEin3:
                     case ZSysDataBase.enumType.StEinGA:
                     {
                         bTrackElement = true;

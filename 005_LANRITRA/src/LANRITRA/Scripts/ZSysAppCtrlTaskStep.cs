@@ -269,9 +269,9 @@ namespace LANRITRA.Scripts
                     fldDeviceLoco.xAddItem((int) ZSysDataBase.enumObjType.Loco, "Loco");
                     fldDeviceLoco.xAddItem((int)ZSysDataBase.enumObjType.Zs100, "MX10");
                     fldDeviceLoco.xAddItem((int)ZSysDataBase.enumObjType.Zs900, "StEin");
-                    fldDeviceLoco.xAddItem((int)ZSysDataBase.enumObjType.Tca, "Roco 10808");
-                    fldDeviceLoco.xAddItem((int)ZSysDataBase.enumObjType.Zs9, "MX8");
-                    fldDeviceLoco.xAddItem((int)ZSysDataBase.enumObjType.Zs6, "MX9");
+                    fldDeviceLoco.xAddItem((int)ZSysDataBase.enumObjType.R10808, "Roco 10808");
+                    fldDeviceLoco.xAddItem((int)ZSysDataBase.enumObjType.MX8, "MX8");
+                    fldDeviceLoco.xAddItem((int)ZSysDataBase.enumObjType.MX9, "MX9");
                     break;
                 case eAction.Execute:
                     fldDeviceLoco.xAddItem((int) ZSysDataBase.enumObjType.None, "None");
@@ -279,9 +279,9 @@ namespace LANRITRA.Scripts
                     fldDeviceLoco.xAddItem((int)ZSysDataBase.enumObjType.Acc, "Zubehör");
                     fldDeviceLoco.xAddItem((int)ZSysDataBase.enumObjType.Zs100, "MX10");
                     fldDeviceLoco.xAddItem((int)ZSysDataBase.enumObjType.Zs900, "StEin");
-                    fldDeviceLoco.xAddItem((int)ZSysDataBase.enumObjType.Tca, "Roco 10808");
-                    fldDeviceLoco.xAddItem((int)ZSysDataBase.enumObjType.Zs9, "MX8");
-                    fldDeviceLoco.xAddItem((int)ZSysDataBase.enumObjType.Zs6, "MX9");
+                    fldDeviceLoco.xAddItem((int)ZSysDataBase.enumObjType.R10808, "Roco 10808");
+                    fldDeviceLoco.xAddItem((int)ZSysDataBase.enumObjType.MX8, "MX8");
+                    fldDeviceLoco.xAddItem((int)ZSysDataBase.enumObjType.MX9, "MX9");
                     break;
             }
         }

@@ -155,9 +155,9 @@ namespace LANRITRA.Util
       //
       switch (_eObjType)
       {
-        case ZSysDataBase.enumObjType.DCC1:
-        case ZSysDataBase.enumObjType.DCC2:
-          // Subtraction wraps modulo 65536 when the node is below the base. DCC1 node 12300 gives
+        case ZSysDataBase.enumObjType.DCCp:
+        case ZSysDataBase.enumObjType.DCCe:
+          // Subtraction wraps modulo 65536 when the node is below the base. DCCp node 12300 gives
           // address 12, and node 100 gives 53348. Types not listed return 0.
           u16Addr = (UInt16)(_u16NId - 12288);
           break;
@@ -176,8 +176,8 @@ namespace LANRITRA.Util
       //
       switch (_eObjType)
       {
-        case ZSysDataBase.enumObjType.DCC1:
-        case ZSysDataBase.enumObjType.DCC2:
+        case ZSysDataBase.enumObjType.DCCp:
+        case ZSysDataBase.enumObjType.DCCe:
           // Reverses Z20NId2Adress for the same type; both directions wrap modulo 65536, so a
           // round trip returns the start value. Types not listed return 0.
           u16NId = (UInt16)(_u16Addr + 12288);
@@ -334,7 +334,7 @@ namespace LANRITRA.Util
             default:
               strOut =  ("#define\t" + strBinTag + lbl.strPrgDef).PadRight(48, ' ');
               strOut += "0x" + lbl.u32Num2.ToString("X8") + "\t\t\t//\t" + lbl.strNameApp[0].PadRight(32);
-              if (lbl.eUnit != clsZSysDataTextLbl.enumTagUnit.eNo)
+              if (lbl.eUnit != clsZSysDataTextLbl.enumTagUnit.eNone)
               { 
                 strOut += "\t[" + clsZSysAppDataGlobal.gTextLbl.EnumUnitGet(lbl.eUnit)+ "]";
               }

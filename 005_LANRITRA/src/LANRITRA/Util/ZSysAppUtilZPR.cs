@@ -469,7 +469,7 @@ namespace LANRITRA.Util
                         break;
                     case "sr":
                         int.TryParse(sWords[1], out x);
-                        arSamples[iSampleMax].iSR = x;
+                        arSamples[iSampleMax].SampleRateId = x;
                         break;
                     case "short":
                         int.TryParse(sWords[1], out x);
@@ -477,7 +477,7 @@ namespace LANRITRA.Util
                         break;
                     case "fnr":
                         int.TryParse(sWords[1], out x);
-                        arSamples[iSampleMax].iFNr = x;
+                        arSamples[iSampleMax].FileNumber = x;
                         break;
                     case "res":
                         int.TryParse(sWords[1], out x);
@@ -1138,7 +1138,7 @@ namespace LANRITRA.Util
                     tProjectSample.u32Event2Pos = (uint)tSample.iEvent2Pos;
                     tProjectSample.u32Event2Typ = (uint)tSample.iEvent2Typ;
                     tProjectSample.u32Event2Act = (uint)tSample.iEvent2Act;
-                    tProjectSample.u32FlashNum = (uint)tSample.iFNr;
+                    tProjectSample.u32FlashNum = (uint)tSample.FileNumber;
                     _tProject.lstSamples.Add(tProjectSample);
                 }
             }

@@ -31,9 +31,9 @@ namespace LANRITRA.Util
             string strImgPath = Path.GetDirectoryName(_sPathFile);
 
             Lib5UtilZSC.enumZSC_Group eGrp = Lib5UtilZSC.enumZSC_Group.None;
-            while (clZSC.sr.Peek() > -1)
+            while (clZSC.Reader.Peek() > -1)
             {
-                string sLine = clZSC.sr.ReadLine();
+                string sLine = clZSC.Reader.ReadLine();
 
                 // ParseGroup receives the previous group, so the group state carries from line to
                 // line.

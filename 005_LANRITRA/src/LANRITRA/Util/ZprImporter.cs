@@ -8,7 +8,6 @@ using LANRITRA.Data;
 using Lib5Log;
 using Lib5Util;
 using Lib5XML;
-using Lib5GUI.ControlExtentions;
 using Lib5Z20;
 using LANRITRA.Util;
 
@@ -644,7 +643,7 @@ namespace LANRITRA.Util
             {
                 // CV numbers are 1-based, so byte i goes to config number i + 1, mirroring the
                 // parse in LoadZPR.
-                _tProject.tDecoder.CfgValueSet(u32Cnt + 1, DecoderConfig[u32Cnt]);
+                _tProject.tDecoder.CfgValueSet(u32Cnt + 1, DecoderConfig[u32Cnt], false);
             }//for
             //Hack some shortcuts
             Cfg2Icon(_tProject, 155, "Taste Halbgeschwindigkeit="      );//CV_ABB_HALF_SPEED_KEY  CV-Nr. 155      HALBGESCHWINDIGKEIT

@@ -213,7 +213,7 @@ namespace LANRITRA.UtilZSC
 			sa[6] = $"Date=" + System.DateTime.Now.ToShortDateString();
 			sa[7] = $"Name=" + _tInfo.strName;
 			// This is sa[8]. Every null slot is filled before writing.
-			sa[^1] = $"[/FileInfo]";
+			sa[sa.Length - 1] = $"[/FileInfo]";
 
 			for (int i = 0; i < sa.Length; ++i)
 			{

@@ -1,7 +1,4 @@
 using Lib5GUI;
-using Lib5GUI.Controls;
-using Lib5GUI.Controls.Structs;
-using Lib5GUI.Controls.TrackScript;
 
 namespace App.Dialogs.Keyboard
 {

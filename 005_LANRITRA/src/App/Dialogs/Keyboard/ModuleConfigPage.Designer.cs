@@ -2,7 +2,6 @@ namespace App.Dialogs.Keyboard
 {
     using System.Drawing;
     using System.Numerics;
-    using System.Text.Json;
     using System.Windows.Forms;
     using Lib5GUI;
     using Lib5Util;

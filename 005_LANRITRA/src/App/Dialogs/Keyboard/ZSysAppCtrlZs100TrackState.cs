@@ -271,14 +271,13 @@ namespace App.Dialogs.Keyboard
             // panel background.
             switch (_eTrackMode)
             {
-                case ZSysDataTypeCentral.enumTrackMode.LanDisable:
-                case ZSysDataTypeCentral.enumTrackMode.LanOnPcOff:
+                case ZSysDataTypeCentral.enumTrackMode.Run:
                     btnTrackRun.BackColor = Color.Lime;
                     btnTrackSSP.BackColor = BackColor;
                     btnTrackOff.BackColor = BackColor;
                     break;
 
-                case ZSysDataTypeCentral.enumTrackMode.LanOnPcOn:
+                case ZSysDataTypeCentral.enumTrackMode.SSP0:
                 case ZSysDataTypeCentral.enumTrackMode.SSPe:
                     btnTrackRun.BackColor = BackColor;
                     btnTrackSSP.BackColor = Color.FromArgb(0xff, 0xff, 0x80, 0);
@@ -286,7 +285,7 @@ namespace App.Dialogs.Keyboard
                     break;
 
                 case ZSysDataTypeCentral.enumTrackMode.LanOff:
-                case ZSysDataTypeCentral.enumTrackMode.KL15Off:
+                case ZSysDataTypeCentral.enumTrackMode.Off:
                 // Any mode not listed shows the track as off.
                 default:
                     btnTrackRun.BackColor = BackColor;

@@ -148,7 +148,7 @@ public class ZSysAppDlgCfg : xDialogForm
     pgPath3.Save();
     pgOptions.Save();
     if(pgIconGrp.Save())
-      clsZSysAppDataGlobal.gSymbols.SaveZSX();
+      clsZSysAppDataGlobal.gSymbols.SaveZsx();
     clsZSysAppDataGlobal.gConfig.Save();
   }
   #region Windows Form Designer generated code

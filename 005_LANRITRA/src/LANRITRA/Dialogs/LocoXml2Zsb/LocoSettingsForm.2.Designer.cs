@@ -6,9 +6,6 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
     using Lib5Util;
     using Lib5GUI;
     using Lib5Log;
-    using Lib5Z20.Trf2Gui;
-    using Lib5Z20.Data;
-    using Lib5Z20.Display;
     using Lib5XML;
 
     public partial class LocoSettingsForm

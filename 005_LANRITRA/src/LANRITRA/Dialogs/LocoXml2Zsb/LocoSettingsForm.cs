@@ -473,7 +473,7 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
                     {
                         xBtnMultiState xButton = (xBtnMultiState)CustomOwner.SourceControl;
 
-                        iButton = xButton.xItemNum;
+                        iButton = (int)xButton.xItemNum;
                     }
                 }
             }

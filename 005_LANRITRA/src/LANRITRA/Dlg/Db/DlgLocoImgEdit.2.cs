@@ -1,5 +1,4 @@
 using LANRITRA.Data;
-using LANRITRA.Dlg.Db.Img;
 using LANRITRA.Dlg.DataGUI;
 using LANRITRA.Dlg.DataGUI.Dlg.DataLocoImgList;
 using Lib5GUI;
@@ -112,8 +111,8 @@ namespace LANRITRA.Dlg.Db
             // after it. Unknown countries or companies show "--".
             string s52 = clsZSysAppDataGlobal.gTextLbl.CountryCodeGet(tEditImg.u32Country, "--").PadRight(7);
             s52 += clsZSysAppDataGlobal.gTextLbl.CompanyCodeGet(tEditImg.u32Company, "--").PadRight(9);
-            s52 += ZSystemLists.TalteriaEpoche(tEditImg.uEpoche).PadRight(2);
-            s52 += ZSystemLists.TalteriaGauge((UInt32)tEditImg.eGauge).PadRight(7);
+            s52 += ZSystemLists.ZiegerEpoche(tEditImg.uEpoche).PadRight(2);
+            s52 += ZSystemLists.ZiegerGauge((UInt32)tEditImg.eGauge).PadRight(7);
             s52 += clsZSysAppDataGlobal.gTextLbl.EngineCodeGet((UInt32)tEditImg.eEngine);
 
             // The third preview line is the catalog code, the source, then two fixed texts.

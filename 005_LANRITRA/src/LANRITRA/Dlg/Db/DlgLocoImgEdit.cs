@@ -495,7 +495,7 @@ namespace LANRITRA.Dlg.Db
 			if(_tImg.strNameS[1].Length > 1)				strName+=", "+_tImg.strNameS[1];
 			if(_tImg.strNameS[2].Length > 1)				strName+=", "+_tImg.strNameS[2];
 			if(_tImg.strNameS[3].Length > 1)				strName+=", "+_tImg.strNameS[3];
-			_lviRow.SubItems[(int)eColFld.ImgName].Text = strName;
+			_lviRow.SubItems[(int)eColFld.Name].Text = strName;
 
 			string sEName = LANRITRA.Data.clsZSysAppDataGlobal.gLocoImg.EngineGet(_tImg);
 			// An engine name shorter than 2 characters is shown as "-", in both name and code
@@ -539,11 +539,11 @@ namespace LANRITRA.Dlg.Db
 			{	_lviRow.SubItems[(int)eColFld.Company].Text = LANRITRA.Data.clsZSysAppDataGlobal.gTextLbl.CompanyCodeGet(_tImg.u32Company, "--");
 			}
 			_lviRow.SubItems[(int)eColFld.Gauge].Text		= LANRITRA.Data.clsZSysAppDataGlobal.gTextLbl.GaugeCodeGet((uint)_tImg.eGauge,"--");
-			_lviRow.SubItems[(int)eColFld.AuthorImg].Text	= _tImg.strSource;
+			_lviRow.SubItems[(int)eColFld.Source].Text	= _tImg.strSource;
 			_lviRow.SubItems[(int)eColFld.Weight].Text	= LANRITRA.Util.ZSysAppUtil.Num2String(_tImg.u32Weight,"--");
 			_lviRow.SubItems[(int)eColFld.Length].Text	= LANRITRA.Util.ZSysAppUtil.Num2String(_tImg.u32Length,"--");
 			_lviRow.SubItems[(int)eColFld.Speed].Text		= LANRITRA.Util.ZSysAppUtil.Num2String(_tImg.uSpeedFwd,"--");
-			_lviRow.SubItems[(int)eColFld.PartNum1].Text	= _tImg.strPartNum[0];
+			_lviRow.SubItems[(int)eColFld.PartNum].Text	= _tImg.strPartNum[0];
 			_lviRow.SubItems[(int)eColFld.Design].Text	= LANRITRA.Data.clsZSysDesignLocoImg.DesignNameGet(_tImg.eDesign);
 			_lviRow.SubItems[(int)eColFld.Align].Text	= LANRITRA.Data.clsZSysDesignLocoImg.AlignNameGet(_tImg.eAlign);
 
@@ -557,19 +557,19 @@ namespace LANRITRA.Dlg.Db
 			||(_tImg.ImageGet(LANRITRA.Data.clsZSysDesignLocoImg.enumImgType.Png150x050)==null))
 			{
 				sImgFile = "--";
-				_lviRow.SubItems[(int)eColFld.ImgName].ForeColor = Color.Red;
-				_lviRow.SubItems[(int)eColFld.LocoImg150x050].ForeColor = Color.Red;
+				_lviRow.SubItems[(int)eColFld.Name].ForeColor = Color.Red;
+				_lviRow.SubItems[(int)eColFld.Img150x50].ForeColor = Color.Red;
 			}
-			_lviRow.SubItems[(int)eColFld.LocoImg150x050].Text	= sImgFile;			
+			_lviRow.SubItems[(int)eColFld.Img150x50].Text	= sImgFile;			
 			sImgFile = "Ok";
 			if((_tImg.strImageFile[(int)LANRITRA.Data.clsZSysDesignLocoImg.enumImgType.Png280x092] == string.Empty)
 			||(_tImg.ImageGet(LANRITRA.Data.clsZSysDesignLocoImg.enumImgType.Png280x092)==null))
 			{
 				sImgFile = "--";
-				_lviRow.SubItems[(int)eColFld.ImgName].ForeColor = Color.Red;
-				_lviRow.SubItems[(int)eColFld.LocoImg280x092].ForeColor = Color.Red;
+				_lviRow.SubItems[(int)eColFld.Name].ForeColor = Color.Red;
+				_lviRow.SubItems[(int)eColFld.Img280x92].ForeColor = Color.Red;
 			}
-			_lviRow.SubItems[(int)eColFld.LocoImg280x092].Text	= sImgFile;			
+			_lviRow.SubItems[(int)eColFld.Img280x92].Text	= sImgFile;			
 		}
 
 		private void DataListReselect()

@@ -4,9 +4,6 @@ using Application = System.Windows.Forms.Application;
 using Control = System.Windows.Forms.Control;
 using GroupBox = System.Windows.Forms.GroupBox;
 using Label = System.Windows.Forms.Label;
-using Lib5GUI.GUI;
-using Lib5GUI.GUI.TreeView;
-using Lib5GUI.Util;
 using Lib5Log;
 
 namespace LANRITRA.Dlg.Db

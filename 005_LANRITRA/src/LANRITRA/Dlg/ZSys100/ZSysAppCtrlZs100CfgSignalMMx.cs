@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-using Lib5Log.Log;
 using Lib5GUI;
 
 using LANRITRA.Data;

@@ -190,9 +190,9 @@ namespace LANRITRA.Dlg.ZSys900
             if (tModul != null)
             {
                 ZSysDataTypeModulConfig? tCfg = tModul.ConfigFind(_tLbl.u32Num2);
-                // The Read cell is filled only once the stored config state is past eUnknown.
+                // The Read cell is filled only once the stored config state is past None.
                 // Otherwise it stays as xNewEmptyRow left it.
-                if (tCfg != null && tCfg.eState > clsZSysDataLayer5.enumConfigState.eUnknown)
+                if (tCfg != null && tCfg.eState > ZSysDataTypeModulConfig.enumState.None)
                 {
                     _lviRow.SubItems[GridColBinTagRead].Text = tCfg.u16Value.ToString();
                 }

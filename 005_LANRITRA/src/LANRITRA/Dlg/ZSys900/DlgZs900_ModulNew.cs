@@ -19,8 +19,8 @@ namespace LANRITRA.Dlg.ZSys900
 			fldModulType.xAddItem((ushort)LANRITRA.Data.ZSysDataBase.enumType.None, "None");
 			fldModulType.xAddItem((ushort)LANRITRA.Data.ZSysDataBase.enumType.StEin3, "StEin3");
 			fldModulType.xAddItem((ushort)LANRITRA.Data.ZSysDataBase.enumType.StEinGA, "StEinGA");
-			fldModulType.xAddItem((ushort)LANRITRA.Data.ZSysDataBase.enumType.RoCo10808, "RoCo 10808");
-			fldModulType.xAddItem((ushort)LANRITRA.Data.ZSysDataBase.enumType.TrackDisplay, "Track Dsiplay");
+			fldModulType.xAddItem((ushort)LANRITRA.Data.ZSysDataBase.enumType.R10808, "RoCo 10808");
+			fldModulType.xAddItem((ushort)LANRITRA.Data.ZSysDataBase.enumType.ZxTrackInfo, "Track Dsiplay");
 			fldModulType.xRecIdSet((ushort)LANRITRA.Data.ZSysDataBase.enumType.StEin3);
 		}
 

@@ -222,7 +222,7 @@ namespace LANRITRA.DlgDb.DbLoco
             {
                 // Replaces the designer values 128 to 137 with the row index 0 to 9, because the
                 // drop handler uses xItemNum directly as an index into xAxBtn.
-                xAxBtn[i].xItemNum = i;
+                xAxBtn[i].xItemNum = (uint)i;
                 xAxBtn[i].AllowDrop = true;
                 xAxBtn[i].DragEnter += new DragEventHandler(btnAnalogFx_DragEnter);
                 xAxBtn[i].DragDrop += new DragEventHandler(btnAnalogFx_DragDrop);

@@ -125,7 +125,7 @@ namespace LANRITRA.DlgDb.DbLoco
         }
         private void pnlSpeedKurve_Paint(object sender, PaintEventArgs e)
         {
-            Panel pnlCurve = (Panel)sender;
+            System.Windows.Forms.Panel pnlCurve = (System.Windows.Forms.Panel)sender;
             base.OnPaint(e);
             // Get the graphics object
             using (Graphics g = e.Graphics)
@@ -199,16 +199,16 @@ namespace LANRITRA.DlgDb.DbLoco
                 // read-only.
                 xFld[i, 0].xEnabled(true);
                 xFld[i, 0].xValueSet(tLoco.tSpeedTab.u16Step[i]);
-                xFld[i, 1].xValueSet(tLoco.tSpeedTab.u16BiDi[i]);
+                xFld[i, 1].xValueSet(tLoco.tSpeedTab.BidirectionalValues[i]);
                 xFld[i, 2].xEnabled(true);
-                xFld[i, 2].xValueSet(tLoco.tSpeedTab.u16Fwd[i]);
+                xFld[i, 2].xValueSet(tLoco.tSpeedTab.ForwardValues[i]);
             }
             this.bLockRedraw = false;
         }
 
 
 
-        private void DrawSpeedGrid(Panel _pnlCurve, Graphics _pnlGraphics)
+        private void DrawSpeedGrid(System.Windows.Forms.Panel _pnlCurve, Graphics _pnlGraphics)
         {
             if (this.bLockRedraw) return;
             // Clear the panel
@@ -286,7 +286,7 @@ namespace LANRITRA.DlgDb.DbLoco
             // drawn.
             for (int i = 1; i < 16; i++)
             {
-                if ((tLoco.tSpeedTab.u16Step[i] != 0) && (tLoco.tSpeedTab.u16Fwd[i] != 0))
+                if ((tLoco.tSpeedTab.u16Step[i] != 0) && (tLoco.tSpeedTab.ForwardValues[i] != 0))
                 {
                     iStep = i;
                 }
@@ -312,7 +312,7 @@ namespace LANRITRA.DlgDb.DbLoco
                 {
                     x = this.iGraphW - 8;
                 }
-                fYY = GetGraphY(30 + (float)tLoco.tSpeedTab.u16Fwd[i] * fY, _pnlCurve.Height);
+                fYY = GetGraphY(30 + (float)tLoco.tSpeedTab.ForwardValues[i] * fY, _pnlCurve.Height);
                 Rectangle rcSpeedPoint = new Rectangle(x, (int)(fYY - 2), 8, 8);
                 _pnlGraphics.FillEllipse(this.sbPoint, rcSpeedPoint);
 

@@ -108,7 +108,7 @@ namespace LANRITRA.DlgDb.Loco
             {
                 // xItemNum carries the array index, which the click and drop handlers report as
                 // the Fx number.
-                xFxBtn[u08Num].xItemNum = u08Num;
+                xFxBtn[u08Num].xItemNum = (uint)u08Num;
                 xFxBtn[u08Num].AllowDrop = true;
                 xFxBtn[u08Num].Click += new EventHandler(this.btnFx_Click);
                 // Without a Copy effect set here, Windows Forms never raises DragDrop, so only

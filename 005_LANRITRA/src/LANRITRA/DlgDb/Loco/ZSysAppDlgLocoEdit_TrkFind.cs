@@ -455,7 +455,7 @@ namespace LANRITRA.DlgDb.Loco
 		#region Windows Form Designer generated code
 
 		private TableLayoutPanel layoutDialog;
-		private Panel pnlDlgButton;
+		private System.Windows.Forms.Panel pnlDlgButton;
 		private Button btnCancel;
 		private Button btnSave;
 		private xView viewFoundLocos;
@@ -489,7 +489,7 @@ namespace LANRITRA.DlgDb.Loco
 		private void InitializeComponent()
 		{
 			layoutDialog = new TableLayoutPanel();
-			pnlDlgButton = new Panel();
+			pnlDlgButton = new System.Windows.Forms.Panel();
 			btnSave = new Button();
 			btnCancel = new Button();
 			viewFoundLocos = new xView();

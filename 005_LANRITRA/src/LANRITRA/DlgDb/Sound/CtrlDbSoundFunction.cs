@@ -143,7 +143,7 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
     // index 0. Each output button also plays the sample when clicked.
     for (int index = 0; index < this.btnOutput.Length; ++index)
     {
-      this.btnOutput[index].xItemNum = index;
+      this.btnOutput[index].xItemNum = (uint)index;
       this.btnOutput[index].xItemAdd(0, Resources.OutNotAssignd);
       this.btnOutput[index].xItemAdd(1, Resources.OutAssignedGreen);
       this.btnOutput[index].Click += new EventHandler(this.xIconFx_Click);
@@ -268,7 +268,7 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
     {
       bool _bNot = false;
 
-      this.tActivSndProjetct.tDecoder.CfgValueGet(309U, out var _u16Fx);
+      this.tActivSndProjetct.tDecoder.CfgValueGet(309U, out ushort _u16Fx);
       // Values above 100 stand for the inverted form: 105 means function 5, inverted. Exactly 100
       // is not treated as inverted.
       if (_u16Fx > 100)

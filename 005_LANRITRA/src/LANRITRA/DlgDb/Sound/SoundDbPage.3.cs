@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using Lib5GUI;
 using LANRITRA.Data;
-using LANRITRA.Actions;
 
 
 //==============================================================================

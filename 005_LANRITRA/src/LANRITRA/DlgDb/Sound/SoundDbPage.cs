@@ -117,7 +117,7 @@ namespace LANRITRA.DlgDb.Sound
     private ToolTip toolTips;
     private xGroupBox grpSpeedVirtual;
     private xLabel lblSpeedGraph;
-    private Panel pnlSpeedKurve;
+    private System.Windows.Forms.Panel pnlSpeedKurve;
     private xLabel lblSpeedBiDi;
     private xLabel lblStep;
     private xEditUpDn fldSpeedBiDi5;
@@ -336,7 +336,7 @@ namespace LANRITRA.DlgDb.Sound
           xFxBtn[i].Tag = i;
           // xItemNum is the key used everywhere else: it matches lstFx by u32Num, indexes back
           // into xFxBtn on drop, and is sent as the function number to the locomotive.
-          xFxBtn[i].xItemNum = i;
+          xFxBtn[i].xItemNum = (uint)i;
           xFxBtn[i].xState = 0;
 
           xFxBtn[i].DragEnter += new DragEventHandler(btnSimpelFx_DragEnter);
@@ -458,8 +458,8 @@ namespace LANRITRA.DlgDb.Sound
         else
         {
           // The state index picks the symbol variant: fxoff for button state 0, fxon for state 1.
-          fxBtn.xItemAdd(0, clsZSysAppDataGlobal.gSymbols.ImageGet(fx.u32Icon, (uint)xBtnMultiState.enumStateIdx.fxoff));
-          fxBtn.xItemAdd(1, clsZSysAppDataGlobal.gSymbols.ImageGet(fx.u32Icon, (uint)xBtnMultiState.enumStateIdx.fxon));
+          fxBtn.xItemAdd(0, clsZSysAppDataGlobal.gSymbols.ImageGet(fx.u32Icon, (int)xBtnMultiState.enumStateIdx.fxoff));
+          fxBtn.xItemAdd(1, clsZSysAppDataGlobal.gSymbols.ImageGet(fx.u32Icon, (int)xBtnMultiState.enumStateIdx.fxon));
           toolTips.SetToolTip(fxBtn, "Funktionstaste >" + fxBtn.xItemNum.ToString() + "<, " +
                                 "Icon: " + fx.u32Icon.ToString() + ", " +
                                 "Sample: " + fx.u32Snd.ToString() + ", " +
@@ -542,10 +542,10 @@ namespace LANRITRA.DlgDb.Sound
       var sender_Btn = sender as xBtnMultiState;
 
       // Symbole im Knopf wechseln
-      xFxBtn[sender_Btn.xItemNum].xItemAdd(0, buttonSym.ImageGet((uint)xBtnMultiState.enumStateIdx.fxoff));
+      xFxBtn[sender_Btn.xItemNum].xItemAdd(0, buttonSym.ImageGet((int)xBtnMultiState.enumStateIdx.fxoff));
       // The button images change first. The project entry is updated afterwards with the symbol
       // number.
-      xFxBtn[sender_Btn.xItemNum].xItemAdd(1, buttonSym.ImageGet((uint)xBtnMultiState.enumStateIdx.fxon));
+      xFxBtn[sender_Btn.xItemNum].xItemAdd(1, buttonSym.ImageGet((int)xBtnMultiState.enumStateIdx.fxon));
 
       tActivSndProjetct.FunctionSetIcon((uint)sender_Btn.xItemNum, buttonSym.u32Num);
     }

@@ -97,7 +97,7 @@ namespace LANRITRA.DlgDb.Sound
         private ZSysAppDlgDbSoundPg08Cfg          tabPgConfig   = new ZSysAppDlgDbSoundPg08Cfg();
         private ZSysAppDlgDbSoundPg10Script       tabPgScripts  = new ZSysAppDlgDbSoundPg10Script();
         private ZSysAppDlgDbSoundPg09Info         tabPgInfo     = new ZSysAppDlgDbSoundPg09Info();
-        private LANRITRA.UtilZSC.ZSysAppUtilFile cUtilFile          = new LANRITRA.UtilZSC.ZSysAppUtilFile();
+        private LANRITRA.Util.ZSysAppUtilFile cUtilFile          = new LANRITRA.Util.ZSysAppUtilFile();
 
 
         private SoundDbPage                      pg00GUI1       = new SoundDbPage();
@@ -1480,7 +1480,7 @@ namespace LANRITRA.DlgDb.Sound
                 ctxMnuSimpleFxMoment.Enabled    = true;
                 ctxMnuSimpleFxAutoOff.Enabled   = true;
                 ctxMnuSimpleFxTask.Enabled      = true;
-                switch (tActivSndProjetct.lstFx[tBtn.xItemNum].eMode)
+                switch (tActivSndProjetct.lstFx[(int)tBtn.xItemNum].eMode)
                     {
                     case ZSysDataTypeLoco.enumFxMode.Switch:
                         ctxMnuSimpleFxSwitch.Checked = true;
@@ -1750,7 +1750,7 @@ namespace LANRITRA.DlgDb.Sound
                 {
                 return;
                 }
-            tActivSndProjetct.lstFx[tBtn.xItemNum].eMode = _eMode;
+            tActivSndProjetct.lstFx[(int)tBtn.xItemNum].eMode = _eMode;
             }
 
         private void StartZPP(clsZSysAppDataConfig.enumPathFile _eType)
@@ -1830,7 +1830,7 @@ namespace LANRITRA.DlgDb.Sound
                 _tSndProj.strLocoName = _tLocoImg.strNameS[0];
                 }
 
-            if (_tSndProj.u32GUI_Engine == 0 && _tLocoImg.eEngine != ZSysTypeDesignLocoImg.enumEngine.NoEngine)
+            if (_tSndProj.u32GUI_Engine == 0 && _tLocoImg.eEngine != clsZSysDesignLocoImg.enumImgEngine.None)
                 {
                 _tSndProj.u32GUI_Engine = (uint)_tLocoImg.eEngine;
                 }

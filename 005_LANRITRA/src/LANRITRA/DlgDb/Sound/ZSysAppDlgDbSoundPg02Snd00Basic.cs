@@ -10,7 +10,6 @@ using System.ComponentModel;
 using Lib5GUI;
 using Lib5XML;
 using LANRITRA.Data;
-using LANRITRA.Actions;
 using LANRITRA.LibZSA2DecoderControl;
 
 //==============================================================================

@@ -2,9 +2,7 @@ using Lib5GUI;
 using Lib5Util;
 using System.Drawing;
 using System.Windows.Forms;
-using LANRITRA.DlgSetup;
 using LANRITRA.Data;
-using LANRITRA.DlgCv;
 
 namespace LANRITRA.DlgDb.Sound
 {

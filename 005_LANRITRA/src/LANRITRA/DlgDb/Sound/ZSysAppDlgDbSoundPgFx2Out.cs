@@ -3,9 +3,7 @@ using Lib5Util;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using LANRITRA.DlgSetup;
 using LANRITRA.Data;
-using LANRITRA.DlgCv;
 
 namespace LANRITRA.DlgDb.Sound
 {

@@ -3,7 +3,6 @@ using Lib5Util;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using LANRITRA.DlgSetup;
 using LANRITRA.Data;
 
 namespace LANRITRA.DlgDb.Sound

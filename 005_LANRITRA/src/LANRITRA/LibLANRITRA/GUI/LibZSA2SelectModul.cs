@@ -124,12 +124,13 @@ namespace LANRITRA.LibLANRITRA.GUI
 
         private void DataGridFill()
         {
-            // Deleted entries and entries that are not modules are skipped.
+            // Deleted entries and entries that are not modules are skipped. A module of another
+            // kind (e.g. ZxTrackInfo) is listed when the filter names its type.
             foreach (var tData in clsZSysAppDataGlobal.gZSysData.lstData)
             {
                 if (!tData.bDeleted)
                 {
-                    if (tData.IsModulByTyp())
+                    if (tData.IsModulByTyp() || (tData is ZSysDataTypeModul && tData.eType == eFilterType))
                     {
                         ZSysDataTypeModul tModul = (ZSysDataTypeModul)tData;
                         if (eFilterType == ZSysDataBase.enumType.Unknown)

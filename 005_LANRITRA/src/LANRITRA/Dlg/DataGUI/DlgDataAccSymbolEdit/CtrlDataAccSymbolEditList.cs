@@ -111,7 +111,7 @@ namespace LANRITRA.Dlg.DataGUI.DlgDataAccSymbolEdit
             // with an image, in list order.
             foreach( ZSysTypeDesignAcc tDesign in clsZSysAppDataGlobal.gSymbolsAcc.lstDesignAcc )
             {
-                Image? img = tDesign.ImgByPosAlign( 7590, ZSysDataBase.enumLayoutFldAlign.Align04 );
+                Image? img = tDesign.ImgByPosAlign( 7590, ZSysDataBase.enumLayoutFldAlign.Align04, 0 );
                 if( img != null )
                 {
                     imgListIcons.Images.Add( img );
@@ -147,7 +147,7 @@ namespace LANRITRA.Dlg.DataGUI.DlgDataAccSymbolEdit
                 {
                     if( eListViewMode == enumAccSymbolViewMode.Icon )
                     {
-                        Image? img = tDesign.ImgByPosAlign( 7590, ZSysDataBase.enumLayoutFldAlign.Align04 );
+                        Image? img = tDesign.ImgByPosAlign( 7590, ZSysDataBase.enumLayoutFldAlign.Align04, 0 );
                         if( img != null )
                         {
                             ListViewItem lviIcon = new( tDesign.strNameSys );

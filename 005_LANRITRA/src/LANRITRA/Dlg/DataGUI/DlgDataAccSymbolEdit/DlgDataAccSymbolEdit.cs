@@ -1036,7 +1036,7 @@ namespace LANRITRA.Dlg.DataGUI.DlgDataAccSymbolEdit
             xUpdateData = true;         // vorher
 
             uint u32Tag = (uint)fldTmp.Tag;
-            int iValue = fldTmp.xInt32U;
+            int iValue = (int)fldTmp.xInt32U;
 
             // The cast keeps only the low 16 bits, so values above 65535 wrap.
             tActivSymbol.AspectMx820DccXSet(u32Tag, (ushort)iValue);
@@ -1069,7 +1069,7 @@ namespace LANRITRA.Dlg.DataGUI.DlgDataAccSymbolEdit
             xUpdateData = true;         // vorher
 
             uint u32Tag = (uint)fldTmp.Tag;
-            int iValue = fldTmp.xInt32U;
+            int iValue = (int)fldTmp.xInt32U;
 
             tActivSymbol.AspectRocoDccXSet(u32Tag, (ushort)iValue);
 

@@ -1461,7 +1461,7 @@ Stopwatch objWatch ;
 
         private void tbarListFilterTranslateJaldeNia_Click(object sender, EventArgs e)
         {
-            FilterCheckMarks(clsZSysDataTextLbl.enumBaseTag.eTranslateJaldeNia, 0) ;
+            FilterCheckMarks(clsZSysDataTextLbl.enumBaseTag.eTranslateMrZ, 0) ;
             GridInit();
             GridFill();
 

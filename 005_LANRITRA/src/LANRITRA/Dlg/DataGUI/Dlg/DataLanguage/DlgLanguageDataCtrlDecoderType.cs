@@ -1,7 +1,6 @@
 using Lib5GUI;
 using Lib5Log;
 using Lib5Util;
-using Lib5Z20.Data;
 using System;
 using System.Windows.Forms;
 using LANRITRA.Data;

@@ -61,6 +61,7 @@ namespace LANRITRA.Tests
             string strPath = TempXls();
             string strDraft = Path.ChangeExtension(strPath, ".zsx");
             clsZSysAppDataGlobal.gConfig.PathFileSet(clsZSysAppDataConfig.enumPathFile.ModulDraft, strDraft);
+            clsZSysAppDataGlobal.gConfig.PathFileSet(clsZSysAppDataConfig.enumPathFile.LogApp, Path.ChangeExtension(strPath, ".log"));
             string[][] strRows =
             {
                 new[] { "NAME", "MODULNR", "OBJKL", "GATYP", "GASYSNR", "BEFORM", "HLUFIX", "PUFFIX", "FUNFIX", "POSFIX", "GLEINF",
@@ -68,6 +69,7 @@ namespace LANRITRA.Tests
                         "UESSAZT", "UESSEZT", "UESSEAZ", "KUSAMP", "KUSEZT", "ANSPRMX9", "APUGA", "APUGAV", "APUGK1", "APUGK2" },
                 new[] { "", "", "GATYP", "XLT1", "", "", "", "", "", "", "", "100" },
                 new[] { "Gleis 1", "97", "GA", "XLT1", "", "", "", "", "", "", "", "250" },
+                new[] { "Gleis 1", "97", "GA", "XLT1", "", "", "", "", "", "", "", "300" },
             };
             HSSFWorkbook tBook = new HSSFWorkbook();
             ISheet tSheet = tBook.CreateSheet("Gleise");
@@ -85,8 +87,10 @@ namespace LANRITRA.Tests
             // Module number "97" gives net id 0xD061; its tracks take template XLT1, and a detection value in the row wins.
             ZSysDataTypeModul tModul = (ZSysDataTypeModul)clsZSysAppDataGlobal.gZSysData.ItemFind((ushort)0xD061);
             Assert.Equal("XLT1", tModul.lstTrack[0].strTemplate);
+            // The module's second row is its second track.
             Assert.Equal(250, tModul.lstTrack[0].u16DetectL);
-            Assert.Equal(100, tModul.lstTrack[1].u16DetectL);
+            Assert.Equal(300, tModul.lstTrack[1].u16DetectL);
+            Assert.Equal(100, tModul.lstTrack[2].u16DetectL);
             Assert.True(File.Exists(strDraft));
             clsZSysAppDataGlobal.gZSysData.lstData.Remove(tModul);
             clsZSysAppDataGlobal.gModulDraft.lstDrafts.Remove(clsZSysAppDataGlobal.gModulDraft.TrackGet("XLT1"));
