@@ -65,7 +65,7 @@ namespace LANRITRA.Tests
             LibNetZ20.EventRxNetOpenAck += lstRx.Add;
             var msPayload = new MemoryStream();
             var bw = new BinaryWriter(msPayload);
-            bw.Write((ushort)0xC123);
+            bw.Write((ushort)0xC012);
             for (int i = 0; i < 10; i++) bw.Write((uint)i);
             bw.Write((ushort)11);
             for (int i = 0; i < 3; i++) bw.Write(12u + (uint)i);
@@ -76,11 +76,11 @@ namespace LANRITRA.Tests
             Assert.Equal("MX10", tOpen.sSysName);
             Assert.Equal(9u, tOpen.u32MiWiBuildSw);
             Assert.Equal(14u, tOpen.u32SysTick);
-            Assert.Equal((ushort)0xC123, LibNetZ20.u16ZsNId);
+            Assert.Equal((ushort)0xC012, LibNetZ20.u16ZsNId);
 
             int iTx = LibNetZ20.iCntTxMsg;
             Assert.True(LibNetZ20.objInfoTx.InfoValueCmd(true, LibNetZ20.u16ZsNId, 0x01001010, 7));
-            Assert.Equal(new byte[] { 16, 0, 0x08, 0x0A, 1, 0, 0x23, 0xC1, 0x23, 0xC1, 0x10, 0x10, 0x00, 0x01, 7, 0 }, Receive());
+            Assert.Equal(new byte[] { 16, 0, 0x08, 0x0A, 1, 0, 0x12, 0xC0, 0x12, 0xC0, 0x10, 0x10, 0x00, 0x01, 7, 0 }, Receive());
             Assert.Equal(iTx + 1, LibNetZ20.iCntTxMsg);
         }
 
