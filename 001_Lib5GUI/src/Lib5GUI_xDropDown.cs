@@ -306,7 +306,9 @@ namespace Lib5GUI
         /// <param name="e"></param>
         protected override void OnPaint(PaintEventArgs e)
         {
-            this.BackColor = xColorBack;
+            // Under Mono each set repaints the box, so it is set only when it changes; an empty
+            // colour keeps the default.
+            if (!xColorBack.IsEmpty && BackColor != xColorBack) this.BackColor = xColorBack;
             base.OnPaint(e);
             // Drawn after the base paint so the dotted border lies on top of the content.
             ControlPaint.DrawBorder(e.Graphics, base.ClientRectangle, xColorActiv, ButtonBorderStyle.Dotted);

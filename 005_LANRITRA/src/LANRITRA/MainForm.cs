@@ -755,34 +755,44 @@ namespace LANRITRA
 
     private void ctxMnuPower1Off_Click(object sender, EventArgs e)
     {
+      // Off is sent as LanOff, as the Off button of the track-state control does (enumTrackMode.Off
+      // shares its value with ErrorSPrg).
+      clsZSysAppDataGlobal.gZSysData.tActivZs100?.SysPowerTx((ushort)ZSysDataTypeCentral.enumTrackNum.Track1, ZSysDataTypeCentral.enumTrackMode.LanOff);
     }
 
     private void ctxMnuPower1SSP0_Click(object sender, EventArgs e)
     {
+      clsZSysAppDataGlobal.gZSysData.tActivZs100?.SysPowerTx((ushort)ZSysDataTypeCentral.enumTrackNum.Track1, ZSysDataTypeCentral.enumTrackMode.SSP0);
     }
 
     private void ctxMnuPower1SSPe_Click(object sender, EventArgs e)
     {
+      clsZSysAppDataGlobal.gZSysData.tActivZs100?.SysPowerTx((ushort)ZSysDataTypeCentral.enumTrackNum.Track1, ZSysDataTypeCentral.enumTrackMode.SSPe);
     }
 
     private void ctxMnuPower1Run_Click(object sender, EventArgs e)
     {
+      clsZSysAppDataGlobal.gZSysData.tActivZs100?.SysPowerTx((ushort)ZSysDataTypeCentral.enumTrackNum.Track1, ZSysDataTypeCentral.enumTrackMode.Run);
     }
 
     private void ctxMnuPower2On_Click(object sender, EventArgs e)
     {
+      clsZSysAppDataGlobal.gZSysData.tActivZs100?.SysPowerTx((ushort)ZSysDataTypeCentral.enumTrackNum.Track2, ZSysDataTypeCentral.enumTrackMode.Run);
     }
 
     private void ctxMnuPower2SSP0_Click(object sender, EventArgs e)
     {
+      clsZSysAppDataGlobal.gZSysData.tActivZs100?.SysPowerTx((ushort)ZSysDataTypeCentral.enumTrackNum.Track2, ZSysDataTypeCentral.enumTrackMode.SSP0);
     }
 
     private void ctxMnuPower2SSPe_Click(object sender, EventArgs e)
     {
+      clsZSysAppDataGlobal.gZSysData.tActivZs100?.SysPowerTx((ushort)ZSysDataTypeCentral.enumTrackNum.Track2, ZSysDataTypeCentral.enumTrackMode.SSPe);
     }
 
     private void ctxMnuPower2Off_Click(object sender, EventArgs e)
     {
+      clsZSysAppDataGlobal.gZSysData.tActivZs100?.SysPowerTx((ushort)ZSysDataTypeCentral.enumTrackNum.Track2, ZSysDataTypeCentral.enumTrackMode.LanOff);
     }
 
     private void ctxMnuAdminEnableRCC_Click(object sender, EventArgs e)

@@ -7,7 +7,8 @@ namespace LANRITRA
 {
   /// <summary>
   /// First tree node: program title and what the start loaded, one row per library or database
-  /// with its item count, or whether its path is not configured or its file missing.
+  /// with its item count, or whether its path is not configured or its file missing. MainForm
+  /// builds this page first, right after AppInit, so the counts are those of the start.
   /// </summary>
   public partial class ZSysAppDlgMain : xDialogPage
   {
@@ -19,15 +20,6 @@ namespace LANRITRA
 
       lblInfo.Text = _dlgMain.Text + ", User: " + clsZSysAppDataGlobal.gConfig.strActivUserName
         + ", Mode: " + clsZSysAppDataGlobal.gConfig.eAppMode.ToString();
-      DataShow();
-    }
-
-    /// <summary>
-    /// The rows are rebuilt on every show, so loads done by hand on other pages are counted too.
-    /// </summary>
-    public override void xBringToFront(object _Tag)
-    {
-      base.xBringToFront(_Tag);
       DataShow();
     }
 

@@ -8,7 +8,7 @@ namespace LANRITRA.DlgDbCfgDecoder
 {
   public partial class DlgEditDecoderPgFxMapping : xDialogPage
   {
-    public delegateDecoderConfig EventCfgWrite08;
+    public delegateCfgWrite08 EventCfgWrite08;
 
     public DlgEditDecoderPgFxMapping (MainForm _dlgMain)
     {
@@ -20,6 +20,11 @@ namespace LANRITRA.DlgDbCfgDecoder
       ctrlFxMappingInp.AssignToolTips ();
       ctrlFxConsist.AssignToolTips ();
       ctrlFxAnalog.AssignToolTips ();
+
+      ctrlFxMappingInp.EventCfgWrite08 += CtrlEventCfgWrite08;
+      ctrlMappingNMRA.EventCfgWrite08 += CtrlEventCfgWrite08;
+      ctrlFxConsist.EventCfgWrite08 += CtrlEventCfgWrite08;
+      ctrlFxAnalog.EventCfgWrite08 += CtrlEventCfgWrite08;
     }
 
     public void xMemorySet (ZSysDataBase.enumLocoMemory _eMemory)
@@ -49,6 +54,8 @@ namespace LANRITRA.DlgDbCfgDecoder
 
     private void CtrlEventCfgWrite08 (uint _u32Num, ushort _u16Val)
     {
+      if (EventCfgWrite08!=null)
+        EventCfgWrite08 (_u32Num, _u16Val);
     }
   }
 }

@@ -8,7 +8,7 @@ namespace LANRITRA.DlgDbCfgDecoder
 {
     public class DlgEditSoundPgRandom : xDialogPage
     {
-        public delegateDecoderConfig EventCfgWrite08;
+        public Data.delegateCfgWrite08 EventCfgWrite08;
 
         private TableLayoutPanel layoutPage;
         private CtrlSoundInputs ctrlInput;
@@ -34,6 +34,8 @@ namespace LANRITRA.DlgDbCfgDecoder
             //Assign Tool Tips
             ctrlInput.AssignToolTips();
 
+            ctrlInput.EventCfgWrite08 += CtrlEventCfgWrite08;
+
         }
 
         private void InitSndRndList()
@@ -53,6 +55,7 @@ namespace LANRITRA.DlgDbCfgDecoder
 
                 // Random generator index, 0 to 7.
                 ctrlSndRnd[i].xRandomGenerator = i;
+                ctrlSndRnd[i].EventCfgWrite08 += CtrlEventCfgWrite08;
 
                 pnlRandom.Controls.Add(ctrlSndRnd[i]);
 
@@ -86,7 +89,8 @@ namespace LANRITRA.DlgDbCfgDecoder
 
         private void CtrlEventCfgWrite08(UInt32 _u32Num, UInt16 _u16Val)
         {
-            
+            if (EventCfgWrite08 != null)
+                EventCfgWrite08(_u32Num, _u16Val);
         }
 
      

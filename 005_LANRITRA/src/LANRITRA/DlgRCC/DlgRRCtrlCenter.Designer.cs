@@ -188,6 +188,7 @@ namespace LANRITRA.DlgRCC
             fldFieldCode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             fldFieldCode.FormattingEnabled = true;
             fldFieldCode.Name = "fldFieldCode";
+            fldFieldCode.xColorBack = System.Drawing.Color.FromArgb(224, 224, 224);
             fldFieldCode.TabIndex = 1;
             fldFieldCode.SelectedIndexChanged += fldFieldCode_SelectedIndexChanged;
             // 
@@ -206,6 +207,7 @@ namespace LANRITRA.DlgRCC
             fldFieldAlign.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             fldFieldAlign.FormattingEnabled = true;
             fldFieldAlign.Name = "fldFieldAlign";
+            fldFieldAlign.xColorBack = System.Drawing.Color.FromArgb(224, 224, 224);
             fldFieldAlign.TabIndex = 3;
             fldFieldAlign.SelectedIndexChanged += fldFieldAlign_SelectedIndexChanged;
             // 
@@ -237,7 +239,7 @@ namespace LANRITRA.DlgRCC
             // 
             // btnFieldPlace
             // 
-            btnFieldPlace.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            btnFieldPlace.Dock = System.Windows.Forms.DockStyle.Left;
             btnFieldPlace.Name = "btnFieldPlace";
             btnFieldPlace.Size = new System.Drawing.Size(160, 34);
             btnFieldPlace.TabIndex = 7;
@@ -247,7 +249,7 @@ namespace LANRITRA.DlgRCC
             // 
             // btnFieldTurn
             // 
-            btnFieldTurn.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            btnFieldTurn.Dock = System.Windows.Forms.DockStyle.Left;
             btnFieldTurn.Name = "btnFieldTurn";
             btnFieldTurn.Size = new System.Drawing.Size(160, 34);
             btnFieldTurn.TabIndex = 8;

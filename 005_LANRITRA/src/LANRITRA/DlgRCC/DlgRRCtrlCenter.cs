@@ -16,9 +16,10 @@ namespace LANRITRA.DlgRCC
     public partial class DlgRRCtrlCenter : xDialogPage
     {
         /// <summary>
-        /// Side of one grid cell in pixels; the field bitmaps are drawn scaled into it.
+        /// Size of one grid cell in pixels: the size of the design's first field bitmap, 32 x 32
+        /// while the design has none. Every field bitmap is drawn into it.
         /// </summary>
-        private const int iCellSize = 32;
+        private Size szCell = new Size(32, 32);
 
         private ZSysDataTypeStation tStation = null;
         /// <summary>
@@ -44,30 +45,38 @@ namespace LANRITRA.DlgRCC
         }
 
         /// <summary>
-        /// The design and the layouts are read on the first activation only; Reload reads them
-        /// again. The tree offers this page only when both paths are configured.
+        /// The start-up loads the design and the layouts; the first activation lists them.
         /// </summary>
         public override void xBringToFront(object _Tag)
         {
             base.xBringToFront(_Tag);
             if (xInitDone) return;
 
-            DataLoad();
+            DataShow();
             xInitDone = true;
         }
 
         #region Data
 
-        private void DataLoad()
+        /// <summary>
+        /// Lists the field types of the design and the stations of all layouts.
+        /// </summary>
+        private void DataShow()
         {
-            clsZSysAppDataGlobal.gDesignRCC.Load();
-            clsZSysAppDataGlobal.gLayoutDb.LoadDirectory();
-
             // Field types are listed by their code, so placing a field stores that code.
             fldFieldCode.Items.Clear();
+            szCell = Size.Empty;
             foreach (ZSysTypeFieldRCC tField in clsZSysAppDataGlobal.gDesignRCC.lstField)
             {
                 fldFieldCode.xAddItem(tField.strCode, tField.strCode + ": " + tField.strName);
+                if (szCell.IsEmpty && (tField.bmpField[0, 0] != null))
+                {
+                    szCell = tField.bmpField[0, 0].Size;
+                }
+            }
+            if (szCell.IsEmpty)
+            {
+                szCell = new Size(32, 32);
             }
             if (fldFieldCode.Items.Count > 0)
             {
@@ -110,7 +119,7 @@ namespace LANRITRA.DlgRCC
                     iRows = Math.Max(iRows, tField.iPosY + 1);
                 }
             }
-            picStation.Size = new Size(iCols * iCellSize + 1, iRows * iCellSize + 1);
+            picStation.Size = new Size(iCols * szCell.Width + 1, iRows * szCell.Height + 1);
             PosShow();
             picStation.Invalidate();
         }
@@ -139,9 +148,14 @@ namespace LANRITRA.DlgRCC
 
         #region Callbacks
 
+        /// <summary>
+        /// Reads the design and the layouts of the RCC directory again; unsaved changes are lost.
+        /// </summary>
         private void tBarDialogLoad_Click(object sender, EventArgs e)
         {
-            DataLoad();
+            clsZSysAppDataGlobal.gDesignRCC.Load();
+            clsZSysAppDataGlobal.gLayoutDb.LoadDirectory();
+            DataShow();
         }
 
         /// <summary>
@@ -195,8 +209,8 @@ namespace LANRITRA.DlgRCC
         {
             if (tStation == null) return;
 
-            iPosX = e.X / iCellSize;
-            iPosY = e.Y / iCellSize;
+            iPosX = e.X / szCell.Width;
+            iPosY = e.Y / szCell.Height;
             PosShow();
             picStation.Invalidate();
         }
@@ -263,11 +277,11 @@ namespace LANRITRA.DlgRCC
             Graphics g = e.Graphics;
             using (Pen penGrid = new Pen(Color.FromArgb(96, 96, 96)))
             {
-                for (int x = 0; x < picStation.Width; x += iCellSize)
+                for (int x = 0; x < picStation.Width; x += szCell.Width)
                 {
                     g.DrawLine(penGrid, x, 0, x, picStation.Height - 1);
                 }
-                for (int y = 0; y < picStation.Height; y += iCellSize)
+                for (int y = 0; y < picStation.Height; y += szCell.Height)
                 {
                     g.DrawLine(penGrid, 0, y, picStation.Width - 1, y);
                 }
@@ -275,7 +289,7 @@ namespace LANRITRA.DlgRCC
 
             foreach (ZSysDataTypeLayoutField tField in tStation.lstField)
             {
-                Rectangle rcCell = new Rectangle(tField.iPosX * iCellSize + 1, tField.iPosY * iCellSize + 1, iCellSize - 1, iCellSize - 1);
+                Rectangle rcCell = new Rectangle(tField.iPosX * szCell.Width + 1, tField.iPosY * szCell.Height + 1, szCell.Width - 1, szCell.Height - 1);
                 Bitmap bmpField = clsZSysAppDataGlobal.gDesignRCC.FieldBmpGet(tField.strCode, tField.eAlign);
                 if (bmpField != null)
                 {
@@ -289,7 +303,7 @@ namespace LANRITRA.DlgRCC
 
             if (iPosX >= 0)
             {
-                g.DrawRectangle(Pens.Yellow, iPosX * iCellSize, iPosY * iCellSize, iCellSize, iCellSize);
+                g.DrawRectangle(Pens.Yellow, iPosX * szCell.Width, iPosY * szCell.Height, szCell.Width, szCell.Height);
             }
         }
 

@@ -216,9 +216,18 @@ namespace LANRITRA.DlgSystemState
 		}
 		private void tBarUnitSys0001_Click(object sender, EventArgs e)
 		{
+			// As the unit menu of the MX10 page: milli units, the two items checked as a pair.
+			tBarUnitSys0001.Checked = true;
+			tBarUnitSys1000.Checked = false;
+			ctrlMasterTrack1.xUnit = ZSysAppCtrlZs100TrackState.enumUnit.Milli;
+			ctrlMasterTrack2.xUnit = ZSysAppCtrlZs100TrackState.enumUnit.Milli;
 		}
 		private void tBarUnitSys1000_Click(object sender, EventArgs e)
 		{
+			tBarUnitSys0001.Checked = false;
+			tBarUnitSys1000.Checked = true;
+			ctrlMasterTrack1.xUnit = ZSysAppCtrlZs100TrackState.enumUnit.Base;
+			ctrlMasterTrack2.xUnit = ZSysAppCtrlZs100TrackState.enumUnit.Base;
 		}
 
 		private void btnClockSet_Click(object? sender, EventArgs e)

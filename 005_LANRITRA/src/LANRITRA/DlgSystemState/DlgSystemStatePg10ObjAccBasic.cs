@@ -22,6 +22,10 @@ namespace LANRITRA.DlgSystemState
     private int iCtrlSizeX = 494;
     private int iCtrlSizeY = 220;
     /// <summary>
+    /// Position in lstModulNId that goes into the first panel. It moves in steps of iCtrlCols.
+    /// </summary>
+    private int iModulOffset = 0;
+    /// <summary>
     /// Fixed at 64 slots, so rows times columns from CalcCtrlPos must not exceed 64. Slots past the
     /// grid stay null, and the update loops skip them.
     /// </summary>
@@ -105,10 +109,15 @@ namespace LANRITRA.DlgSystemState
       {
         if (ctrlAccBasic[i] != null)
         {
-          // Panels beyond the id count keep their current id, and surplus ids are ignored.
-          if (i < lstModulNId.Count)
+          // Panels past the last id are cleared, so paging down leaves no stale panel; surplus
+          // ids are ignored.
+          if (i + iModulOffset < lstModulNId.Count)
           {
-            ctrlAccBasic[i].xModulNIdSet(lstModulNId[i]);
+            ctrlAccBasic[i].xModulNIdSet(lstModulNId[i + iModulOffset]);
+          }
+          else
+          {
+            ctrlAccBasic[i].xModulNIdSet(0);
           }
         }
       }
@@ -138,13 +147,22 @@ namespace LANRITRA.DlgSystemState
 
     private void tBarObjRowDec_Click(object? sender, EventArgs? e)
     {
-
-
+      // As on the Melder page: one row up, never below 0.
+      if (iModulOffset >= iCtrlCols)
+      {
+        iModulOffset -= iCtrlCols;
+        xAccessoryNIdUpdate();
+      }
     }
 
     private void tBarObjRowInc_Click(object? sender, EventArgs? e)
     {
-
+      // As on the Melder page: one row down while the offset stays below cols * rows.
+      if ((iModulOffset + iCtrlCols) < (iCtrlCols * iCtrlRows))
+      {
+        iModulOffset += iCtrlCols;
+        xAccessoryNIdUpdate();
+      }
     }
 
     private void BuildAccBasicList()

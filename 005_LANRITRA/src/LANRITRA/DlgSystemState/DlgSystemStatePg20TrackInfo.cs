@@ -292,6 +292,31 @@ namespace LANRITRA.DlgSystemState
             }
         }
 
+        private void tBarDiealogAllTracksOff_Click(object sender, EventArgs e)
+        {
+            AllTracksLimitSet(ZSysDataTypeModulTrack.enumTrackLimit.TrackOff);
+        }
+
+        private void tBarDiealogAllTracksGo_Click(object sender, EventArgs e)
+        {
+            AllTracksLimitSet(ZSysDataTypeModulTrack.enumTrackLimit.SpeedF);
+        }
+
+        /// <summary>
+        /// Sends the limit to every track of every module, as the limit slider of one track does.
+        /// </summary>
+        private void AllTracksLimitSet(ZSysDataTypeModulTrack.enumTrackLimit _eLimit)
+        {
+            foreach (typeZSysData tZsd in clsZSysAppDataGlobal.gZSysData.lstData)
+            {
+                if (!tZsd.IsModulByTyp()) continue;
+
+                ZSysDataTypeModul tModul = (ZSysDataTypeModul)tZsd;
+                for (int i = 0; i < tModul.lstTrack.Count; i++)
+                    tModul.NetCmdLimit((ushort)i, (ushort)_eLimit);
+            }
+        }
+
         private void tBarDiealogLimitModeSlider_Click(object sender, EventArgs e)
         {
             LimitSelectModeSet(CtrlSystemTrack.enumSpeedLimitMode.SliderX);
@@ -787,6 +812,7 @@ namespace LANRITRA.DlgSystemState
             this.tBarDiealogAllTracksOff.Name = "tBarDiealogAllTracksOff";
             this.tBarDiealogAllTracksOff.Size = new System.Drawing.Size(299, 34);
             this.tBarDiealogAllTracksOff.Text = "Alle Abschnitte AUS";
+            this.tBarDiealogAllTracksOff.Click += new System.EventHandler(this.tBarDiealogAllTracksOff_Click);
             // 
             // tBarDiealogAllTracksHold
             // 
@@ -799,6 +825,7 @@ namespace LANRITRA.DlgSystemState
             this.tBarDiealogAllTracksGo.Name = "tBarDiealogAllTracksGo";
             this.tBarDiealogAllTracksGo.Size = new System.Drawing.Size(299, 34);
             this.tBarDiealogAllTracksGo.Text = "Alle Abschnitte Fahrt";
+            this.tBarDiealogAllTracksGo.Click += new System.EventHandler(this.tBarDiealogAllTracksGo_Click);
             // 
             // tBarObjRowDec
             // 

@@ -43,6 +43,11 @@ namespace LANRITRA.DlgZSys900
     enumCtrlWidth eCtrlWidth = enumCtrlWidth.Init;
     Zs900CtrlCfgTrack01 ctrlTrack1 = new Zs900CtrlCfgTrack01();
     Zs900CtrlCfgTrack08 ctrlTrack8 = new Zs900CtrlCfgTrack08();
+    /// <summary>
+    /// The module and pin last passed to xDataSet, for the template load.
+    /// </summary>
+    ZSysDataTypeModul? tModul = null;
+    int iPin = 0;
     //--------------------
     private System.ComponentModel.IContainer components = null;
     private ContextMenuStrip ctxMnuField;
@@ -126,6 +131,8 @@ namespace LANRITRA.DlgZSys900
     {
       // The single-channel editor gets the selected pin; the eight-channel editor gets only the
       // module.
+      tModul = _tModul;
+      iPin = _iPin;
       ctrlTrack1.xDataSet(_tModul, _iPin);
       ctrlTrack8.xDataSet(_tModul);
     }
@@ -166,7 +173,18 @@ namespace LANRITRA.DlgZSys900
 
     private void tBarTrackCfgTemplateLoad_Click(object sender, EventArgs e)
     {
+      if (tModul == null) return;
 
+      // Each track takes the values of the template it names, as the Excel import does. A track
+      // whose template is not in the template database keeps its values.
+      foreach (ZSysDataTypeModulTrack tTrack in tModul.lstTrack)
+      {
+        ZSysDataTypeDraftTrack tDraft = clsZSysAppDataGlobal.gModulDraft.TrackGet(tTrack.strTemplate);
+        if (tDraft != null) tTrack.Template2Track(tDraft);
+      }
+
+      xDataSet(tModul, iPin);
+      EventDataChanged8?.Invoke(tModul);
     }
     #endregion
 

@@ -310,6 +310,10 @@ namespace LANRITRA.DlgZSys900
             fldSwitchMaxI.xValueSet((int)tModul.lstPinOut[iP].u16PwrMaxI);
             fldSwitchMaxT.xValueSet((int)tModul.lstPinOut[iP].u16PwrMaxT);
 
+            fldServoPos1.xValueSet((int)tModul.lstPinOut[iP].u16ServoPos1);
+            fldServoPos2.xValueSet((int)tModul.lstPinOut[iP].u16ServoPos2);
+            fldServoTime.xValueSet((int)tModul.lstPinOut[iP].u16ServoTime);
+
             xLockEdit = false;
         }
         //
@@ -547,6 +551,7 @@ namespace LANRITRA.DlgZSys900
         //
         private void fldSwitchMinI_Enter(object sender, System.EventArgs e)
         {
+            StatusBarUpdate("Minimal Strom für diesen Ausgang");
         }
         //
         private void fldSwitchMinI_ValueChanged(object sender, System.EventArgs e)
@@ -570,6 +575,7 @@ namespace LANRITRA.DlgZSys900
         //
         private void fldSwitchMinT_Enter(object sender, System.EventArgs e)
         {
+            StatusBarUpdate("Minimal Zeit für diesen Ausgang");
         }
         //
         private void fldSwitchMinT_ValueChanged(object sender, System.EventArgs e)
@@ -688,6 +694,13 @@ namespace LANRITRA.DlgZSys900
             {
                 return;
             }
+
+            int iP = fldSelectPin.xRecIdGet();
+
+            tModul.lstPinOut[iP].u16ServoPos1 = (ushort)fldServoPos1.xInt32U;
+
+            if (EventDataChanged != null)
+                EventDataChanged(tModul);
         }
         //
         // -------------------
@@ -699,6 +712,13 @@ namespace LANRITRA.DlgZSys900
             {
                 return;
             }
+
+            int iP = fldSelectPin.xRecIdGet();
+
+            tModul.lstPinOut[iP].u16ServoPos2 = (ushort)fldServoPos2.xInt32U;
+
+            if (EventDataChanged != null)
+                EventDataChanged(tModul);
         }
         //
         // -------------------
@@ -710,6 +730,13 @@ namespace LANRITRA.DlgZSys900
             {
                 return;
             }
+
+            int iP = fldSelectPin.xRecIdGet();
+
+            tModul.lstPinOut[iP].u16ServoTime = (ushort)fldServoTime.xInt32U;
+
+            if (EventDataChanged != null)
+                EventDataChanged(tModul);
         }
         //
         // ===============================

@@ -1669,6 +1669,7 @@ namespace LANRITRA.DlgZSys900
             this.ctxMnuFieldCopy2Tracks.Name = "ctxMnuFieldCopy2Tracks";
             this.ctxMnuFieldCopy2Tracks.Size = new System.Drawing.Size(231, 32);
             this.ctxMnuFieldCopy2Tracks.Text = "Copy 2 All Tracks";
+            this.ctxMnuFieldCopy2Tracks.Click += new System.EventHandler(this.ctxMnuFieldCopy2Tracks_Click);
             // 
             // ctxMnuFieldCopy2Moduls
             // 

@@ -193,6 +193,11 @@ namespace LANRITRA.LibZSA2DecoderControl
         //------------------------------------------------------
         private void fldConsistDir_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (tDecoder == null) return;
+            if (xLockEdit == true) return;
+
+            // The direction is bit 7 of CV19, as DataShow and xCfgSet read it.
+            tDecoder.CfgBitSet(19, 7, (UInt16)fldConsistDir.xRecIdGet(), true);
         }
         #endregion
 

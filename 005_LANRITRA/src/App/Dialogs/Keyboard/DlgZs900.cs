@@ -26,6 +26,7 @@ namespace App.Dialogs.Keyboard
 
         private DlgZs900Pg01State dlgZs900Pg01 = null!;
         private LANRITRA.DlgZSys900.ZSysAppZs900PgCfgTrack dlgZs900CfgTrack = null!;
+        private DlgZs900Pg03CfgTrackScript dlgZs900CfgTrackScript = null!;
         private LANRITRA.DlgZSys900.DlgZs900Pg04CfgOut dlgZs900CfgOut = null!;
         private LANRITRA.DlgZSys900.DlgZs900Pg05CfgSignal dlgZs900CfgSignal = null!;
         private LANRITRA.DlgZSys900.DlgZs900Pg06CfgServo dlgZs900CfgServo = null!;
@@ -45,7 +46,7 @@ namespace App.Dialogs.Keyboard
         /// SysControl and CfgTrack share the value 0. The SysControl case in EventPageChanged is
         /// therefore the one that serves the track page, which FirstActivate adds at page index 0.
         /// </summary>
-        private enum enumEditPage { SysControl = 0, CfgTrack = 0, CfgPinOut = 1, CfgSignal = 2, CfgServo = 3, CfgBinTag = 4 }
+        private enum enumEditPage { SysControl = 0, CfgTrack = 0, CfgPinOut = 1, CfgSignal = 2, CfgServo = 3, CfgBinTag = 4, CfgTrackScript = 5 }
 
         public delegate void evtZs900ConfigPinNameChanged(ushort _u16OutPin, string _strPinName);
         public delegate void evtZs900ConfigOutValChanged(ushort _u16OutPin, ushort _u16OutTime);
@@ -176,6 +177,17 @@ namespace App.Dialogs.Keyboard
             dlgZs900CfgTrack.EventDataChanged1 += new evtZs900ModulPinChanged(EventDataPinChanged);
             dlgZs900CfgTrack.EventDataChanged8 += new evtZs900ModulChanged(EventDataChanged);
             ctrlPages.xPageAdd((int)enumEditGroup.Settings, 0, dlgZs900CfgTrack);
+
+            // Pg03 comes after the track page in the side bar; its key is the last slot.
+            dlgZs900CfgTrackScript = new DlgZs900Pg03CfgTrackScript("CfgTrackScript")
+            {
+                xPageMaster = this,
+                xImgPageActiv = LANRITRA.Properties.Resources.PageTrack_TransparentCyan,
+                xImgPageHidden = LANRITRA.Properties.Resources.PageTrack_TransparentGray,
+                EventDataChanged = EventDataChanged
+            };
+            dlgZs900CfgTrackScript.DialogInit();
+            ctrlPages.xPageAdd((int)enumEditGroup.Settings, (int)enumEditPage.CfgTrackScript, dlgZs900CfgTrackScript);
 
             dlgZs900CfgOut = new LANRITRA.DlgZSys900.DlgZs900Pg04CfgOut
             {
@@ -374,7 +386,15 @@ namespace App.Dialogs.Keyboard
         /// <summary> mnuDataDelete , button delete Modul click event</summary>
         private void mnuDataDelete_Click(object sender, EventArgs e)
         {
-            _ = MessageBox.Show("Modul Delee"); // Just for test
+            if (tModul == null) return;
+
+            // As the loco database deletes: on the command station first, then in the local store.
+            tModul.Delete();
+            clsZSysAppDataGlobal.gZSysData.ItemDelete(tModul.u16NetId);
+
+            tModul = null;
+            ctrlSelect.xGridType(Zs900CtrlSelect.enumZs900SelectGrid.Moduls);
+            ctrlSelect.SelectFirst();
         }
 
         /// <summary> Modul Page, Menu, or Button click change group or page event </summary>

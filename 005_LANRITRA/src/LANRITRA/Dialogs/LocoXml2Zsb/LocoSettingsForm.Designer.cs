@@ -793,6 +793,7 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
             btnCancel.TabIndex = 21;
             btnCancel.Text = "Cancel";
             btnCancel.UseVisualStyleBackColor = true;
+            btnCancel.Click += btnCancel_Click;
             // 
             // xgrdInfo
             // 
@@ -816,6 +817,7 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
             btnSave.TabIndex = 22;
             btnSave.Text = "Save";
             btnSave.UseVisualStyleBackColor = true;
+            btnSave.Click += btnSave_Click;
             // 
             // fldAddrName
             //

@@ -365,6 +365,10 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
             xAxMax[09] = fldAxMax09;
             xAxSwitch[9] = btnAxSwitch09;
 
+            for (int i = 0; i < 10; i++)
+            {
+                xAxSwitch[i].Click += new EventHandler(btnAxSwitch_Click);
+            }
 
             // Keep these after the array fill. A CheckedChanged handler raised here walks
             // AnalogButtons, AnalogNumbers, xAxMax and xAxSwitch and needs every slot set.
@@ -677,11 +681,19 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
 
         private void picLoco_DragEnter(object sender, DragEventArgs e)
         {
+            if (e.Data.GetDataPresent(typeof(ZSysTypeDesignLocoImg)))
+            {
+                e.Effect = DragDropEffects.Copy;
+            }
         }
         private void picLoco_DragDrop(object sender, DragEventArgs e)
         {
-            MessageBox.Show("picLoco_DragDrop");
-
+            // A loco image dragged from the list shows as a double-click on it does.
+            ZSysTypeDesignLocoImg xImg = e.Data.GetData(typeof(ZSysTypeDesignLocoImg)) as ZSysTypeDesignLocoImg;
+            if (xImg != null)
+            {
+                picLoco.Image = xImg.img280x092;
+            }
         }
         private void btnSimpelFx_DragDrop(object sender, DragEventArgs e)
         {
@@ -707,11 +719,23 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
             ZSysDataTypeSymbols _Symbols = (ZSysDataTypeSymbols)e.Data.GetData(typeof(ZSysDataTypeSymbols));
             xBtnMultiState xButton = sender as xBtnMultiState;
 
-            AnalogButtons[xButton.xItemNum].Tag = _Symbols.u32Num;
-            FxButtons[xButton.xItemNum].xItemAdd(0, _Symbols.ImageGet(9));
-            FxButtons[xButton.xItemNum].xItemAdd(1, _Symbols.ImageGet(10));
+            // The analog buttons carry the numbers 128 to 137.
+            AnalogButtons[xButton.xItemNum - 128].Tag = _Symbols.u32Num;
+            AnalogButtons[xButton.xItemNum - 128].xItemAdd(0, _Symbols.ImageGet(9));
+            AnalogButtons[xButton.xItemNum - 128].xItemAdd(1, _Symbols.ImageGet(10));
 
             Dlg2Loco();
+        }
+
+        private void btnAxSwitch_Click(object sender, EventArgs e)
+        {
+            ZSysDataTypeLoco xLoco = clsZSysAppDataGlobal.gZSysData.LocoFind(u16LocoNId);
+
+            if (xLoco == null) return;
+
+            // Row i is the analog function 128 + i, as on the buttons' context menu.
+            ZSysAppDlgLocoZsx2MX_Analog dlg = new ZSysAppDlgLocoZsx2MX_Analog(xLoco, 128 + Array.IndexOf(xAxSwitch, sender));
+            dlg.ShowDialog();
         }
 
         private void btnCancel_Click(object sender, EventArgs e)

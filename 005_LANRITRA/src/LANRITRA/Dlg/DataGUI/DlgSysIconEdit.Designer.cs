@@ -496,6 +496,7 @@ namespace LANRITRA.Dlg.DataGUI
             fldMode.TabIndex = 11;
             fldMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             fldMode.FormattingEnabled = true;
+            fldMode.xColorBack = System.Drawing.Color.FromArgb(224, 224, 224);
             fldMode.SelectedIndexChanged += fldMode_SelectedIndexChanged;
             // 
             // lblNameDe
@@ -560,6 +561,7 @@ namespace LANRITRA.Dlg.DataGUI
             fldGroup.TabIndex = 17;
             fldGroup.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             fldGroup.FormattingEnabled = true;
+            fldGroup.xColorBack = System.Drawing.Color.FromArgb(224, 224, 224);
             fldGroup.SelectedIndexChanged += fldGroup_SelectedIndexChanged;
             // 
             // lblGroupName

@@ -216,11 +216,6 @@ namespace LANRITRA.Dlg.DataGUI
             tDlg.RestoreDirectory = true;
             if (tDlg.ShowDialog() != DialogResult.OK) return;
 
-            // The group array is empty until Init has run, and the loaders write into it.
-            if (clsZSysAppDataGlobal.gSymbols.tGroup[0] == null)
-            {
-                clsZSysAppDataGlobal.gSymbols.Init();
-            }
             clsZSysAppDataGlobal.gSymbols.Load(tDlg.FileName);
             if (Path.GetExtension(tDlg.FileName).ToLower() == ".zsx")
             {

@@ -226,8 +226,16 @@ namespace LANRITRA.DlgDb.DbLoco
                 xAxBtn[i].AllowDrop = true;
                 xAxBtn[i].DragEnter += new DragEventHandler(btnAnalogFx_DragEnter);
                 xAxBtn[i].DragDrop += new DragEventHandler(btnAnalogFx_DragDrop);
+                btnSwitch[i].Click += new System.EventHandler(btnAxSwitch_Click);
             }
 
+        }
+
+        private void btnAxSwitch_Click(object sender, System.EventArgs e)
+        {
+            // Rows are shown only for a loco; row i is the analog function 128 + i.
+            LANRITRA.Dialogs.LocoXml2Zsb.ZSysAppDlgLocoZsx2MX_Analog dlg = new LANRITRA.Dialogs.LocoXml2Zsb.ZSysAppDlgLocoZsx2MX_Analog(tLoco, 128 + System.Array.IndexOf(btnSwitch, sender));
+            dlg.ShowDialog();
         }
 
         private void ZSysAppCtrlDbLocoEditAx_DragEnter(object sender, DragEventArgs e)

@@ -45,7 +45,7 @@ namespace LANRITRA.DlgDb.DbLoco {
         return;
       }
 
-      typeZSysData _tItem = clsZSysAppDataGlobal.gZSysData.ItemFindAdd((ushort)_tAddr);
+      typeZSysData _tItem = clsZSysAppDataGlobal.gZSysData.ItemFind((ushort)_tAddr);
       if (_tItem != null) {
         this.Close();
         return;

@@ -229,6 +229,11 @@ namespace LANRITRA.DlgDb.Loco
     private void fldServoPos2_ValueChanged(object sender, EventArgs e)
     {
       if (xLockEdit) return;
+      xLockEdit = true;
+
+      sldServoPos2.Value = fldServoPos2.xInt32S;
+
+      xLockEdit = false;
     }
 
     private void sldServoPos3_Scroll(object sender, ScrollEventArgs e)
@@ -244,6 +249,11 @@ namespace LANRITRA.DlgDb.Loco
     private void fldServoPos3_ValueChanged(object sender, EventArgs e)
     {
       if (xLockEdit) return;
+      xLockEdit = true;
+
+      sldServoPos3.Value = fldServoPos3.xInt32S;
+
+      xLockEdit = false;
     }
 
     private void sldServoTime_Scroll(object sender, ScrollEventArgs e)
@@ -259,6 +269,11 @@ namespace LANRITRA.DlgDb.Loco
     private void fldServoTime_ValueChanged(object sender, EventArgs e)
     {
       if (xLockEdit) return;
+      xLockEdit = true;
+
+      sldServoTime.Value = fldServoTime.xInt32S;
+
+      xLockEdit = false;
     }
 
     private void fldFxCmd_DropDown(object sender, EventArgs e)

@@ -87,8 +87,9 @@ namespace LANRITRA.DlgDb.Loco
             {
                 if (img_it.eType == ZSysDataTypeSymbols.enumType.LocoFx)
                 {
-                    // Group 0 lists the function icons of all groups.
-                    if ((_iIconGrp == 0) || (_iIconGrp == img_it.iGroup))
+                    // Group 0 lists the function icons of all groups. As in the sound page's icon
+                    // list, a symbol without its 50x30 image (frame 9) is left out.
+                    if (((_iIconGrp == 0) || (_iIconGrp == img_it.iGroup)) && (img_it.ImageGet(9) != null))
                     {
                         LocoSymbolImages.Images.Add(img_it.ImageGet(9));
                         ListViewItem item_it = new ListViewItem(img_it.strNameDeS);

@@ -580,6 +580,17 @@ namespace LANRITRA.DlgDb.Loco
         // ---------------------------------------------------------------
         private void LocoGrid_ColumnClick(object sender, ColumnClickEventArgs e)
         {
+            // Name and Addr are columns 1 and 2 in all three column sets.
+            switch ((eColLocalDb)e.Column)
+            {
+                case eColLocalDb.Name:
+                    this.tBarSelectSortName_Click(sender, e);
+                    break;
+
+                case eColLocalDb.Addr:
+                    this.tBarSelectSortAddr_Click(sender, e);
+                    break;
+            }
         }
 
         private void gridData_SelectedIndexChanged(object sender, EventArgs e)

@@ -634,6 +634,7 @@ namespace LANRITRA.DlgDb.Loco
             this.tBarEditDlgLocoNew.Name = "tBarEditDlgLocoNew";
             this.tBarEditDlgLocoNew.Size = new System.Drawing.Size(264, 34);
             this.tBarEditDlgLocoNew.Text = "Neues Fahrzeug";
+            this.tBarEditDlgLocoNew.Click += new System.EventHandler(this.tBarEditDlgLocoNew_Click);
             // 
             // tBarEditLocoDefaultGUI
             // 
@@ -707,6 +708,7 @@ namespace LANRITRA.DlgDb.Loco
             this.tBarEditDlgLocoDelete.Name = "tBarEditDlgLocoDelete";
             this.tBarEditDlgLocoDelete.Size = new System.Drawing.Size(264, 34);
             this.tBarEditDlgLocoDelete.Text = "Fahrzeug löschen";
+            this.tBarEditDlgLocoDelete.Click += new System.EventHandler(this.tBarEditDel_Click);
             // 
             // tBarEditLine1
             // 
@@ -721,6 +723,7 @@ namespace LANRITRA.DlgDb.Loco
             this.tBarEditNew.Name = "tBarEditNew";
             this.tBarEditNew.Size = new System.Drawing.Size(34, 33);
             this.tBarEditNew.Text = "toolStripButton1";
+            this.tBarEditNew.Click += new System.EventHandler(this.tBarEditDlgLocoNew_Click);
             // 
             // tBarEditLine2
             // 
@@ -751,6 +754,7 @@ namespace LANRITRA.DlgDb.Loco
             this.tBarEditDownloadGUI.Name = "tBarEditDownloadGUI";
             this.tBarEditDownloadGUI.Size = new System.Drawing.Size(34, 33);
             this.tBarEditDownloadGUI.Text = "GUI vom System Laden";
+            this.tBarEditDownloadGUI.Click += new System.EventHandler(this.tBarEditDownloadGUI_Click);
             // 
             // tBarEditDecoderGUI
             // 

@@ -35,7 +35,7 @@ namespace LANRITRA.DlgDb.Loco
             /// has a meaning together with its group.
             /// </summary>
             DecoderBasic = 0, DecoderSpeed = 1, DecoderLimit = 2, DecoderMotor = 3,
-            DecoderFx = 0, DecoderEffects1 = 1, DecoderEffects2 = 2,
+            DecoderFx = 0, DecoderEffects1 = 1, DecoderEffects2 = 2, DecoderServoPanto = 3,
             SoundInfo = 0, SoundBasic = 1, SoundFunction = 2, SoundRandom = 3, SoundTrigger = 4,
             DecoderCfgLst = 0,
         }
@@ -57,6 +57,7 @@ namespace LANRITRA.DlgDb.Loco
         DlgEditDecoderPgFxMapping pgFxMapping;
         DlgEditDecoderPgFxEffects1 pgFxEffects1;
         DlgEditDecoderPgFxEffects2 pgFxEffects2;
+        ZSysAppDlgLocoEditPgFxServoPanto pgFxServoPanto;
         DlgEditDecoderPgSpeedBasic pgSpeedBasic;
         DlgEditDecoderPgSpeedSignal pgSpeedSignal;
         DlgEditDecoderPgMotorConfig pgMotorCfg;
@@ -206,6 +207,7 @@ namespace LANRITRA.DlgDb.Loco
             if (clsZSysAppDataGlobal.gConfig.UserRightGet(clsZSysAppDataConfig.enumUserRight.DbDecoderFxMap))
             {
                 pgFxMapping = new DlgEditDecoderPgFxMapping((MainForm)this.xFrmMaster);
+                pgFxMapping.EventCfgWrite08 += new delegateCfgWrite08(DecoderWrite08);
                 ctrlPage.xPageAdd((int)enumEditGroup.Function, (int)enumEditPage.DecoderFx, pgFxMapping);
             }
 
@@ -216,6 +218,9 @@ namespace LANRITRA.DlgDb.Loco
 
             pgFxEffects2 = new DlgEditDecoderPgFxEffects2((MainForm)this.xFrmMaster);
             ctrlPage.xPageAdd((int)enumEditGroup.Function, (int)enumEditPage.DecoderEffects2, pgFxEffects2);
+
+            pgFxServoPanto = new ZSysAppDlgLocoEditPgFxServoPanto();
+            ctrlPage.xPageAdd((int)enumEditGroup.Function, (int)enumEditPage.DecoderServoPanto, pgFxServoPanto, pgFxServoPanto.Text, LANRITRA.Properties.Resources.PageServo_TransparentCyan, LANRITRA.Properties.Resources.PageServo_TransparentGray);
         }
 
         private void CreatePagesSound()
@@ -238,6 +243,7 @@ namespace LANRITRA.DlgDb.Loco
             ctrlPage.xPageAdd((int)enumEditGroup.Sound, (int)enumEditPage.SoundFunction, pgSoundFx);
 
             pgSoundRnd = new DlgEditSoundPgRandom();
+            pgSoundRnd.EventCfgWrite08 += new delegateCfgWrite08(DecoderWrite08);
             ctrlPage.xPageAdd((int)enumEditGroup.Sound, (int)enumEditPage.SoundRandom, pgSoundRnd);
 
             pgSound02RndTrigger = new DlgEditLocoPg32SoundRndTrigger();
@@ -593,6 +599,11 @@ namespace LANRITRA.DlgDb.Loco
                 pgFxEffects2.xLocoSet(tActivLoco);
             }
 
+            if (pgFxServoPanto != null)
+            {
+                pgFxServoPanto.xDecoderSet(tActivLoco == null ? null : tActivLoco.tDecoder);
+            }
+
             if (pgSoundInfo != null)
 			{
                 pgSoundInfo.xLocoSet(tActivLoco);
@@ -742,6 +753,29 @@ namespace LANRITRA.DlgDb.Loco
             ctrlLocoSelect.xDataDelete(tActivLoco);
         }
 
+        private void tBarEditDlgLocoNew_Click(object sender, EventArgs e)
+        {
+            DbLoco.DlgLocoEdit_New dlgNew = new DbLoco.DlgLocoEdit_New();
+            if (dlgNew.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+
+            ctrlLocoSelect.xShowData();
+            EventSelectLoco(dlgNew.tLoco);
+        }
+
+        private void tBarEditDownloadGUI_Click(object sender, EventArgs e)
+        {
+            if (tActivLoco == null)
+            {
+                return;
+            }
+
+            // The answer is stored by NetGUISet and redraws the page through EventLocoGUIChange.
+            tActivLoco.NetGUIGet(true);
+        }
+
         private void tBarEditLocoModeGUI_Local_Click(object sender, EventArgs e)
         {
 
@@ -754,6 +788,15 @@ namespace LANRITRA.DlgDb.Loco
 
         private void tBarEditLocoCtrlCfgRdAuto_Click(object sender, EventArgs e)
         {
+            if (this.tActivLoco == null)
+            {
+                return;
+            }
+
+            // The background thread ticks the priority loco, and its ReqCfg step sends the reads.
+            this.tActivLoco.TickStepSet(ZSysDataTypeLoco.enumTickStep.ReqCfg);
+            this.tActivLoco.TickPause(false);
+            clsZSysAppDataGlobal.gZSysData.TickPrioritySet(this.tActivLoco.u16NetId);
         }
 
         private void tBarEditLocoCtrlCfgRdManual_Click(object sender, EventArgs e)

@@ -98,6 +98,7 @@ namespace LANRITRA.DlgDb.Loco
             this.btnFx02 = new Lib5GUI.xBtnMultiState();
             this.btnFx01 = new Lib5GUI.xBtnMultiState();
             this.ctrlImageLocoFxSelect = new LANRITRA.DlgDb.Loco.CtrlEditLocoImgFxIconSelect();
+            this.ctrlLocoAx = new LANRITRA.DlgDb.DbLoco.CtrlEditLocoAx();
             this.layoutPgGUI1.SuspendLayout();
             this.grpSimpelFx.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.imgShift5)).BeginInit();
@@ -116,6 +117,7 @@ namespace LANRITRA.DlgDb.Loco
             this.layoutPgGUI1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 328F));
             this.layoutPgGUI1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.layoutPgGUI1.Controls.Add(this.grpSimpelFx, 0, 0);
+            this.layoutPgGUI1.Controls.Add(this.ctrlLocoAx, 1, 0);
             this.layoutPgGUI1.Controls.Add(this.ctrlImageLocoFxSelect, 2, 0);
             this.layoutPgGUI1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.layoutPgGUI1.Location = new System.Drawing.Point(0, 0);
@@ -920,6 +922,11 @@ namespace LANRITRA.DlgDb.Loco
             this.btnFx01.Size = new System.Drawing.Size(50, 30);
             this.btnFx01.TabIndex = 8;
             this.btnFx01.UseVisualStyleBackColor = true;
+            // 
+            // ctrlLocoAx
+            // 
+            this.ctrlLocoAx.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ctrlLocoAx.Name = "ctrlLocoAx";
             // 
             // ctrlImageLocoFxSelect
             // 

@@ -132,6 +132,8 @@ namespace LANRITRA.DlgDb.Loco
         /// </summary>
         internal void xDataShow(ZSysDataTypeLoco _tLoco)
         {
+            ctrlLocoAx.LocoSet(_tLoco);
+
             if (_tLoco == null)
             {
                 DialogDataClear();

@@ -64,6 +64,7 @@ namespace LANRITRA.DlgDb.Sound
             None,
             Name,
             EngineName,
+            SampleBits,
             }
 
 
@@ -192,8 +193,8 @@ namespace LANRITRA.DlgDb.Sound
             tBarSelectSortEngineName.Checked    = false;
             tBarSelectSortSample.Checked        = false;
 
-            // A stored value that is neither Name nor EngineName leaves all sort entries unchecked
-            // and the list in database order.
+            // A stored value that is none of Name, EngineName and SampleBits leaves all sort
+            // entries unchecked and the list in database order.
             if (clsZSysAppDataGlobal.gConfig.OptionGet(clsZSysAppDataConfig.enumAppOption.eSndProjectSort, out int iValue))
                 {
                 eListSort = (enumListSort)iValue;
@@ -209,6 +210,12 @@ namespace LANRITRA.DlgDb.Sound
                         tBarSelectSortName.Checked  = false;
                         tBarSelectSortEngineName.Checked = true;
                         tBarSelectSortSample.Checked = false;
+                        break;
+
+                    case enumListSort.SampleBits:
+                        tBarSelectSortName.Checked  = false;
+                        tBarSelectSortEngineName.Checked = false;
+                        tBarSelectSortSample.Checked = true;
                         break;
                     }
                 }
@@ -367,6 +374,10 @@ namespace LANRITRA.DlgDb.Sound
 
                 case enumListSort.EngineName:
                     clsZSysAppDataGlobal.gSoundDb.SortEngineName();
+                    break;
+
+                case enumListSort.SampleBits:
+                    clsZSysAppDataGlobal.gSoundDb.SortSampleBits();
                     break;
                 }
 
@@ -952,7 +963,13 @@ namespace LANRITRA.DlgDb.Sound
 
         private void tBarSelectSortSample_Click(object sender, EventArgs e)
             {
-            MessageBox.Show("Not Implemented");
+            tBarSelectSortName.Checked      = false;
+            tBarSelectSortEngineName.Checked    = false;
+            tBarSelectSortSample.Checked    = true;
+            eListSort                       = enumListSort.SampleBits;
+            clsZSysAppDataGlobal.gConfig.OptionSet(clsZSysAppDataConfig.enumAppOption.eSndProjectSort, (int)eListSort);
+            ListSoundProjects();
+            SelectActivProject();
             }
 
 

@@ -78,7 +78,7 @@ namespace LANRITRA.Tests
             Directory.CreateDirectory(dirLayout);
             foreach (string img in new[] { "g04.png", "g26.png" })
             {
-                using (var bmp = new Bitmap(8, 8)) bmp.Save(Path.Combine(dir, img));
+                using (var bmp = new Bitmap(32, 32)) bmp.Save(Path.Combine(dir, img));
             }
             File.WriteAllText(Path.Combine(dir, "Design.zsx"), "<ZSA02Data><FileInfo Num=\"1\" Code=\"DesignRCC\" Name=\"RCC\"/>"
                 + "<Field Code=\"G1\" Name=\"Gerade\"><Image Align=\"Align04\" Type=\"RCC\" FileSize1=\"g04.png\"/>"
@@ -95,6 +95,7 @@ namespace LANRITRA.Tests
                 frm.Controls.Add(page);
                 frm.Show();
                 page.xBringToFront(null);
+                Click(page, "tBarDialogLoad");
                 Find<xView>(page, "lstStations").Items[0].Selected = true;
                 // A click into cell X=2, Y=1 of the station grid selects it.
                 typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
