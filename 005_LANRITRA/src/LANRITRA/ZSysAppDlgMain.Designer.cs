@@ -8,6 +8,8 @@ namespace LANRITRA
     private System.Windows.Forms.ColumnHeader colName;
     private System.Windows.Forms.ColumnHeader colItems;
     private System.Windows.Forms.ColumnHeader colPathFile;
+    private System.Windows.Forms.Button btnDrive;
+    private System.Windows.Forms.Button btnTrackFind;
 
     /// <summary>
     /// Benötigte Designervariable.
@@ -36,6 +38,8 @@ namespace LANRITRA
       this.colName = new System.Windows.Forms.ColumnHeader();
       this.colItems = new System.Windows.Forms.ColumnHeader();
       this.colPathFile = new System.Windows.Forms.ColumnHeader();
+      this.btnDrive = new System.Windows.Forms.Button();
+      this.btnTrackFind = new System.Windows.Forms.Button();
       this.SuspendLayout();
       // 
       // lblTitle
@@ -89,9 +93,33 @@ namespace LANRITRA
       this.colPathFile.Text = "File";
       this.colPathFile.Width = 560;
       // 
+      // btnDrive
+      // 
+      this.btnDrive.ForeColor = System.Drawing.Color.Black;
+      this.btnDrive.Location = new System.Drawing.Point(20, 545);
+      this.btnDrive.Name = "btnDrive";
+      this.btnDrive.Size = new System.Drawing.Size(200, 40);
+      this.btnDrive.TabIndex = 3;
+      this.btnDrive.Text = "Fahrpult";
+      this.btnDrive.UseVisualStyleBackColor = true;
+      this.btnDrive.Click += new System.EventHandler(this.btnDrive_Click);
+      // 
+      // btnTrackFind
+      // 
+      this.btnTrackFind.ForeColor = System.Drawing.Color.Black;
+      this.btnTrackFind.Location = new System.Drawing.Point(230, 545);
+      this.btnTrackFind.Name = "btnTrackFind";
+      this.btnTrackFind.Size = new System.Drawing.Size(200, 40);
+      this.btnTrackFind.TabIndex = 4;
+      this.btnTrackFind.Text = "Fahrzeug Suche";
+      this.btnTrackFind.UseVisualStyleBackColor = true;
+      this.btnTrackFind.Click += new System.EventHandler(this.btnTrackFind_Click);
+      // 
       // ZSysAppDlgMain
       // 
       this.ClientSize = new System.Drawing.Size(1307, 905);
+      this.Controls.Add(this.btnTrackFind);
+      this.Controls.Add(this.btnDrive);
       this.Controls.Add(this.lstData);
       this.Controls.Add(this.lblInfo);
       this.Controls.Add(this.lblTitle);

@@ -59,5 +59,18 @@ namespace LANRITRA
       lvItem.SubItems.Add(strPathFile);
       lstData.Items.Add(lvItem);
     }
+
+    /// <summary>
+    /// Opens a throttle; several can be open at once.
+    /// </summary>
+    private void btnDrive_Click(object sender, EventArgs e)
+    {
+      new DlgDrive.DlgDrive().Show(xFrmMaster);
+    }
+
+    private void btnTrackFind_Click(object sender, EventArgs e)
+    {
+      new DlgDb.Loco.ZSysAppDlgLocoEdit_TrkFind().ShowDialog(xFrmMaster);
+    }
   }
 }

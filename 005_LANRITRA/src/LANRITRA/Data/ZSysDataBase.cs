@@ -839,11 +839,13 @@ namespace LANRITRA.Data
                 if (tData.bDeleted == true)
                     continue;
 
-                // Only StEin3, StEinGA and R10808 are written. Other module and accessory types
-                // that LoadZsxModul reads are not part of this file.
+                // StEin3, StEinGA, R10808 and the ZSx modules are written, the module types that
+                // LoadZsxModul reads back as ZSysDataTypeModul. Accessory and block-info entries
+                // are not part of this file.
                 if (tData.TypeGet() == ZSysDataBase.enumType.StEin3
                     || tData.TypeGet() == ZSysDataBase.enumType.StEinGA
-                    || tData.TypeGet() == ZSysDataBase.enumType.R10808)
+                    || tData.TypeGet() == ZSysDataBase.enumType.R10808
+                    || tData.IsZxModulByTyp())
                 {
                     ZSysDataTypeModul tModul = (ZSysDataTypeModul)tData;
                     tModul.SaveXML(xdDoc, xmcFileRef);

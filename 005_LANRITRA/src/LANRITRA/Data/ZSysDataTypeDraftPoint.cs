@@ -323,7 +323,7 @@ namespace LANRITRA.Data
         /// <param name="_ndRoot"></param>
         public void Save(XmlDocument _xDoc, XmlNode _ndRoot)
         {
-            XmlNode ndDraft = _xDoc.CreateElement("Draft");
+            XmlNode ndDraft = _xDoc.CreateElement("Template");
 
             LibXML.AttributeSetString(_xDoc, ndDraft, "Type", "Point");
 

@@ -107,7 +107,7 @@ namespace LANRITRA.Data
         }
         public void Save(XmlDocument _xDoc, XmlNode _ndRoot)
         {
-            XmlNode ndDraft = _xDoc.CreateElement("Draft");
+            XmlNode ndDraft = _xDoc.CreateElement("Template");
 
             LibXML.AttributeSetString(_xDoc, ndDraft, "Type", "Signal");
 

@@ -208,7 +208,7 @@ namespace LANRITRA.Data
         /// <param name="_ndRoot"></param>
         public void Save(XmlDocument _xDoc, XmlNode _ndRoot)
         {
-            XmlNode ndDraft = _xDoc.CreateElement("Draft");
+            XmlNode ndDraft = _xDoc.CreateElement("Template");
 
             LibXML.AttributeSetString(_xDoc, ndDraft, "Type", "Track");
 
@@ -269,7 +269,7 @@ namespace LANRITRA.Data
 
             LibXML.AttributeSetInt(_xDoc, ndFix, "Limit", iFixLimit);
             LibXML.AttributeSetInt(_xDoc, ndFix, "Input", iFixInput);
-            LibXML.AttributeSetInt(_xDoc, ndFix, "Function", iFixFx);
+            LibXML.AttributeSetInt(_xDoc, ndFix, "FxFix", iFixFx);
 
             _ndTrack.AppendChild(ndFix);
         }

@@ -63,9 +63,12 @@ namespace LANRITRA.Data
         public int LoadZsx(string _sPathFile, bool _bClear)
         {
             // Clearing happens before the file check, so a failed load with _bClear still leaves
-            // the draft list empty.
+            // the draft list and the Excel columns empty.
             if (_bClear)
+            {
                 lstDrafts.Clear();
+                lstXls.Clear();
+            }
 
             // Check file exits
             int iReturn = 0;

@@ -118,10 +118,10 @@ namespace LANRITRA.DlgDbDraft
 					grpCoil.Visible = true;
 					grpMotor.Visible = false;
 					grpServo.Visible = false;
-					// Pin power and heart polarity are set from the drive type alone, and neither
-					// is written into tPoint.
+					// Pin power is set from the drive type alone and is not written into tPoint.
+					// The heart polarity ids 0..2 are those of enumHeartPol.
 					fldPinPower.xRecIdSet((int)ZSpmApp2Cmd.enumMotorPinType.HighLow);
-					fldHeartPol.xRecIdSet((int)ZSpmApp2Cmd.enumMotorPinType.None);
+					fldHeartPol.xRecIdSet((int)tPoint.eHeartPol);
 					fldCycleTime.xValueSet((int)tPoint.iCoilCycle);
 					fldCyclePWM.xValueSet((int)tPoint.iCoilActivPWM);
 					break;
@@ -129,7 +129,7 @@ namespace LANRITRA.DlgDbDraft
 				case ZSysDataTypeDraftPoint.enumEngine.Motor:
 				case ZSysDataTypeDraftPoint.enumEngine.EPL:
 					fldPinPower.xRecIdSet((int)ZSpmApp2Cmd.enumMotorPinType.High);
-					fldHeartPol.xRecIdSet((int)ZSpmApp2Cmd.enumMotorPinType.None);
+					fldHeartPol.xRecIdSet((int)tPoint.eHeartPol);
 					grpCoil.Visible = false;
 					grpMotor.Visible = true;
 					grpServo.Visible = false;
@@ -143,7 +143,7 @@ namespace LANRITRA.DlgDbDraft
 					grpMotor.Visible = false;
 					grpServo.Visible = true;
 					fldPinPower.xRecIdSet((int)ZSpmApp2Cmd.enumMotorPinType.High);
-					fldHeartPol.xRecIdSet((int)ZSpmApp2Cmd.enumMotorPinType.None);
+					fldHeartPol.xRecIdSet((int)tPoint.eHeartPol);
 					fldServoPos1.xValueSet((int)tPoint.iServoPos1);
 					fldServoPos2.xValueSet((int)tPoint.iServoPos2);
 					fldServoTime.xValueSet((int)tPoint.iServoTime);
@@ -202,6 +202,13 @@ namespace LANRITRA.DlgDbDraft
 
 		private void fldHeartPol_SelectedIndexChanged(object sender, EventArgs e)
 		{
+			if (tPoint == null) return;
+			if (tPoint.eHeartPol != (ZSysDataTypeDraftPoint.enumHeartPol)fldHeartPol.xRecIdGet())
+			{
+				tPoint.eHeartPol = (ZSysDataTypeDraftPoint.enumHeartPol)fldHeartPol.xRecIdGet();
+
+				if (EventDataChanged != null) EventDataChanged();
+			}
 		}
 
 		private void fldInfo_TextChanged(object sender, EventArgs e)

@@ -291,11 +291,41 @@ namespace LANRITRA.DlgDbDraft
         }
 
         /// <summary>
-        /// Saves the whole draft module with all three types, not just the list on screen.
+        /// Saves the whole draft module with all three types, not just the list on screen, to the
+        /// configured ModulDraft file.
         /// </summary>
         private void tBarSelectSave_Click(object sender, EventArgs e)
         {
-            clsZSysAppDataGlobal.gModulDraft.Save("D:\\LANRITRA.Data\\DbModul\\ObjDraft01.Zsx");
+            clsZSysAppDataGlobal.gModulDraft.Save();
+        }
+
+        private void tBarSelectFileSaveAs_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog dlgSave = new SaveFileDialog();
+            dlgSave.DefaultExt = "zsx";
+            dlgSave.Filter = "ZSX files (*.zsx)|*.zsx|All files (*.*)|*.*";
+            if (dlgSave.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+
+            clsZSysAppDataGlobal.gModulDraft.Save(dlgSave.FileName);
+        }
+
+        private void tBarSelectFileLoad_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog dlgOpen = new OpenFileDialog();
+            dlgOpen.Title = "Select Object Drafts";
+            dlgOpen.Filter = "ZSX files (*.zsx)|*.zsx|All files (*.*)|*.*";
+            dlgOpen.RestoreDirectory = true;
+            if (dlgOpen.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+
+            // The loaded drafts replace the list; the track view shows them from the top.
+            clsZSysAppDataGlobal.gModulDraft.LoadZsx(dlgOpen.FileName);
+            tBarSelectTracks_Click(sender, e);
         }
 
         private void tBarSelectTracks_Click(object sender, EventArgs e)
@@ -926,18 +956,21 @@ namespace LANRITRA.DlgDbDraft
             tBarSelectFileSave.Name = "tBarSelectFileSave";
             tBarSelectFileSave.Size = new System.Drawing.Size(245, 34);
             tBarSelectFileSave.Text = "Save";
+            tBarSelectFileSave.Click += tBarSelectSave_Click;
             // 
             // tBarSelectFileSaveAs
             // 
             tBarSelectFileSaveAs.Name = "tBarSelectFileSaveAs";
             tBarSelectFileSaveAs.Size = new System.Drawing.Size(245, 34);
             tBarSelectFileSaveAs.Text = "Save As ..";
+            tBarSelectFileSaveAs.Click += tBarSelectFileSaveAs_Click;
             // 
             // tBarSelectFileLoad
             // 
             tBarSelectFileLoad.Name = "tBarSelectFileLoad";
             tBarSelectFileLoad.Size = new System.Drawing.Size(245, 34);
             tBarSelectFileLoad.Text = "Load";
+            tBarSelectFileLoad.Click += tBarSelectFileLoad_Click;
             // 
             // toolStripMenuItem1
             // 

@@ -32,6 +32,8 @@ namespace LANRITRA.DlgDrive
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DlgDrive));
             this.tBarDrive = new System.Windows.Forms.ToolStrip();
             this.tBarDriveLoco = new System.Windows.Forms.ToolStripButton();
+            this.btnLocoPrev = new System.Windows.Forms.ToolStripButton();
+            this.btnLocoNext = new System.Windows.Forms.ToolStripButton();
             this.btnGUI = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
             this.sBarDrive = new System.Windows.Forms.StatusStrip();
@@ -124,6 +126,8 @@ namespace LANRITRA.DlgDrive
             this.tBarDrive.ImageScalingSize = new System.Drawing.Size(24, 24);
             this.tBarDrive.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tBarDriveLoco,
+            this.btnLocoPrev,
+            this.btnLocoNext,
             this.btnGUI,
             this.toolStripButton2});
             this.tBarDrive.Location = new System.Drawing.Point(0, 0);
@@ -141,6 +145,26 @@ namespace LANRITRA.DlgDrive
             this.tBarDriveLoco.Size = new System.Drawing.Size(34, 28);
             this.tBarDriveLoco.Text = "toolStripButton1";
             this.tBarDriveLoco.Click += new System.EventHandler(this.tBarDriveLoco_Click);
+            // 
+            // btnLocoPrev
+            // 
+            this.btnLocoPrev.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.btnLocoPrev.Image = global::LANRITRA.Properties.Resources.ArrowLeft;
+            this.btnLocoPrev.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnLocoPrev.Name = "btnLocoPrev";
+            this.btnLocoPrev.Size = new System.Drawing.Size(34, 28);
+            this.btnLocoPrev.Text = "Loco Prev";
+            this.btnLocoPrev.Click += new System.EventHandler(this.btnLocoPrev_Click);
+            // 
+            // btnLocoNext
+            // 
+            this.btnLocoNext.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.btnLocoNext.Image = global::LANRITRA.Properties.Resources.ArrowRight;
+            this.btnLocoNext.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnLocoNext.Name = "btnLocoNext";
+            this.btnLocoNext.Size = new System.Drawing.Size(34, 28);
+            this.btnLocoNext.Text = "Loco Next";
+            this.btnLocoNext.Click += new System.EventHandler(this.btnLocoNext_Click);
             // 
             // btnGUI
             // 
@@ -1199,6 +1223,8 @@ namespace LANRITRA.DlgDrive
         private Lib5GUI.xBtnMultiState btnFx58;
         private Lib5GUI.xBtnMultiState btnFx59;
         private System.Windows.Forms.ToolStripButton tBarDriveLoco;
+        private System.Windows.Forms.ToolStripButton btnLocoPrev;
+        private System.Windows.Forms.ToolStripButton btnLocoNext;
         private System.Windows.Forms.ToolStripButton btnGUI;
         private System.Windows.Forms.ToolStripButton toolStripButton2;
         private Lib5GUI.xBtnMultiState btnDirection;

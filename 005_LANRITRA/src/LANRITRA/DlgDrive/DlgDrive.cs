@@ -469,8 +469,8 @@ namespace LANRITRA.DlgDrive
 
         private void tBarDriveLoco_Click(object sender, EventArgs e)
         {
-            DlgDriveSelectLoco dlgSelect = new DlgDriveSelectLoco();
-            dlgSelect.ShowDialog();
+            // The loco button picks the loco as a double click on the loco panel does.
+            pnlLocoData_DoubleClick(sender, e);
         }
 
         //---------------------------------------------------------------------
@@ -539,14 +539,19 @@ namespace LANRITRA.DlgDrive
 
         private void btnLocoPrev_Click(object sender, EventArgs e)
         {
-            
+            if (tLoco == null) return;
+            // As a drag to the left on the picture: only a loco item replaces the shown loco.
+            if (Data.clsZSysAppDataGlobal.gZSysData.ItemPrev(tLoco.u16NetId) is Data.ZSysDataTypeLoco tPrev) tLoco = tPrev;
+            ShowLocoData();
         }
 
         //---------------------------------------------------------------------
 
         private void btnLocoNext_Click(object sender, EventArgs e)
         {
-            
+            if (tLoco == null) return;
+            if (Data.clsZSysAppDataGlobal.gZSysData.ItemNext(tLoco.u16NetId) is Data.ZSysDataTypeLoco tNext) tLoco = tNext;
+            ShowLocoData();
         }
 
         //=====================================================================
@@ -611,6 +616,11 @@ namespace LANRITRA.DlgDrive
             // Events for every loco arrive here. Only those for the loco on display are handled.
             if (tLoco == null) return;
             if (tLoco != _tLoco) return;
+
+            // The state carries the owner, which the loco panel paints.
+            if (pnlLocoData.InvokeRequired)
+                Invoke(new Action(pnlLocoData.Refresh));
+            else pnlLocoData.Refresh();
         }
 
         //=====================================================================

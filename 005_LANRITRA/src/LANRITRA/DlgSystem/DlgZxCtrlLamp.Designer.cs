@@ -75,18 +75,21 @@ namespace LANRITRA.DlgSystem
             // tBarDialogMnuFileLoad
             // 
             tBarDialogMnuFileLoad.Name = "tBarDialogMnuFileLoad";
+            tBarDialogMnuFileLoad.Click += tBarDialogMnuFileLoad_Click;
             tBarDialogMnuFileLoad.Size = new System.Drawing.Size(180, 34);
             tBarDialogMnuFileLoad.Text = "Load";
             // 
             // tBarDialogMnuFileSave
             // 
             tBarDialogMnuFileSave.Name = "tBarDialogMnuFileSave";
+            tBarDialogMnuFileSave.Click += tBarDialogMnuFileSave_Click;
             tBarDialogMnuFileSave.Size = new System.Drawing.Size(180, 34);
             tBarDialogMnuFileSave.Text = "Save";
             // 
             // tBarDialogMnuFileSaveAs
             // 
             tBarDialogMnuFileSaveAs.Name = "tBarDialogMnuFileSaveAs";
+            tBarDialogMnuFileSaveAs.Click += tBarDialogMnuFileSaveAs_Click;
             tBarDialogMnuFileSaveAs.Size = new System.Drawing.Size(180, 34);
             tBarDialogMnuFileSaveAs.Text = "Save As";
             // 
@@ -96,6 +99,7 @@ namespace LANRITRA.DlgSystem
             tBarDialogFileLoad.Image = Properties.Resources.FileOpen;
             tBarDialogFileLoad.ImageTransparentColor = System.Drawing.Color.Magenta;
             tBarDialogFileLoad.Name = "tBarDialogFileLoad";
+            tBarDialogFileLoad.Click += tBarDialogMnuFileLoad_Click;
             tBarDialogFileLoad.Size = new System.Drawing.Size(34, 33);
             tBarDialogFileLoad.Text = "toolStripButton3";
             // 
@@ -105,6 +109,7 @@ namespace LANRITRA.DlgSystem
             tBarDialogFileSave.Image = Properties.Resources.FileSave1;
             tBarDialogFileSave.ImageTransparentColor = System.Drawing.Color.Magenta;
             tBarDialogFileSave.Name = "tBarDialogFileSave";
+            tBarDialogFileSave.Click += tBarDialogMnuFileSave_Click;
             tBarDialogFileSave.Size = new System.Drawing.Size(34, 33);
             tBarDialogFileSave.Text = "toolStripButton2";
             // 
@@ -179,6 +184,7 @@ namespace LANRITRA.DlgSystem
             toolStripButton1.Image = Properties.Resources.ItemDel_red_;
             toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
             toolStripButton1.Name = "toolStripButton1";
+            toolStripButton1.Click += tBarEditDelete_Click;
             toolStripButton1.Size = new System.Drawing.Size(34, 33);
             toolStripButton1.Text = "toolStripButton1";
             // 

@@ -19,5 +19,13 @@ namespace LANRITRA.DlgSystem
             ctrlDataSelect.xInit(Data.ZSysDataBase.enumType.Modul);
         } // END of constructor
 
+        private void tBarDialogMnuFileLoad_Click(object sender, System.EventArgs e) => ctrlDataSelect.xDataBaseLoad();
+
+        private void tBarDialogMnuFileSave_Click(object sender, System.EventArgs e) => Data.clsZSysAppDataGlobal.gZSysData.SaveModulZsx();
+
+        private void tBarDialogMnuFileSaveAs_Click(object sender, System.EventArgs e) => ctrlDataSelect.xDataBaseSaveAs();
+
+        private void tBarEditDelete_Click(object sender, System.EventArgs e) => ctrlDataSelect.xDeleteSelected();
+
     } // END of class DlgZxCtrlLamp
 } // END of NAMESPACE

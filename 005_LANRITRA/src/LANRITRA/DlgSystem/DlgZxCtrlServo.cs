@@ -104,6 +104,20 @@ namespace LANRITRA.DlgSystem
         }
 
 
+        private void tBarDialogMnuFileLoad_Click(object sender, System.EventArgs e) => ctrlDataSelect.xDataBaseLoad();
+
+        private void tBarDialogMnuFileSave_Click(object sender, System.EventArgs e) => clsZSysAppDataGlobal.gZSysData.SaveModulZsx();
+
+        private void tBarDialogMnuFileSaveAs_Click(object sender, System.EventArgs e) => ctrlDataSelect.xDataBaseSaveAs();
+
+        private void tBarEditDelete_Click(object sender, System.EventArgs e)
+        {
+            ctrlDataSelect.xDeleteSelected();
+            // The list is refilled with nothing selected, so the header is cleared as well.
+            EventSelectIndexChanged(null);
+        }
+
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -161,14 +175,17 @@ namespace LANRITRA.DlgSystem
             tBarDialogMnuFile.Text = "Database";
 
             tBarDialogMnuFileLoad.Name = "tBarDialogMnuFileLoad";
+            tBarDialogMnuFileLoad.Click += tBarDialogMnuFileLoad_Click;
             tBarDialogMnuFileLoad.Size = new Size(180, 34);
             tBarDialogMnuFileLoad.Text = "Load";
 
 
             tBarDialogMnuFileSave.Name = "tBarDialogMnuFileSave";
+            tBarDialogMnuFileSave.Click += tBarDialogMnuFileSave_Click;
             tBarDialogMnuFileSave.Size = new Size(180, 34);
             tBarDialogMnuFileSave.Text = "Save";
             tBarDialogMnuFileSaveAs.Name = "tBarDialogMnuFileSaveAs";
+            tBarDialogMnuFileSaveAs.Click += tBarDialogMnuFileSaveAs_Click;
             tBarDialogMnuFileSaveAs.Size = new Size(180, 34);
             tBarDialogMnuFileSaveAs.Text = "Save As";
 
@@ -177,6 +194,7 @@ namespace LANRITRA.DlgSystem
             tBarDialogFileLoad.Image = Properties.Resources.FileOpen;
             tBarDialogFileLoad.ImageTransparentColor = Color.Magenta;
             tBarDialogFileLoad.Name = "tBarDialogFileLoad";
+            tBarDialogFileLoad.Click += tBarDialogMnuFileLoad_Click;
             tBarDialogFileLoad.Size = new Size(34, 33);
             tBarDialogFileLoad.Text = "toolStripButton3";
 
@@ -184,6 +202,7 @@ namespace LANRITRA.DlgSystem
             tBarDialogFileSave.Image = Properties.Resources.FileSave1;
             tBarDialogFileSave.ImageTransparentColor = Color.Magenta;
             tBarDialogFileSave.Name = "tBarDialogFileSave";
+            tBarDialogFileSave.Click += tBarDialogMnuFileSave_Click;
             tBarDialogFileSave.Size = new Size(34, 33);
             tBarDialogFileSave.Text = "toolStripButton2";
 
@@ -256,6 +275,7 @@ namespace LANRITRA.DlgSystem
             toolStripButton1.Image = Properties.Resources.ItemDel_red_;
             toolStripButton1.ImageTransparentColor = Color.Magenta;
             toolStripButton1.Name = "toolStripButton1";
+            toolStripButton1.Click += tBarEditDelete_Click;
             toolStripButton1.Size = new Size(34, 33);
             toolStripButton1.Text = "toolStripButton1";
 

@@ -56,6 +56,55 @@ public partial class ZxModulCtrlSelect : UserControl
         DataGridFill();
     }
 
+    /// <summary>
+    /// Loads a module database file picked by the user, as the StEin page does, keeps its path for
+    /// Save, and refills the list.
+    /// </summary>
+    public void xDataBaseLoad()
+    {
+        OpenFileDialog open = new OpenFileDialog
+        {
+            Title = "Select Modul Database File",
+            Filter = "ZSX files (*.ZSX)|*.Zsx|XML files (*.XML)|*.XML|All files (*.*)|*.*",
+            RestoreDirectory = true
+        };
+        if (open.ShowDialog() != DialogResult.OK) return;
+        if (clsZSysAppDataGlobal.gZSysData.LoadZsx(open.FileName, true) > 0)
+        {
+            clsZSysAppDataGlobal.gConfig.PathFileSet(clsZSysAppDataConfig.enumPathFile.ModulDbZSX, open.FileName);
+            xShow();
+        }
+    }
+
+    /// <summary>
+    /// Saves the module database to a file picked by the user and keeps that path for Save.
+    /// </summary>
+    public void xDataBaseSaveAs()
+    {
+        SaveFileDialog save = new SaveFileDialog
+        {
+            Title = "Save Modul Database File",
+            Filter = "ZSX files (*.ZSX)|*.Zsx|All files (*.*)|*.*",
+            RestoreDirectory = true
+        };
+        if (save.ShowDialog() != DialogResult.OK) return;
+        clsZSysAppDataGlobal.gZSysData.SaveModulZsx(save.FileName);
+        clsZSysAppDataGlobal.gConfig.PathFileSet(clsZSysAppDataConfig.enumPathFile.ModulDbZSX, save.FileName);
+    }
+
+    /// <summary>
+    /// Deletes the selected module on the command station and then in the local store, as the
+    /// StEin page does, and refills the list.
+    /// </summary>
+    public void xDeleteSelected()
+    {
+        if (grdSelect.SelectedItems.Count == 0) return;
+        ZSysDataTypeModul _t = (ZSysDataTypeModul)grdSelect.SelectedItems[0].Tag;
+        _t.Delete();
+        clsZSysAppDataGlobal.gZSysData.ItemDelete(_t.u16NetId);
+        xShow();
+    }
+
     private void DataGridInit()
     {
         // Called from the constructor and from every xShow, so the grid is emptied before the

@@ -303,7 +303,8 @@ namespace LANRITRA.DlgSystemState
         }
 
         /// <summary>
-        /// Sends the limit to every track of every module, as the limit slider of one track does.
+        /// Sends the limit to every track of every module (u32MaxTrack of them; lstTrack always holds
+        /// 32), as the limit slider of one track does.
         /// </summary>
         private void AllTracksLimitSet(ZSysDataTypeModulTrack.enumTrackLimit _eLimit)
         {
@@ -312,7 +313,7 @@ namespace LANRITRA.DlgSystemState
                 if (!tZsd.IsModulByTyp()) continue;
 
                 ZSysDataTypeModul tModul = (ZSysDataTypeModul)tZsd;
-                for (int i = 0; i < tModul.lstTrack.Count; i++)
+                for (int i = 0; i < tModul.u32MaxTrack; i++)
                     tModul.NetCmdLimit((ushort)i, (ushort)_eLimit);
             }
         }

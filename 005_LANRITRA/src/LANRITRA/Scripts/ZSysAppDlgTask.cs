@@ -31,6 +31,7 @@ namespace LANRITRA.Scripts
         private System.Windows.Forms.SplitContainer splitContainer1;
         private System.Windows.Forms.TabControl tabDialog;
         private System.Windows.Forms.TabPage tabPage2;
+        private ZSysAppCtrlTaskStep ctrlStep;
         private System.Windows.Forms.MenuStrip mnuEdit;
         private xEditField fldDataBase;
         private xLabel lblDataBase;
@@ -179,6 +180,7 @@ namespace LANRITRA.Scripts
             mnuList = new ToolStrip();
             tabDialog = new TabControl();
             tabPage2 = new TabPage();
+            ctrlStep = new ZSysAppCtrlTaskStep();
             mnuEdit = new MenuStrip();
             mnuPage.SuspendLayout();
             layoutDialog.SuspendLayout();
@@ -370,12 +372,19 @@ namespace LANRITRA.Scripts
             // tabPage2
             // 
             tabPage2.BackColor = Color.FromArgb(64, 64, 64);
+            tabPage2.Controls.Add(ctrlStep);
             tabPage2.Location = new Point(4, 4);
             tabPage2.Name = "tabPage2";
             tabPage2.Padding = new Padding(3);
             tabPage2.Size = new Size(1354, 865);
             tabPage2.TabIndex = 1;
             tabPage2.Text = "Step";
+            // 
+            // ctrlStep
+            // 
+            ctrlStep.Dock = DockStyle.Top;
+            ctrlStep.Name = "ctrlStep";
+            ctrlStep.TabIndex = 0;
             // 
             // mnuEdit
             // 

@@ -175,8 +175,15 @@ public class ZSysAppPgCfgNet : xDialogPage{
         fldLogZ20File.xValueSet( sPath );
     }
     
+    /// <summary>
+    /// An address that does not parse marks the field as an error; Save then skips the network
+    /// settings.
+    /// </summary>
     private void fldSysIP_TextChanged(object sender, EventArgs e){
-        
+        if(System.Net.IPAddress.TryParse(fldSysIP.Text, out _))
+            fldSysIP.xErrorSet(false);
+        else
+            fldSysIP.xErrorSet(true);
     }
 
     /// <summary>

@@ -54,7 +54,16 @@ namespace LANRITRA.Dlg.Db
 
         private void ctxMnuImageLoadFile_Click(object sender, EventArgs e)
         {
-
+            OpenFileDialog openFileDialog1 = new OpenFileDialog()
+            {
+                Title = "Select Loco Image",
+                RestoreDirectory = true
+            };
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                // The same path as an image file dropped on the picture.
+                DropImage(openFileDialog1.FileName);
+            }
         }
 
         #endregion Context Menu Left (Group, Link)
@@ -135,7 +144,7 @@ namespace LANRITRA.Dlg.Db
 
         private void ctxMnuCompanySortNum_Click(object sender, EventArgs e)
         {
-            return;
+            fldImgCompany.xInit(xDropDownCompany.enumCompanySort.Num, clsZSysAppDataGlobal.gTextLbl);
         }
         #endregion Context Menu Right Company
 
@@ -242,7 +251,11 @@ namespace LANRITRA.Dlg.Db
 
         private void CollectionNew()
         {
-
+            // An empty collection without a file; Save As gives it one.
+            clsZSysAppDataGlobal.gLocoImg.Clear();
+            DataBaseShow();
+            DataListInit();
+            DataListShow();
         }
         private void CollectionOpen()
         {

@@ -213,6 +213,12 @@ namespace LANRITRA.DlgDb.Loco
 		/// </summary>
 		private void NetEventRxRcn218Ctrl(Lib5Z20.typeZ20MsgRCN218Control _tRcn218Ctrl)
 		{
+			// As the loco selection of the throttle: a count of 0 ends the search, which ends the
+			// wait loop.
+			if (_tRcn218Ctrl.u16Count == 0)
+				u32LastState = (uint)enumLocoFind.eSearchDone;
+			UpdateSBarInfoFind("Count:" + _tRcn218Ctrl.u16Count.ToString());
+			clsZSysAppDataGlobal.gLog.AppLogWrite("NetEventRxRcn218Ctrl: Action=" + _tRcn218Ctrl.u16Action.ToString("X4") + ", Count=" + _tRcn218Ctrl.u16Count.ToString());
 		}
 
 		/// <summary>
@@ -364,6 +370,8 @@ namespace LANRITRA.DlgDb.Loco
 			btnFind.Text = "Starte Suche";
 			// The handler is attached before the start command, so an early reply is not missed.
 			LibNetZ20.objTrackRx.EventRxTrackFindAck += NetEventRxTrackFind;
+			// A done state left from an earlier search would end the wait loop at once.
+			u32LastState = 0;
 
 			// start search
 			LibNetZ20.objTrackTx.TrackFindCmd(true, LibNetZ20.u16ZsNId, enumLocoFind.eSearchStart);
@@ -416,6 +424,7 @@ namespace LANRITRA.DlgDb.Loco
 			// The handler is attached before the start command is sent, and detached after the
 			// wait.
 			LibNetZ20.objTrackRx.EventRxRCN218CtrlAck += NetEventRxRcn218Ctrl;
+			u32LastState = 0;
 
 			// start search
 			LibNetZ20.objTrackTx.RCN218CtrlCmd(true, enumFindRCN218.eRCN218StartFind, 100, 100);

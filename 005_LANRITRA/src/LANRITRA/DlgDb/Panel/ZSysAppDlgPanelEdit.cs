@@ -322,6 +322,17 @@ namespace LANRITRA.DlgDb.Panel
 
         private void tbarEditItemAdd_Click(object sender, EventArgs e)
             {
+            // Panels take node ids from 0x6000 (the system panel) up; a new one takes the next id.
+            ushort u16NId = 24576;
+            if (clsZSysAppDataGlobal.gDataPanels.lstPanels.Count > 0)
+                {
+                u16NId = (ushort)(clsZSysAppDataGlobal.gDataPanels.lstPanels.Max(obj => obj.NodeId) + 1);
+                }
+
+            ZSysDataTypePanel tPanel = new ZSysDataTypePanel(u16NId, "Pnl", "Panel");
+            clsZSysAppDataGlobal.gDataPanels.lstPanels.Add(tPanel);
+            ctrlSelect.xGridFill();
+            EventSelectPanel(tPanel);
             }
 
         private void tbarEditItemDel_Click(object sender, EventArgs e)

@@ -46,7 +46,7 @@ namespace LANRITRA.DlgDb.Sound
     private xEditUpDn fldSpeedMax;
     private xLabel lblSpeedMax;
     private PictureBox picSpeedoMeter;
-    private PictureBox picLoco;
+    internal PictureBox picLoco;
     private xLabel lblTestAddr;
     private xGroupBox grpSimpelFx;
     private PictureBox imgShift5;

@@ -264,6 +264,9 @@ namespace LANRITRA.DlgDb.Sound
             tabData.xPageAdd(pg00GUI1, this, enumProjectPages.GUI1);
             pg00GUI1.evtFieldChanged    += EventDataChanged;
             pg00GUI1.evtdelegateFieldCopy += new SoundDbPage.delegateFieldCopy(EventFieldCopy);
+            pg00GUI1.picLoco.AllowDrop = true;
+            pg00GUI1.picLoco.DragEnter += new DragEventHandler(picLoco_DragEnter);
+            pg00GUI1.picLoco.DragDrop += new DragEventHandler(picLoco_DragDrop);
 
 
             tabData.xPageAdd(pg01GUI2, this, enumProjectPages.GUI2);
@@ -1187,7 +1190,8 @@ namespace LANRITRA.DlgDb.Sound
 
         private void tBarEditNew_Click(object sender, EventArgs e)
             {
-            MessageBox.Show("Derzeit nicht implementiert, Import ZPR");
+            // A new sound project comes from a ZPR import.
+            mnuDlgSoundFileImportZPR_Click(sender, e);
             }
 
         private void tBarEditDel_Click(object sender, EventArgs e)
@@ -1226,7 +1230,9 @@ namespace LANRITRA.DlgDb.Sound
                 {
                 return;
                 }
-          
+
+            // A picture dropped from the loco image list is assigned as a double click on it does.
+            UpDateLocoImage(e.Data.GetData(typeof(ZSysTypeDesignLocoImg)) as ZSysTypeDesignLocoImg);
             }
 
         private void tabData_SelectedIndexChanged(object sender, EventArgs e)

@@ -105,6 +105,7 @@ namespace LANRITRA.DlgDb.Sound
 			// Layout is suspended while the item is added and resumed once afterwards.
 			ctxMnuSampleList.SuspendLayout();
 			ctxMnuSampleListItem1 = new ToolStripMenuItem("Play");
+			ctxMnuSampleListItem1.Click += new EventHandler(lstSamples_DoubleClick);
 			ctxMnuSampleList.Items.AddRange(new ToolStripItem[] { this.ctxMnuSampleListItem1 });
 			ctxMnuSampleList.Name = "List Ctx Menu";
 			ctxMnuSampleList.ResumeLayout(false);
@@ -289,6 +290,13 @@ namespace LANRITRA.DlgDb.Sound
 		{
 			if (tActivSndProjetct == null) { return; }						// kein Projekt zugewiesen
 			if (lstSamples.SelectedIndices.Count == 0) { return; }			// Nichts ausgewählt
+
+			// The sample is played as the Fx buttons of the GUI page play theirs.
+			string strPathFile = tActivSndProjetct.SamplePathFileByNumGet(((ZSysTypeSoundSamples)lstSamples.SelectedItems[0].Tag).u32Num);
+			if (strPathFile == string.Empty) { return; }
+
+			using System.Media.SoundPlayer player = new(strPathFile);
+			player.Play();
 		}
 
 		#endregion Control-Events

@@ -249,6 +249,7 @@ namespace LANRITRA.DlgDb.Sound
             this.btnAddFile.Size = new System.Drawing.Size ( 52, 32 );
             this.btnAddFile.TabIndex = 22;
             this.btnAddFile.UseVisualStyleBackColor = true;
+            this.btnAddFile.Click += new System.EventHandler ( this.btnAddFile_Click );
             // 
             // lblPojectDocu
             // 

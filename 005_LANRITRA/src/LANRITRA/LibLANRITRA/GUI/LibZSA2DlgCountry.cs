@@ -98,6 +98,14 @@ namespace LANRITRA.LibLANRITRA.GUI
 			}
 			this.bIgnoreChange = false;
 		}
+		/// <summary>
+		/// The edits are made in the global labels, which are saved as the language page saves them.
+		/// </summary>
+		private void tBarSave_Click(object sender, EventArgs e)
+		{
+			clsZSysAppDataGlobal.gTextLbl.ZsxHeader.u32Major = 2;
+			clsZSysAppDataGlobal.gTextLbl.SaveZSX(clsZSysAppDataGlobal.gConfig.PathFileGet(clsZSysAppDataConfig.enumPathFile.TextLbl));
+		}
 		//===========================================================================================
 		private void FieldAddNum(int _iTabIdx, int _iRowY, xEditField _Fld)
 		{
@@ -335,6 +343,7 @@ namespace LANRITRA.LibLANRITRA.GUI
 			tBarSave.Name = "tBarSave";
 			tBarSave.Size = new System.Drawing.Size(34, 28);
 			tBarSave.Text = "toolStripButton1";
+			tBarSave.Click += new System.EventHandler(tBarSave_Click);
 			// 
 			// toolStripSeparator1
 			// 

@@ -1083,7 +1083,19 @@ namespace LANRITRA.Dlg.DataGUI.DlgDataAccSymbolEdit
 
         private void DataBaseLoad()
         {
-            MessageBox.Show("Not Implemented Yet");
+            OpenFileDialog openFileDlg = new OpenFileDialog();
+            openFileDlg.Title = "Select Accessory Library";
+            openFileDlg.Filter = "ZSX files (*.zsx)|*.zsx|All files (*.*)|*.*";
+            openFileDlg.RestoreDirectory = true;
+            if (openFileDlg.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+
+            // Save writes back to the file loaded here.
+            clsZSysAppDataGlobal.gSymbolsAcc.Load(openFileDlg.FileName);
+            ShowDataBase();
+            ctrlList.Init();
         }
   
         /// <summary>

@@ -90,6 +90,7 @@ namespace LANRITRA.Dlg.DataGUI.DlgDataSigBoxItemEdit
             this.tBarGridViewModeList.Name = "tBarGridViewModeList";
             this.tBarGridViewModeList.Size = new System.Drawing.Size(270, 34);
             this.tBarGridViewModeList.Text = "Liste";
+            this.tBarGridViewModeList.Click += new System.EventHandler(this.tBarGridViewModeList_Click);
             // 
             // tBarGridViewModeIcon
             // 

@@ -18,6 +18,9 @@ namespace LANRITRA.Dlg.DataGUI.DlgDataSigBoxItemEdit
 
             GridSelectInit();
             GridSelectFill();
+
+            // Subscribed once here, so the view mode can rebuild the grid without a second handler.
+            this.lstSigBoxItems.SelectedIndexChanged += new EventHandler(GridSelect_SelectedIndexChanged);
         }
 
         public delegate void evtMinMax();
@@ -96,9 +99,6 @@ namespace LANRITRA.Dlg.DataGUI.DlgDataSigBoxItemEdit
             // the right.
             lstSigBoxItems.xCollumnAdd("", "", 0, HorizontalAlignment.Right);
             lstSigBoxItems.xCollumnAdd(viewSigBoxItemListCol);
-
-            // This subscribes on every call, and only the constructor calls it.
-            this.lstSigBoxItems.SelectedIndexChanged += new EventHandler(GridSelect_SelectedIndexChanged);
         }
 
         private ImageList imgListIcons = new ImageList();
@@ -125,8 +125,13 @@ namespace LANRITRA.Dlg.DataGUI.DlgDataSigBoxItemEdit
             // ListView
             this.lstSigBoxItems.View = View.LargeIcon;
             this.lstSigBoxItems.LargeImageList = imgListIcons;
+        }
 
-            this.lstSigBoxItems.SelectedIndexChanged += new EventHandler(GridSelect_SelectedIndexChanged);
+        private void tBarGridViewModeList_Click(object sender, EventArgs e)
+        {
+            eListViewMode = enumSigBoxViewMode.List;
+            GridSelectInit();
+            GridSelectFill();
         }
 
        private void GridSelectFill()

@@ -1160,6 +1160,23 @@ namespace LANRITRA.Dlg.DataGUI.Dlg.DataLanguage
 
 
 
+        private void mnuFileLoad_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog openFileDlg = new OpenFileDialog() ;
+            openFileDlg.Title = "Select Input File";
+            openFileDlg.Filter = "ZSX files (*.ZSX)|*.Zsx|All files (*.*)|*.*";
+            openFileDlg.RestoreDirectory = true;
+            if(openFileDlg.ShowDialog() != DialogResult.OK)
+            {
+                return ;
+            }
+
+            // Load replaces the whole list with the file's labels.
+            clsZSysAppDataGlobal.gTextLbl.Load(openFileDlg.FileName) ;
+            GridInit() ;
+            GridFill() ;
+        }
+
         private void mnuFileImport_Click(object sender, EventArgs e)
         {
 OpenFileDialog openFileDlg = new OpenFileDialog() ;
@@ -2135,12 +2152,14 @@ Stopwatch objWatch ;
             this.mnuFileSave.Name = "mnuFileSave";
             this.mnuFileSave.Size = new System.Drawing.Size(259, 34);
             this.mnuFileSave.Text = "Speichern";
+            this.mnuFileSave.Click += new System.EventHandler(this.mnuFileSave_Click);
             // 
             // mnuFileLoad
             // 
             this.mnuFileLoad.Name = "mnuFileLoad";
             this.mnuFileLoad.Size = new System.Drawing.Size(259, 34);
             this.mnuFileLoad.Text = "Laden";
+            this.mnuFileLoad.Click += new System.EventHandler(this.mnuFileLoad_Click);
             // 
             // toolStripSeparator1
             // 
@@ -2199,6 +2218,7 @@ Stopwatch objWatch ;
             this.tBarFileOpen.Name = "tBarFileOpen";
             this.tBarFileOpen.Size = new System.Drawing.Size(34, 31);
             this.tBarFileOpen.Text = "toolStripButton1";
+            this.tBarFileOpen.Click += new System.EventHandler(this.mnuFileLoad_Click);
             // 
             // tBarFileSave
             // 
@@ -3201,6 +3221,7 @@ Stopwatch objWatch ;
             this.tbarEditTextDel.Name = "tbarEditTextDel";
             this.tbarEditTextDel.Size = new System.Drawing.Size(34, 33);
             this.tbarEditTextDel.Text = "Text Löschen";
+            this.tbarEditTextDel.Click += new System.EventHandler(this.tbarEditTextDel_Click);
             // 
             // grpLanguage
             // 

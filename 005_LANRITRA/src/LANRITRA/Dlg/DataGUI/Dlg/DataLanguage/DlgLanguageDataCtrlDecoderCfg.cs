@@ -71,6 +71,7 @@ namespace LANRITRA.Dlg.DataGUI.Dlg.DataLanguage
                 fldVendorNum.xValueSet(0);
                 fldVendorSelect.xRecIdSet(0);
                 fldCfgNum.xValueSet(0);
+                fldBitNum.xValueSet(0);
                 fldCode.xValueSet(String.Empty);
             }
             xLockEdit = false;
@@ -87,6 +88,7 @@ namespace LANRITRA.Dlg.DataGUI.Dlg.DataLanguage
                 fldVendorNum.xValueSet(tActivLbl.u32Num1);
                 fldVendorSelect.xRecIdSet(tActivLbl.u32Num1);
                 fldCfgNum.xValueSet(tActivLbl.u32Num2);
+                fldBitNum.xValueSet(tActivLbl.u32Num3);
                 fldCode.xValueSet(tActivLbl.strCode);
             }
             xLockEdit = false;
@@ -139,7 +141,14 @@ namespace LANRITRA.Dlg.DataGUI.Dlg.DataLanguage
 
         private void fldBitNum_TextChanged(object sender, EventArgs e)
         {
-
+            if (tActivLbl == null) return;
+            if (xLockEdit) return;
+            xLockEdit = true;
+            {
+                tActivLbl.u32Num3 = this.fldBitNum.xInt32U;
+                if (this.EventTagUpdate != null) { this.EventTagUpdate(); }
+            }
+            xLockEdit = false;
         }
 
         private void fldCode_TextChanged(object sender, EventArgs e)

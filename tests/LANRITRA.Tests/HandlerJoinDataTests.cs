@@ -1,0 +1,191 @@
+using System.Reflection;
+using Lib5GUI;
+using Lib5Z20;
+using LANRITRA.Data;
+using LANRITRA.Dlg.DataGUI.Dlg.DataLanguage;
+using LANRITRA.Dlg.Db;
+using LANRITRA.DlgDb.Loco;
+using LANRITRA.DlgDbDraft;
+using LANRITRA.LibZSA2DecoderControl;
+using Xunit;
+
+namespace LANRITRA.Tests
+{
+    /// <summary>
+    /// The joined handlers of the data pages, clicked as the user clicks them. A modal dialog they
+    /// open is answered from a timer tick inside its own message loop.
+    /// </summary>
+    public class HandlerJoinDataTests
+    {
+        private static string TempDir()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "joindata_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        private static ToolStripItem Item(Control _root, string _strName)
+        {
+            return Controls(_root).OfType<ToolStrip>().SelectMany(t => Items(t.Items)).First(i => i.Name == _strName);
+        }
+
+        private static IEnumerable<ToolStripItem> Items(ToolStripItemCollection _items)
+        {
+            foreach (ToolStripItem i in _items)
+            {
+                yield return i;
+                if (i is ToolStripDropDownItem dd)
+                    foreach (ToolStripItem k in Items(dd.DropDownItems)) yield return k;
+            }
+        }
+
+        private static IEnumerable<Control> Controls(Control _root)
+        {
+            foreach (Control c in _root.Controls)
+            {
+                yield return c;
+                foreach (Control k in Controls(c)) yield return k;
+            }
+        }
+
+        /// <summary>
+        /// Clicks the item; the modal form it opens goes to _answer.
+        /// </summary>
+        private static void ClickModal(Control _root, string _strItem, Action<Form> _answer)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                if (dlg == null) return;
+                timer.Stop();
+                _answer(dlg);
+            };
+            timer.Start();
+            Item(_root, _strItem).PerformClick();
+            timer.Dispose();
+        }
+
+        /// <summary>
+        /// Types the path into a file dialog's name box and presses Open or Save.
+        /// </summary>
+        private static Action<Form> FileAnswer(string _strPathFile)
+        {
+            return dlg =>
+            {
+                dlg.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = _strPathFile;
+                dlg.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+            };
+        }
+
+        /// <summary>
+        /// Takes the page's handlers off the global data and link events it subscribed to.
+        /// </summary>
+        private static void Unhook(object _page)
+        {
+            var fields = typeof(ZSysDataBase).GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
+                .Select(f => (f, (object)clsZSysAppDataGlobal.gZSysData))
+                .Concat(typeof(LibNetZ20).GetFields(BindingFlags.NonPublic | BindingFlags.Static).Select(f => (f, (object)null)));
+            foreach (var (fi, owner) in fields)
+                if (fi.GetValue(owner) is Delegate d)
+                    fi.SetValue(owner, d.GetInvocationList().Where(h => h.Target != _page).Aggregate((Delegate)null, Delegate.Combine));
+        }
+
+        [Fact]
+        public void LocoDb_NewVehicle_IsInTheSavedDatabase()
+        {
+            string file = Path.Combine(TempDir(), "LocoDb.zsx");
+            if (clsZSysAppDataGlobal.gSymbols.tGroup[0] == null) clsZSysAppDataGlobal.gSymbols.Init();
+            string strPathOld = clsZSysAppDataGlobal.gConfig.PathFileGet(clsZSysAppDataConfig.enumPathFile.LocoDbZSX);
+            clsZSysAppDataGlobal.gConfig.PathFileSet(clsZSysAppDataConfig.enumPathFile.LocoDbZSX, file);
+            var page = new DlgEditLoco(null);
+
+            ClickModal(page, "tBarEditDlgLocoNew", dlg =>
+            {
+                Controls(dlg).First(c => c.Name == "fldAddr").Text = "9876";
+                Controls(dlg).First(c => c.Name == "fldName").Text = "Testlok";
+                ((Button)Controls(dlg).First(c => c.Name == "btnAction")).PerformClick();
+            });
+            Item(page, "tBarDialogSave").PerformClick();
+            Unhook(page);
+            clsZSysAppDataGlobal.gConfig.PathFileSet(clsZSysAppDataConfig.enumPathFile.LocoDbZSX, strPathOld);
+            clsZSysAppDataGlobal.gZSysData.lstData.Remove(clsZSysAppDataGlobal.gZSysData.ItemFind(9876));
+
+            clsZSysAppDataGlobal.gZSysData.LoadZsx(file, false);
+            ZSysDataTypeLoco tLoco = clsZSysAppDataGlobal.gZSysData.LocoFind(9876);
+            clsZSysAppDataGlobal.gZSysData.lstData.Remove(tLoco);
+            Assert.Equal("Testlok", tLoco.strName);
+        }
+
+        [Fact]
+        public void ObjectTemplates_SaveAs_WritesAFileThatLoadReadsBack()
+        {
+            string file = Path.Combine(TempDir(), "Drafts.zsx");
+            var lstOld = clsZSysAppDataGlobal.gModulDraft.lstDrafts.ToList();
+            clsZSysAppDataGlobal.gModulDraft.lstDrafts.Clear();
+            clsZSysAppDataGlobal.gModulDraft.lstDrafts.Add(new ZSysDataTypeDraftTrack { eType = ZSysDataTypeDraft.enumDraftType.Track, strName = "Bahnhof", iProtectI = 1500 });
+            var page = new ZSysAppDlgDbDraft(null);
+
+            ClickModal(page, "tBarSelectFileSaveAs", FileAnswer(file));
+            clsZSysAppDataGlobal.gModulDraft.lstDrafts.Clear();
+            ClickModal(page, "tBarSelectFileLoad", FileAnswer(file));
+            var lstBack = clsZSysAppDataGlobal.gModulDraft.lstDrafts.ToList();
+            clsZSysAppDataGlobal.gModulDraft.lstDrafts.Clear();
+            clsZSysAppDataGlobal.gModulDraft.lstDrafts.AddRange(lstOld);
+
+            var tBack = Assert.IsType<ZSysDataTypeDraftTrack>(Assert.Single(lstBack));
+            Assert.Equal("Bahnhof", tBack.strName);
+            Assert.Equal(1500, tBack.iProtectI);
+        }
+
+        [Fact]
+        public void LanguageData_Load_ReadsASavedLabelFile()
+        {
+            string file = Path.Combine(TempDir(), "Labels.zsx");
+            var lstOld = clsZSysAppDataGlobal.gTextLbl.lstText.ToList();
+            var tSaved = new clsZSysDataTextLbl();
+            tSaved.ZsxHeader.u32Major = 2;
+            tSaved.lstText.Add(new ZSysDataTypeText(clsZSysDataTextLbl.enumBaseTag.eCountries, 276, 0x4445) { strCode = "DE" });
+            tSaved.SaveZSX(file);
+            var page = new DlgLanguageData(null);
+
+            ClickModal(page, "mnuFileLoad", FileAnswer(file));
+            var lstBack = clsZSysAppDataGlobal.gTextLbl.lstText.ToList();
+            clsZSysAppDataGlobal.gTextLbl.lstText.Clear();
+            clsZSysAppDataGlobal.gTextLbl.lstText.AddRange(lstOld);
+
+            Assert.Equal("DE", Assert.Single(lstBack).strCode);
+        }
+
+        [Fact]
+        public void LocoImages_CollectionNew_EmptiesTheLibrary()
+        {
+            var lstOld = clsZSysAppDataGlobal.gLocoImg.lstImg.ToList();
+            string strPathOld = clsZSysAppDataGlobal.gLocoImg.strPathFile;
+            clsZSysAppDataGlobal.gLocoImg.lstImg.Add(new ZSysTypeDesignLocoImg(4711));
+            var page = new DlgLocoImgEdit(null);
+
+            Item(page, "mnuGridFileCollectionNew").PerformClick();
+            int iCount = clsZSysAppDataGlobal.gLocoImg.lstImg.Count;
+            string strPath = clsZSysAppDataGlobal.gLocoImg.strPathFile;
+            clsZSysAppDataGlobal.gLocoImg.lstImg.AddRange(lstOld);
+            clsZSysAppDataGlobal.gLocoImg.strPathFile = strPathOld;
+
+            Assert.Equal(0, iCount);
+            Assert.Equal(string.Empty, strPath);
+        }
+
+        [Fact]
+        public void DecoderAddr_ConsistDirection_SetsOnlyBit7OfCv19()
+        {
+            var tDecoder = new clsZSysAppDataDecoder();
+            tDecoder.CfgValueSet(19, 5, false);
+            var ctrl = new CtrlDecoderCfgAddr();
+            ctrl.xDecoderSet(tDecoder);
+
+            ((xDropDown)Controls(ctrl).First(c => c.Name == "fldConsistDir")).xRecIdSet(1);
+
+            Assert.Equal(0x85, tDecoder.CfgValueGet(19));
+        }
+    }
+}
