@@ -79,30 +79,6 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
-        public void TmpProbe()
-        {
-            LibNetZ20.ConnectClose();
-            int iPortTx = ((IPEndPoint)new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)).Client.LocalEndPoint).Port, iPortRx = iPortTx + 7;
-            var tStation = new CentralStation.Station(iPortTx, iPortRx, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "central.xml"));
-            var lst = new System.Collections.Concurrent.BlockingCollection<object>();
-            LibNetZ20.EventRxMsg += m => File.AppendAllText("/tmp/probe.txt", m.GetType().Name + " " + BitConverter.ToString(m.u08Data ?? new byte[0]) + "\n");
-            var xDoc = new XmlDocument();
-            xDoc.LoadXml("<ZSysApp2><Connect IP=\"127.0.0.1\" PortRx=\"" + iPortRx + "\" PortTx=\"" + iPortTx + "\" /></ZSysApp2>");
-            LibNetZ20.ConfigLoad(xDoc.DocumentElement);
-            LibNetZ20.ConnectOpen();
-            Thread.Sleep(300);
-            LibNetZ20.objLocoTx.LocoFxCmd(false, 3, 1, 1); Thread.Sleep(300);
-            File.AppendAllText("/tmp/probe.txt", "fx done\n");
-            LibNetZ20.objTrackTx.TrackCfgWr08Cmd(false, 3, 29, 6); Thread.Sleep(300);
-            File.AppendAllText("/tmp/probe.txt", "wr done\n");
-            LibNetZ20.objTrackTx.TrackCfgRdCmd(false, 3, 29); Thread.Sleep(300);
-            File.AppendAllText("/tmp/probe.txt", "rd done\n");
-            LibNetZ20.objDataTx.ItemNameXReq(false, 0x3001, 0); Thread.Sleep(300);
-            File.AppendAllText("/tmp/probe.txt", "name done " + LibNetZ20.iCntRxMsg + "\n");
-            tStation.Close();
-        }
-
-        [Fact]
         public void PowerMenu1Off_SendsTrackStateLanOffForTrack1()
         {
             ZSysDataTypeCentral tOld = clsZSysAppDataGlobal.gZSysData.tActivZs100;

@@ -136,12 +136,13 @@ namespace LANRITRA
       PageInit();
       TreeInit();
 
-      LibNetZ20.objSysRx.EventRxSystemStateAck += EventRxSysState;
-      // The receiver runs on its own thread: the counters in the status bar are set on the UI thread.
+      // The receiver runs on its own thread: what it reports is set in the status bar on the UI
+      // thread (two threads measuring text at once corrupt libgdiplus under Mono).
+      LibNetZ20.objSysRx.EventRxSystemStateAck += tState => BeginInvoke(new Action(() => EventRxSysState(tState)));
       LibNetZ20.EventRxMsg += tMsg => clsZSysAppDataGlobal.gLog.Z20LogWrite(Lib5Log.LibLogApp.enumLogRxTx.Rx, tMsg);
       LibNetZ20.EventTxMsg += tMsg => clsZSysAppDataGlobal.gLog.Z20LogWrite(Lib5Log.LibLogApp.enumLogRxTx.Tx, tMsg);
       LibNetZ20.EventRxMsg += tMsg => BeginInvoke(new Action(() => MsgRx(tMsg)));
-      clsZSysAppDataGlobal.gZSysData.EventRxSysPowerChange += EventRxPowerAck;
+      clsZSysAppDataGlobal.gZSysData.EventRxSysPowerChange += tSystem => BeginInvoke(new Action(() => EventRxPowerAck(tSystem)));
 
       // This produces a status text such as "Build: <assembly version>, Date: <dtBuild>", with ",
       // D" appended in Debug mode.
