@@ -1,0 +1,81 @@
+using System.Collections.Concurrent;
+using System.Net;
+using System.Net.Sockets;
+using System.Xml;
+using Lib5Z20;
+using Xunit;
+
+namespace LANRITRA.Tests
+{
+    /// <summary>Runs alone: the link of Lib5Z20 is static, and other tests open it on their own ports.</summary>
+    [CollectionDefinition("LibNetZ20 alone", DisableParallelization = true)]
+    public class LibNetZ20AloneCollection { }
+
+    /// <summary>
+    /// The stand-in command station in-process, reached through Lib5Z20 on 127.0.0.1 on free ports.
+    /// </summary>
+    [Collection("LibNetZ20 alone")]
+    public class CentralStationTests
+    {
+        private static int FreePort()
+        {
+            using var udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
+            return ((IPEndPoint)udp.Client.LocalEndPoint).Port;
+        }
+
+        [Fact]
+        public void Link_OpenAndPingAnswered_LocoFunctionAndCvWriteChangeTheState()
+        {
+            int iPortTx = FreePort(), iPortRx = FreePort();
+            var tStation = new CentralStation.Station(iPortTx, iPortRx, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "central.xml"));
+            var lstRx = new BlockingCollection<object>();
+            LibNetZ20.delegateRxOpen dOpen = lstRx.Add;
+            delegateRx<typeZ20MsgLocoFx> dFx = lstRx.Add;
+            delegateRx<typeZ20MsgTrackCfgVal> dCfg = lstRx.Add;
+            delegateRx<typeZ20MsgDataNameX> dName = lstRx.Add;
+            LibNetZ20.EventRxNetOpenAck += dOpen;
+            LibNetZ20.objLocoRx.EventRxLocoFxAck += dFx;
+            LibNetZ20.objTrackRx.EventRxTSE_CfgResultAck += dCfg;
+            LibNetZ20.objDataRx.EventRxDataNameAck += dName;
+            object Next()
+            {
+                Assert.True(lstRx.TryTake(out object oMsg, 2000), "no answer");
+                return oMsg;
+            }
+            try
+            {
+                var xDoc = new XmlDocument();
+                xDoc.LoadXml("<ZSysApp2><Connect IP=\"127.0.0.1\" PortRx=\"" + iPortRx + "\" PortTx=\"" + iPortTx + "\" /></ZSysApp2>");
+                LibNetZ20.ConfigLoad(xDoc.DocumentElement);
+                Assert.True(LibNetZ20.ConnectTest());
+                Assert.True(LibNetZ20.ConnectOpen());
+                Assert.Equal("MX10 Stand-in", ((typeZ20MsgOpen)Next()).sSysName);
+                Assert.Equal((ushort)0xC000, LibNetZ20.u16ZsNId);
+
+                LibNetZ20.objLocoTx.LocoFxCmd(false, 3, 1, 1);
+                Assert.Equal((ushort)1, ((typeZ20MsgLocoFx)Next()).u16Val);
+                Assert.Equal(1u, tStation.dicObj[3].Val("Fx", 1));
+
+                // CV 29 of loco 3 starts at 2 in central.xml.
+                LibNetZ20.objTrackTx.TrackCfgWr08Cmd(false, 3, 29, 6);
+                Assert.Equal((ushort)6, ((typeZ20MsgTrackCfgVal)Next()).u16CfgVal);
+                LibNetZ20.objTrackTx.TrackCfgRdCmd(false, 3, 29);
+                var tCfg = (typeZ20MsgTrackCfgVal)Next();
+                Assert.Equal((29u, (ushort)6), (tCfg.u32CfgNum, tCfg.u16CfgVal));
+
+                // The name answer carries index and three values before the text.
+                LibNetZ20.objDataTx.ItemNameXReq(false, 3, 0);
+                Assert.Equal("BR 01", ((typeZ20MsgDataNameX)Next()).strName);
+            }
+            finally
+            {
+                LibNetZ20.EventRxNetOpenAck -= dOpen;
+                LibNetZ20.objLocoRx.EventRxLocoFxAck -= dFx;
+                LibNetZ20.objTrackRx.EventRxTSE_CfgResultAck -= dCfg;
+                LibNetZ20.objDataRx.EventRxDataNameAck -= dName;
+                LibNetZ20.ConnectClose();
+                tStation.Close();
+            }
+        }
+    }
+}
