@@ -495,7 +495,7 @@ public bool ParseCountry(string _sLine, int _iSize, out string _sCountry)
 			switch (_eContent)
             {
                 case enumZSC_Content.Design:
-                    sEContent += "Design"; break;
+                    sEContent += "Image.Design.1"; break;
                 case enumZSC_Content.LocoImg:
                     sEContent += "Image.Loco"; break;
             }

@@ -393,7 +393,7 @@ namespace LANRITRA.ConvertData
       }
       int _iRowAct = _iCellBase + 1;
       //.........................
-      for (int i = _iRowAct; i < _iRowMax; i++)
+      for (int i = _iRowAct; i <= _iRowMax; i++)
       {
         _frmMain.UpdateSBarInfo1("Importing Row: " + i.ToString());
         LoadXlsIdentifierRow(i, _xlCells, _iColImportIdx);
@@ -411,9 +411,9 @@ namespace LANRITRA.ConvertData
 
       //find the rowbase (Group)
       int _iRowBase = -1;
-      // Only rows 1 to 9 are searched. When "Group" appears in several rows, the last one wins,
-      // because continue only leaves the inner loop.
-      for (int r = 1; r < 10; r++)
+      // Only rows 1 to 9 (or fewer on a shorter sheet) are searched. When "Group" appears in
+      // several rows, the last one wins, because continue only leaves the inner loop.
+      for (int r = 1; r < 10 && r <= _xlCells.GetLength(0); r++)
       {
         for (int c = 1; c < _xlCells.GetLength(1); c++)
         {

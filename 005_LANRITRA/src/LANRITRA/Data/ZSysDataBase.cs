@@ -705,13 +705,15 @@ namespace LANRITRA.Data
                 if (Enum.TryParse(sType, out enumType eType) == false) { eType = enumType.Unknown; }
 
                 typeZSysData tObj = ItemFind(u16NetId);
-                // Each recognised node adds a new object to lstData.
+                // Each recognised node adds a new object to lstData, in place of the one found
+                // under its NId, so a file loaded again does not duplicate it.
                 switch (eType)
                 {
                     case enumType.AccTrkDCC:
                     case enumType.AccTrkMM1:
                         typeZSysDataTrkAcc tAccTrk;
                         tAccTrk = new typeZSysDataTrkAcc(u16NetId);
+                        lstData.Remove(tObj);
                         lstData.Add(tAccTrk);
                         tAccTrk.LoadXML(ndFind);
                         iRet++;
@@ -724,6 +726,7 @@ namespace LANRITRA.Data
                     case enumType.ZxL432Servo:
                         ZSysDataTypeModul tModul;
                         tModul = new ZSysDataTypeModul(u16NetId, eType);
+                        lstData.Remove(tObj);
                         lstData.Add(tModul);
                         tModul.LoadXML(ndFind);
                         iRet++;
@@ -731,6 +734,7 @@ namespace LANRITRA.Data
 
                     case enumType.ZxTrackInfo:
                         ZSysDataTypeModulBlockInfo tInfo = new  ZSysDataTypeModulBlockInfo(u16NetId);
+                        lstData.Remove(tObj);
                         lstData.Add(tInfo);
                         tInfo.LoadXML(ndFind);
                         iRet++;

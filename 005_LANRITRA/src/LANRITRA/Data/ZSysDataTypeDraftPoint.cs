@@ -350,6 +350,14 @@ namespace LANRITRA.Data
 
             LibXML.AttributeSetString(_xDoc, ndDraft, "Info", strInfo);
 
+            // LoadPosLogic knows only "LR" and "RL"; LoadTest reads the PosTest child.
+            LibXML.AttributeSetString(_xDoc, ndDraft, "PosLogic", ePosLogic == enumPosLogic.RightLeft ? "RL" : "LR");
+            XmlNode ndTest = _xDoc.CreateElement("PosTest");
+            LibXML.AttributeSetInt(_xDoc, ndTest, "Cycle", iTestCycle);
+            LibXML.AttributeSetInt(_xDoc, ndTest, "Interval", iTestInterval);
+            LibXML.AttributeSetInt(_xDoc, ndTest, "PWM", iTestPWM);
+            ndDraft.AppendChild(ndTest);
+
             _ndRoot.AppendChild(ndDraft);
         }
 

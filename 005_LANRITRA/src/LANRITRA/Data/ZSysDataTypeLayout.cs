@@ -85,6 +85,7 @@ namespace LANRITRA.Data
             XmlNode ndRoot = xDoc.SelectSingleNode(clsZSysAppDataGlobal.gsRootNode);
 
             XmlNode ndStation = xDoc.CreateElement("Layout");
+            LibXML.AttributeSetInt(xDoc, ndStation, "Num", iNum);
             LibXML.AttributeSetString(xDoc, ndStation, clsZSysAppDataGlobal.gsZsxCode, strCode);
             LibXML.AttributeSetString(xDoc, ndStation, clsZSysAppDataGlobal.gsZsxName, strName);
 

@@ -246,6 +246,9 @@ namespace LANRITRA.Data
                     break;
 
                 case enumPinOutType.Servo:
+                    LibXML.AttributeSetInt32U(_xDoc, _ndPin, "ServoPos1", u16ServoPos1);
+                    LibXML.AttributeSetInt32U(_xDoc, _ndPin, "ServoPos2", u16ServoPos2);
+                    LibXML.AttributeSetInt32U(_xDoc, _ndPin, "ServoTime", u16ServoTime);
                     break;
 
             }

@@ -885,13 +885,14 @@ namespace LANRITRA.Data
                 }
             }
 
+            cZSC.CloseZCS();
             return iRet;
         }
         public void SaveLabels(string _sPathFile)
         {
             // The output is always Test.zsx in the folder of the given path. The file name part of
             // the argument is not used.
-            string sPathFile = Path.GetDirectoryName(Path.GetFullPath(_sPathFile)) + "\\Test.zsx";
+            string sPathFile = Path.Combine(Path.GetDirectoryName(Path.GetFullPath(_sPathFile)), "Test.zsx");
             if (File.Exists(sPathFile))
                 File.Delete(sPathFile);
 

@@ -258,8 +258,7 @@ namespace LANRITRA.Data
             XmlDocument xDoc = new XmlDocument();
             if (ZsxHeader.u32Major < 2)
                 SaveZSX0(xDoc);
-
-            if (ZsxHeader.u32Major == 2)
+            else if (ZsxHeader.u32Major == 2)
                 SaveZSX2(xDoc);
 
             xDoc.Save(_sPathFile);

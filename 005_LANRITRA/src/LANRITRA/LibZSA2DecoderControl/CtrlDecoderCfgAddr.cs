@@ -79,7 +79,7 @@ namespace LANRITRA.LibZSA2DecoderControl
             UInt16 u16;
 
             tDecoder.CfgValueGet(29, out u16);
-            fldAddrActiv.xRecIdSet(u16 & 1);
+            fldAddrActiv.xRecIdSet(u16 >> 5 & 1);
 
             tDecoder.CfgValueGet(1, out u16);
             fldAddrShort.xValueSet(u16);
@@ -126,7 +126,7 @@ namespace LANRITRA.LibZSA2DecoderControl
             switch (_tCfg.u32Num)
             {
                 case 29:
-                    fldAddrActiv.xRecIdSet(_tCfg.u16ValRd & 1);
+                    fldAddrActiv.xRecIdSet(_tCfg.u16ValRd >> 5 & 1);
                     break;
                 case 1:
                     fldAddrShort.xValueSet(_tCfg.u16ValRd);
@@ -164,7 +164,8 @@ namespace LANRITRA.LibZSA2DecoderControl
             // decoder.
             if (xLockEdit == true) return;
 
-            tDecoder.CfgBitSet(29, 0x03, (UInt16)fldAddrActiv.xRecIdGet(), true);
+            // Bit 5 of CV29 (tag #29.5); bits 0 to 3 belong to the CV29 and BiDi controls.
+            tDecoder.CfgBitSet(29, 5, (UInt16)fldAddrActiv.xRecIdGet(), true);
         }
         //------------------------------------------------------
         private void fldAddrShort_TextChanged(object sender, EventArgs e)
@@ -180,7 +181,8 @@ namespace LANRITRA.LibZSA2DecoderControl
             if (tDecoder == null) return;
             if (xLockEdit == true) return;
 
-            tDecoder.CfgVal16Set(17, (UInt16)fldAddrLong.xInt32U, true);
+            // CfgVal16Set puts the low byte first; CV17 holds the high byte, as DataShow reads it.
+            tDecoder.CfgVal16Set(17, (UInt16)(fldAddrLong.xInt32U >> 8 | fldAddrLong.xInt32U << 8), true);
         }
         //------------------------------------------------------
         private void fldConsistAddr_TextChanged(object sender, EventArgs e)
@@ -188,7 +190,8 @@ namespace LANRITRA.LibZSA2DecoderControl
             if (tDecoder == null) return;
             if (xLockEdit == true) return;
 
-            tDecoder.CfgVal16Set(19, (UInt16)fldConsistAddr.xInt32U, true);
+            // CV19 holds the high byte, as for CV17.
+            tDecoder.CfgVal16Set(19, (UInt16)(fldConsistAddr.xInt32U >> 8 | fldConsistAddr.xInt32U << 8), true);
         }
         //------------------------------------------------------
         private void fldConsistDir_SelectedIndexChanged(object sender, EventArgs e)

@@ -914,11 +914,12 @@ namespace LANRITRA.DlgDb.Sound
 
 
         /// <summary>
-        /// A header click sorts the shared project list directly and does not change eListSort, so
-        /// the next sort menu choice replaces it.
+        /// A header click sorts the shared project list directly and sets eListSort to None, so
+        /// ListSoundProjects keeps that order until the next sort menu choice.
         /// </summary>
         private void SoundDbList_ColumnClick(object sender, ColumnClickEventArgs e)
             {
+            eListSort = enumListSort.None;
             switch (e.Column)
                 {
                 case iDbSndColName:
