@@ -15,12 +15,14 @@ namespace LANRITRA
     }
 
     /// <summary>
-    /// No message loop runs yet during the start, so the status bar is repainted here at once.
+    /// No message loop runs yet during the start, so the window is repainted here at once; under
+    /// Mono its labels paint only when their pending paint messages are handled.
     /// </summary>
     public void UpdSBar(string _strText)
     {
       sBarInfo.Text = _strText;
-      sBar.Refresh();
+      Refresh();
+      Application.DoEvents();
     }
 
     /// <summary>

@@ -8,8 +8,18 @@ using Xunit;
 
 namespace LANRITRA.Tests
 {
-  public class AppInitTests
+  public class AppInitTests : IDisposable
   {
+    /// <summary>
+    /// Takes the sample locos and modules out of the shared data again, so pages built by later
+    /// tests do not list them.
+    /// </summary>
+    public void Dispose()
+    {
+      ushort[] u16Sample = { 3, 5, 16, 0xD003, 0xD004 };
+      clsZSysAppDataGlobal.gZSysData.lstData.RemoveAll(obj => u16Sample.Contains(obj.u16NetId));
+    }
+
     /// <summary>
     /// Loads the sample config of 005_LANRITRA/Data with @DATA@ replaced by that folder, as the
     /// README's start command does, and sends the app log to a temp file.
@@ -42,7 +52,7 @@ namespace LANRITRA.Tests
       AppInitRun();
 
       Assert.Equal(3, clsZSysAppDataGlobal.gZSysData.lstData.Count(obj => obj.TypeGet() == ZSysDataBase.enumType.Loco));
-      Assert.Equal(2, clsZSysAppDataGlobal.gZSysData.lstData.Count(obj => obj is ZSysDataTypeModul));
+      Assert.Equal(2, clsZSysAppDataGlobal.gZSysData.lstData.Count(obj => obj.TypeGet() == ZSysDataBase.enumType.StEin3));
       Assert.Equal(3, clsZSysAppDataGlobal.gDlgText.lstDlgText.Count);
       Assert.Equal(9, clsZSysAppDataGlobal.gTextLbl.lstText.Count);
       Assert.Equal(3, clsZSysAppDataGlobal.gLocoImg.lstImg.Count);
