@@ -343,10 +343,10 @@ namespace LANRITRA.Data
                             string strFile = Path.Combine(sMain, sFileBMP);
                             if (!File.Exists(strFile))
                             {
-                                strFile = Path.Combine(sMain + "\\Black", sFileBMP);
+                                strFile = Path.Combine(sMain, "Black", sFileBMP);
                                 if (!File.Exists(strFile))
                                 {
-                                    strFile = Path.Combine(sMain + "\\System", sFileBMP);
+                                    strFile = Path.Combine(sMain, "System", sFileBMP);
                                     if (!File.Exists(strFile))
                                     {
                                         clsZSysAppDataGlobal.gLog.AppLogWrite("Symbol File??: " + strFile);
@@ -366,10 +366,10 @@ namespace LANRITRA.Data
                             string strFile = Path.Combine(sMain, sFileBMP);
                             if (!File.Exists(strFile))
                             {
-                                strFile = Path.Combine(sMain + "\\Black", sFileBMP);
+                                strFile = Path.Combine(sMain, "Black", sFileBMP);
                                 if (!File.Exists(strFile))
                                 {
-                                    strFile = Path.Combine(sMain + "\\System", sFileBMP);
+                                    strFile = Path.Combine(sMain, "System", sFileBMP);
                                 }
                             }
                             tSymbol.strFilesBMP[iIdx - 1] = strFile;

@@ -159,9 +159,9 @@ namespace LANRITRA.Data {
 		private string GetImageFile (string _sFile) {
 			string strImage = Path.Combine (sImagePath, _sFile);
 			if (!File.Exists (strImage)) {
-				strImage = Path.Combine (sImagePath + "\\Black", _sFile);
+				strImage = Path.Combine (sImagePath, "Black", _sFile);
 				if (!File.Exists (strImage)) {
-					strImage = Path.Combine (sImagePath + "\\System", _sFile);
+					strImage = Path.Combine (sImagePath, "System", _sFile);
 					if (!File.Exists (strImage)) {
 						clsZSysAppDataGlobal.gLog.AppLogWrite ("Image File Error: " + strImage);
 						return (strImage);

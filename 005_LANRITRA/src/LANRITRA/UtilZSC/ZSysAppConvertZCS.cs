@@ -265,7 +265,7 @@ namespace LANRITRA.UtilZSC
             //******************
             // Lade CV.zcs
             //******************
-            string strCvFile = Path.GetDirectoryName(_strFileName) + "\\CV.zcs";
+            string strCvFile = Path.Combine(Path.GetDirectoryName(_strFileName), "CV.zcs");
             // CV.zcs is looked for next to the imported file, and its absence is ignored. It must
             // load before the merge below so its CV entries reach the list item.
             LoadCfgFile(strCvFile);
