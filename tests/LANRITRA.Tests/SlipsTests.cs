@@ -28,7 +28,7 @@ namespace LANRITRA.Tests
             string file = Path.Combine(TempDir(), "Drafts.zsx");
             var tSaved = new clsZSysAppDataModulDraft();
             tSaved.lstDrafts.Add(new ZSysDataTypeDraftPoint { eType = ZSysDataTypeDraft.enumDraftType.Point, strName = "W1",
-                ePosLogic = ZSysDataTypeDraftPoint.enumPosLogic.RightLeft, iTestCycle = 5, iTestPWM = 80 });
+                ePosLogic = ZSysDataTypeDraftPoint.enumPosLogic.RightLeft, iTestCycle = 5, iTestPWM = 80, eEngine = ZSysDataTypeDraftPoint.enumEngine.EPL });
             tSaved.Save(file);
 
             var tBack = new clsZSysAppDataModulDraft();
@@ -38,6 +38,7 @@ namespace LANRITRA.Tests
             Assert.Equal(ZSysDataTypeDraftPoint.enumPosLogic.RightLeft, tPoint.ePosLogic);
             Assert.Equal(5, tPoint.iTestCycle);
             Assert.Equal(80, tPoint.iTestPWM);
+            Assert.Equal(ZSysDataTypeDraftPoint.enumEngine.EPL, tPoint.eEngine);
         }
 
         [Fact]
@@ -52,11 +53,19 @@ namespace LANRITRA.Tests
             ((xDropDown)Fld("fldAddrActiv")).xRecIdSet(1);
             ctrl.xDecoderSet(tDecoder);
 
-            Assert.Equal(0x03, tDecoder.CfgValueGet(17));
+            Assert.Equal(0xC3, tDecoder.CfgValueGet(17));
             Assert.Equal(0xE8, tDecoder.CfgValueGet(18));
             Assert.Equal(0x20, tDecoder.CfgValueGet(29));
             Assert.Equal("1000", Fld("fldAddrLong").Text);
             Assert.Equal(1, ((xDropDown)Fld("fldAddrActiv")).xRecIdGet());
+
+            // A consist address keeps the direction bit; CVs read one by one build the long address.
+            ((xDropDown)Fld("fldConsistDir")).xRecIdSet(1);
+            Fld("fldConsistAddr").Text = "3";
+            ctrl.xCfgSet(new ZSysDataTypeDecoderConfig { u32Num = 17, u16ValRd = 0xC2 });
+            ctrl.xCfgSet(new ZSysDataTypeDecoderConfig { u32Num = 18, u16ValRd = 0x0A });
+            Assert.Equal(0x80, tDecoder.CfgValueGet(19));
+            Assert.Equal("522", Fld("fldAddrLong").Text);
         }
 
         [Fact]
@@ -107,25 +116,50 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
+        public void SoundSamples_SavedSampleLoadsBack()
+        {
+            string file = Path.Combine(TempDir(), "Samples.zsx");
+            var tDb = new ZSysDataSoundDb();
+            tDb.lstSamples.Add(new ZSysDataTypeSoundSample { sName = "pfiff", uUseCnt = 2 });
+            tDb.SaveSamplesZsx(file);
+
+            var tBack = new ZSysDataSoundDb();
+            Assert.Equal(0, tBack.LoadSamplesZsx(file));
+            Assert.Equal("pfiff", Assert.Single(tBack.lstSamples).sName);
+        }
+
+        [Fact]
+        public void Layout_SavedCodeLoadsBack()
+        {
+            string file = Path.Combine(TempDir(), "Layout.zsx");
+            new ZSysDataTypeLayout { strPathFile = file, strCode = "ANL1", strName = "Anlage" }.Save();
+
+            var tDb = new ZSysDataLayoutDb();
+            Assert.Equal(0, tDb.LoadFile(file));
+            Assert.Equal("ANL1", Assert.Single(tDb.lstLayout).strCode);
+        }
+
+        [Fact]
         public void ModulFile_KeepsServoValues_LoadAgainReplacesTheModules()
         {
             string file = Path.Combine(TempDir(), "Modul.zsx");
             ZSysDataBase tData = clsZSysAppDataGlobal.gZSysData;
             var lstOld = tData.lstData.ToList();
             var tStEin = new ZSysDataTypeModul(0xD0B1, ZSysDataBase.enumType.StEin3);
-            tStEin.lstPinOut.Add(new ZSysDataTypeModulPinOut(0) { ePinOutType = ZSysDataTypeModulPinOut.enumPinOutType.Servo, u16ServoPos1 = 120 });
+            tStEin.lstPinOut.Add(new ZSysDataTypeModulPinOut(0) { ePinOutType = ZSysDataTypeModulPinOut.enumPinOutType.Servo, u16ServoPos1 = 120, u16TestPWM = 70 });
             tData.lstData.Add(tStEin);
             tData.lstData.Add(new ZSysDataTypeModul(0xD0B2, ZSysDataBase.enumType.StEinGA));
 
             tData.SaveModulZsx(file);
             tData.LoadZsx(file, true);
             int iGA = tData.lstData.Count(x => x.u16NetId == 0xD0B2);
-            ushort u16Pos = ((ZSysDataTypeModul)tData.ItemFind(0xD0B1)).lstPinOut[0].u16ServoPos1;
+            ZSysDataTypeModulPinOut tPin = ((ZSysDataTypeModul)tData.ItemFind(0xD0B1)).lstPinOut[0];
             tData.lstData.Clear();
             tData.lstData.AddRange(lstOld);
 
             Assert.Equal(1, iGA);
-            Assert.Equal(120, u16Pos);
+            Assert.Equal(120, tPin.u16ServoPos1);
+            Assert.Equal(70, tPin.u16TestPWM);
         }
     }
 }

@@ -339,8 +339,11 @@ namespace LANRITRA.Data
                     break;
 
                 case enumEngine.Motor:
-                case enumEngine.EPL:
                     SaveMotor(_xDoc, ndDraft);
+                    break;
+
+                case enumEngine.EPL:
+                    SaveEPL(_xDoc, ndDraft);
                     break;
 
                 case enumEngine.Servo:

@@ -51,6 +51,9 @@ namespace LANRITRA.Data
 
             string strValue;
 
+            LibXML.AttributeGetString(_ndStation, clsZSysAppDataGlobal.gsZsxCode, out strValue);
+            strCode = strValue;
+
             LibXML.AttributeGetString(_ndStation, clsZSysAppDataGlobal.gsZsxName, out strValue);
             strName = strValue;
         }

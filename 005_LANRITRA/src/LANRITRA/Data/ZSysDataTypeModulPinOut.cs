@@ -146,6 +146,7 @@ namespace LANRITRA.Data
 
             }
 
+            LoadPosTest(_ndPin);
         }
 
         /// <summary>

@@ -83,7 +83,8 @@ namespace LANRITRA.Data
             // reload.
             if (sName != string.Empty)
             {
-                XmlNode ndNode = _xDoc.CreateElement("Sample");
+                // The element is named "Sampel", as LoadSamples selects it.
+                XmlNode ndNode = _xDoc.CreateElement("Sampel");
 
                 Lib5XML.LibXML.AttributeSetString(_xDoc, ndNode, "Md5Hash", strMd5Hash);
                 Lib5XML.LibXML.AttributeSetInt32U(_xDoc, ndNode, "Type", uType);

@@ -289,16 +289,13 @@ namespace LANRITRA.Data
             {
                 if (tLabel.eTag0 != eBaseTag)
                 {
-                    if (eBaseTag != enumBaseTag.eNone)
-                    {
-                        if (ndElm != null)
-                            ndConfigRoot.AppendChild(ndElm);
-                        
-                        // The group element is created now but appended only when the next group
-                        // starts, or after the loop. This puts the group comment, which
-                        // SaveZSX_AddGroup appends at once, in front of its element.
-                        ndElm = SaveZSX_AddGroup(_xDoc, ndConfigRoot, tLabel, out strNameItem);
-                    }
+                    if (ndElm != null)
+                        ndConfigRoot.AppendChild(ndElm);
+
+                    // The group element is created now but appended only when the next group
+                    // starts, or after the loop. This puts the group comment, which
+                    // SaveZSX_AddGroup appends at once, in front of its element.
+                    ndElm = SaveZSX_AddGroup(_xDoc, ndConfigRoot, tLabel, out strNameItem);
                     eBaseTag = tLabel.eTag0;
                 }
 

@@ -133,22 +133,22 @@ namespace LANRITRA.LibZSA2DecoderControl
                     break;
                 case 17:
                     u16 = (UInt16)fldAddrLong.xInt32U;
-                    fldAddrLong.xValueSet((_tCfg.u16ValRd << 8 | u16) & 0x3FFF);
+                    fldAddrLong.xValueSet((_tCfg.u16ValRd << 8 | u16 & 0xFF) & 0x3FFF);
                     break;
                 case 18:
                     u16 = (UInt16)fldAddrLong.xInt32U;
-                    fldAddrLong.xValueSet((u16 << 8 | _tCfg.u16ValRd) & 0x3FFF);
+                    fldAddrLong.xValueSet((u16 & 0xFF00 | _tCfg.u16ValRd) & 0x3FFF);
                     break;
                 case 19:
                     u16 = (UInt16)fldConsistAddr.xInt32U;
-                    fldConsistAddr.xValueSet((_tCfg.u16ValRd << 8 | u16) & 0x3FFF);
+                    fldConsistAddr.xValueSet((_tCfg.u16ValRd << 8 | u16 & 0xFF) & 0x3FFF);
                     // For a byte value, shifting by 7 leaves only bit 7, the consist direction, as
                     // 0 or 1.
                     fldConsistDir.xRecIdSet(_tCfg.u16ValRd >> 7);
                     break;
                 case 20:
                     u16 = (UInt16)fldConsistAddr.xInt32U;
-                    fldConsistAddr.xValueSet((u16 << 8 | _tCfg.u16ValRd) & 0x3FFF);
+                    fldConsistAddr.xValueSet((u16 & 0xFF00 | _tCfg.u16ValRd) & 0x3FFF);
                     break;
             }
             xLockEdit = false;
@@ -181,8 +181,9 @@ namespace LANRITRA.LibZSA2DecoderControl
             if (tDecoder == null) return;
             if (xLockEdit == true) return;
 
-            // CfgVal16Set puts the low byte first; CV17 holds the high byte, as DataShow reads it.
-            tDecoder.CfgVal16Set(17, (UInt16)(fldAddrLong.xInt32U >> 8 | fldAddrLong.xInt32U << 8), true);
+            // CfgVal16Set puts the low byte first; CV17 holds the high byte with its top two bits
+            // set (0xC0), which DataShow masks off.
+            tDecoder.CfgVal16Set(17, (UInt16)(fldAddrLong.xInt32U >> 8 | 0xC0 | fldAddrLong.xInt32U << 8), true);
         }
         //------------------------------------------------------
         private void fldConsistAddr_TextChanged(object sender, EventArgs e)
@@ -190,8 +191,8 @@ namespace LANRITRA.LibZSA2DecoderControl
             if (tDecoder == null) return;
             if (xLockEdit == true) return;
 
-            // CV19 holds the high byte, as for CV17.
-            tDecoder.CfgVal16Set(19, (UInt16)(fldConsistAddr.xInt32U >> 8 | fldConsistAddr.xInt32U << 8), true);
+            // CV19 holds the high byte, as for CV17, and keeps the direction in bit 7.
+            tDecoder.CfgVal16Set(19, (UInt16)(fldConsistAddr.xInt32U >> 8 | (uint)fldConsistDir.xRecIdGet() << 7 | fldConsistAddr.xInt32U << 8), true);
         }
         //------------------------------------------------------
         private void fldConsistDir_SelectedIndexChanged(object sender, EventArgs e)
