@@ -55,10 +55,10 @@ namespace Lib5Z20
         public enum eModulInfo : ushort
         {
             TypeVersion = 0x0001,
-            HardWare = 0x0010, MOD_BUILD_HW = HardWare, HardWareBuild = HardWare, HwVersion = HardWare,
-            SoftWare = 0x0011, MOD_BUILD_SW = SoftWare, SoftWareBuild = SoftWare, BuildVersion = SoftWare,
-            LoadDate = 0x0012, MOD_BUILD_DATE = LoadDate, SoftWareDate = LoadDate, BuildDate = LoadDate,
-            LoadTime = 0x0013, MOD_BUILD_TIME = LoadTime, SoftWareTime = LoadTime, BuildTime = LoadTime,
+            HardWare = 0x0010, MOD_BUILD_HW = HardWare, HardWareBuild = HardWare, HwVersion = HardWare, HostHwVer = HardWare,
+            SoftWare = 0x0011, MOD_BUILD_SW = SoftWare, SoftWareBuild = SoftWare, BuildVersion = SoftWare, HostFwVer = SoftWare,
+            LoadDate = 0x0012, MOD_BUILD_DATE = LoadDate, SoftWareDate = LoadDate, BuildDate = LoadDate, HostDate = LoadDate,
+            LoadTime = 0x0013, MOD_BUILD_TIME = LoadTime, SoftWareTime = LoadTime, BuildTime = LoadTime, HostTime = LoadTime,
             /// <summary>0x14 Modul-Nummer</summary>
             Code = 0x0014, MOD_CODE = Code,
             LK_CODE = 0x0015, LK_TYP = 0x0016,
@@ -69,7 +69,7 @@ namespace Lib5Z20
             OpTime = 0x0022, SupplyU = 0x0023,
             MiWiChannel = 0x0030, MiWiHw = 0x0031, MiWiOnUpdHW = MiWiHw, MiWiSw = 0x0032, MiWiOnUpdSW = MiWiSw,
             Config = 0x0040, eTrkMode = 0x0041, ePntMode = 0x0042, CfgFix_TrackType = 0x0043, CfgFix_OutputType = 0x0044,
-            HostHwVer = 0x0050, HostFwVer = 0x0051, HostDate = 0x0052, HostTime = 0x0053, CanDate = 0x0054, CanTime = 0x0055,
+            CanDate = 0x0054, CanTime = 0x0055,
             DccHwVer = 0x0056, DccFwVer = 0x0057, DccTest = 0x0058, SerialNumber = 0x0059,
             WiFi_Ver1 = 0x005A, WiFi_Ver2 = 0x005B, WiFi_Ver3 = 0x005C, LocoNrLifetime1 = 0x005D, LocoNrLifetime2 = 0x005E,
             /// <summary>0x0100 outputs, 0x0101 inputs, 0x0102 track sections.</summary>

@@ -6,6 +6,7 @@
 // applies the program's commands to the state and prints each change.
 //   mono CentralStation.exe [ZSA.Config.xml | PortTx PortRx] [central.xml]
 // Without arguments the ports come from the Connect element of ~/.config/ZSA/ZSA.Config.xml.
+using System.Globalization;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -20,16 +21,18 @@ namespace CentralStation
     /// One object of the stand-in: the central, a loco, an accessory or a module. Its numbers are the
     /// attributes of its element in central.xml (NId, Type, Fmt, Speed, ...), its tables the child
     /// elements (Info, Cfg, Cv, Fx, Icon, Rail, Pin4, Pin6, GPIO, Data, Speed): first attribute the
-    /// key, second the value.
+    /// key, second the value. Every attribute is kept as text too (HwVer, SwVer, Built).
     /// </summary>
     public class typeCsObj
     {
         public string strName = "";
         public readonly Dictionary<string, uint> dicVal = new();
+        public readonly Dictionary<string, string> dicText = new();
         private readonly Dictionary<string, Dictionary<uint, uint>> dicTab = new();
 
         public ushort u16NId => (ushort)Val("NId");
         public uint Val(string _strKey) => dicVal.TryGetValue(_strKey, out uint u32) ? u32 : 0;
+        public string Text(string _strKey) => dicText.TryGetValue(_strKey, out string str) ? str : "";
         public uint Val(string _strTab, uint _u32Key) => Tab(_strTab).TryGetValue(_u32Key, out uint u32) ? u32 : 0;
         public Dictionary<uint, uint> Tab(string _strTab)
         {
@@ -104,8 +107,11 @@ namespace CentralStation
         {
             typeCsObj t = new typeCsObj();
             foreach (XmlAttribute xa in _nd.Attributes)
+            {
+                t.dicText[xa.Name] = xa.Value;
                 if (xa.Name == "Name") t.strName = xa.Value;
                 else if (LibXML.AttributeGetInt32U(_nd, xa.Name, out uint u32)) t.dicVal[xa.Name] = u32;
+            }
             foreach (XmlNode ndTab in _nd.ChildNodes)
                 if (ndTab.Attributes?.Count == 2 && ndTab.Attributes["NId"] == null
                     && LibXML.AttributeGetInt32U(ndTab, ndTab.Attributes[0].Name, out uint u32Key)
@@ -227,6 +233,15 @@ namespace CentralStation
             switch ((eModulInfo)_u16Kind)
             {
                 case eModulInfo.TypeVersion: return _t.Val("Type");
+                // Versions major << 24 | minor << 16 | build, the build date year << 16 | month << 8 | day
+                // (as the program's BuildDate2String reads it)
+                // and its time h << 24 | m << 16 | s << 8, from HwVer, SwVer ("1.0.2") and Built.
+                case eModulInfo.HardWare or eModulInfo.SoftWare when Version.TryParse(_t.Text(_u16Kind == (ushort)eModulInfo.HardWare ? "HwVer" : "SwVer"), out Version ver):
+                    return ((uint)ver.Major << 24) | ((uint)ver.Minor << 16) | (uint)ver.Build;
+                case eModulInfo.LoadDate when DateTime.TryParse(_t.Text("Built"), CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime dtBuilt):
+                    return ((uint)dtBuilt.Year << 16) | ((uint)dtBuilt.Month << 8) | (uint)dtBuilt.Day;
+                case eModulInfo.LoadTime when DateTime.TryParse(_t.Text("Built"), CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime dtBuilt):
+                    return ((uint)dtBuilt.Hour << 24) | ((uint)dtBuilt.Minute << 16) | ((uint)dtBuilt.Second << 8);
                 case eModulInfo.ClockDate when bCentral: return ((uint)dtClock.Year << 16) | ((uint)dtClock.Month << 8) | (uint)dtClock.Day;
                 case eModulInfo.ClockTime when bCentral: return ((uint)dtClock.Hour << 24) | ((uint)dtClock.Minute << 16) | ((uint)dtClock.Second << 8);
                 case eModulInfo.OpTime when bCentral: return (uint)(DateTime.Now - dtStart).TotalSeconds;

@@ -1288,10 +1288,12 @@ namespace LANRITRA.Data
         /// </summary>
         private void ZSysDataEventRxDataNameX(typeZ20MsgDataNameX _tNameX)
         {
-            typeZSysData tData = ItemFindAdd(_tNameX.u16DataNId, ZSysDataBase.enumType.Loco);
+            // An unknown NId becomes an object of its range's type, null outside the known ranges.
+            typeZSysData tData = ItemFindAdd(_tNameX.u16DataNId);
 
-            // The loco branch stores nothing. An unknown NId still becomes a new loco, so the
-            // accessory branch only runs for accessories already in the list.
+            if (tData == null) { return; }
+
+            // The loco branch stores nothing.
             if (tData.TypeGet() == ZSysDataBase.enumType.Loco)
             {
             }

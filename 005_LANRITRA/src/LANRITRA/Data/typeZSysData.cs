@@ -371,8 +371,8 @@ public class typeZSysData
         if (lstInfo.ContainsKey(eModulInfo.LoadTime))
         {
             uint x = (lstInfo[eModulInfo.LoadTime].u32Info >> 24) & 0xff;
-            uint y = (lstInfo[eModulInfo.LoadTime].u32Info >> 18) & 0xff;
-            uint z = (lstInfo[eModulInfo.LoadTime].u32Info >> 12) & 0xff;
+            uint y = (lstInfo[eModulInfo.LoadTime].u32Info >> 16) & 0xff;
+            uint z = (lstInfo[eModulInfo.LoadTime].u32Info >> 8) & 0xff;
             strTime = x.ToString("D2") + ":" + y.ToString("D2") + ":" + z.ToString("D4");
         }
         return strTime;

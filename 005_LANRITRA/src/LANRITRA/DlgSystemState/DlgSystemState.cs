@@ -266,7 +266,9 @@ namespace LANRITRA.DlgSystemState
 
 		private void EventRxSysPowerChange(ZSysDataTypeCentral _tSystem)
 		{
-			UpdPower(_tSystem);
+			// Reports come on the receiver thread; the controls are set on the UI thread.
+			if (InvokeRequired) BeginInvoke(new Action<ZSysDataTypeCentral>(UpdPower), _tSystem);
+			else UpdPower(_tSystem);
 		}
 		
 		private void EventZ20RxAccTrkPin4Change(typeZSysDataTrkAcc _tAccTrk)
@@ -279,6 +281,7 @@ namespace LANRITRA.DlgSystemState
 		}
 		private void EventZ20RxModulPin6Change(ZSysDataTypeModul _tModul)
 		{
+			if (InvokeRequired) { BeginInvoke(new Action<ZSysDataTypeModul>(EventZ20RxModulPin6Change), _tModul); return; }
 			//--	Update GUI - Feedback
 			if (pg20TrackInfo != null)
 			{
@@ -287,6 +290,7 @@ namespace LANRITRA.DlgSystemState
 		}
 		private void EventZ20RxModulDataChange(ZSysDataTypeModul _tModul)
 		{
+			if (InvokeRequired) { BeginInvoke(new Action<ZSysDataTypeModul>(EventZ20RxModulDataChange), _tModul); return; }
 			//--	Update GUI - Feedback
 			if (pg20TrackInfo != null)
 			{

@@ -617,6 +617,8 @@ namespace App.Dialogs.Keyboard
         /// <summary> Event Change Modul Pin Data State Tab and Selection </summary>
         private void EventZ20RxModulPin6Change(ZSysDataTypeModul _tModul)
         {
+            // Reports come on the receiver thread; the page is set on the UI thread.
+            if (InvokeRequired) { BeginInvoke(new Action<ZSysDataTypeModul>(EventZ20RxModulPin6Change), _tModul); return; }
             // The receive events are subscribed in the constructor, but the pages are created on
             // first show. A change can therefore arrive while dlgZs900Pg01 is still null, and then
             // neither the page nor the grid is updated.
@@ -630,6 +632,7 @@ namespace App.Dialogs.Keyboard
         /// <summary> Event Change Modul Data rx </summary>
         private void EventZ20RxModulDataChange(ZSysDataTypeModul _tModul)
         {
+            if (InvokeRequired) { BeginInvoke(new Action<ZSysDataTypeModul>(EventZ20RxModulDataChange), _tModul); return; }
             // Same reason as above: this event can fire before the page exists.
             dlgZs900Pg01?.DataUpdate(_tModul);
         }

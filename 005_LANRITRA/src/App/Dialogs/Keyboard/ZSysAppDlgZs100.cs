@@ -433,6 +433,8 @@ namespace App.Dialogs.Keyboard
         }
         private void EventRxSysConfigChanged(ZSysDataTypeCentral _tSystem, UInt32 _u32Tag)
         {
+            // Reports come on the receiver thread; the pages are set on the UI thread.
+            if (InvokeRequired) { BeginInvoke(new Action<ZSysDataTypeCentral, UInt32>(EventRxSysConfigChanged), _tSystem, _u32Tag); return; }
             if (_tSystem == null)
                 return;
             if (_tSystem != tZs100)

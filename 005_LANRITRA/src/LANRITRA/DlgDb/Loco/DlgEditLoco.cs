@@ -338,6 +338,8 @@ namespace LANRITRA.DlgDb.Loco
 
         private void EventLocoFxChange(ZSysDataTypeLoco _tLoco, UInt16 _uFxNum)
         {
+            // Reports come on the receiver thread; the pages are set on the UI thread.
+            if (InvokeRequired) { BeginInvoke(new Action<ZSysDataTypeLoco, UInt16>(EventLocoFxChange), _tLoco, _uFxNum); return; }
             if (tActivLoco == null)
             {
                 return;
@@ -355,6 +357,7 @@ namespace LANRITRA.DlgDb.Loco
 
         private void EventLocoGUIChange(ZSysDataTypeLoco _tLoco)
         {
+            if (InvokeRequired) { BeginInvoke(new Action<ZSysDataTypeLoco>(EventLocoGUIChange), _tLoco); return; }
             if (tActivLoco == null)
             {
                 return;
@@ -370,6 +373,7 @@ namespace LANRITRA.DlgDb.Loco
 
         private void EventLocoSpeedTabChange(ZSysDataTypeLoco _tLoco)
         {
+            if (InvokeRequired) { BeginInvoke(new Action<ZSysDataTypeLoco>(EventLocoSpeedTabChange), _tLoco); return; }
             if (tActivLoco == null)
             {
                 return;
@@ -383,6 +387,7 @@ namespace LANRITRA.DlgDb.Loco
 
         private void EventTrackCfgResult(ZSysDataTypeLoco _tLoco, ZSysDataTypeDecoderConfig _tCfg)
         {
+            if (InvokeRequired) { BeginInvoke(new Action<ZSysDataTypeLoco, ZSysDataTypeDecoderConfig>(EventTrackCfgResult), _tLoco, _tCfg); return; }
             if (tActivLoco == null)
             {
                 return;
