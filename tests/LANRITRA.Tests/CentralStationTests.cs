@@ -77,5 +77,35 @@ namespace LANRITRA.Tests
                 tStation.Close();
             }
         }
+
+        [Fact]
+        public void XPomWrite_ReachesTheStandInAndTheDecoderSet()
+        {
+            int iPortTx = FreePort(), iPortRx = FreePort();
+            var tStation = new CentralStation.Station(iPortTx, iPortRx, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "central.xml"));
+            try
+            {
+                var xDoc = new XmlDocument();
+                xDoc.LoadXml("<ZSysApp2><Connect IP=\"127.0.0.1\" PortRx=\"" + iPortRx + "\" PortTx=\"" + iPortTx + "\" /></ZSysApp2>");
+                LibNetZ20.ConfigLoad(xDoc.DocumentElement);
+                Assert.True(LibNetZ20.ConnectOpen());
+                var tDecoder = new LANRITRA.Data.clsZSysAppDataDecoder();
+                using var dlg = new LANRITRA.DlgDbCfgDecoder.DlgDecoderCfgWrX(3, "BR 01", tDecoder);
+                void Set(string _strFld, int _iVal) => ((Lib5GUI.xEditUpDn)typeof(LANRITRA.DlgDbCfgDecoder.DlgDecoderCfgWrX)
+                    .GetField(_strFld, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(dlg)).xValueSet(_iVal);
+                Set("fldPage31", 8); Set("fldPage32", 2); Set("fldCfgNum", 5); Set("fldCfgVal", 7);
+                typeof(LANRITRA.DlgDbCfgDecoder.DlgDecoderCfgWrX).GetMethod("btnWrite_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(dlg, new object[] { null, EventArgs.Empty });
+
+                for (int i = 0; i < 40 && tStation.dicObj[3].Val("Cv", 5) != 7; i++) Thread.Sleep(50);
+                Assert.Equal((8u, 2u, 7u), (tStation.dicObj[3].Val("Cv", 31), tStation.dicObj[3].Val("Cv", 32), tStation.dicObj[3].Val("Cv", 5)));
+                Assert.Equal((ushort)7, tDecoder.CfgValueGet(5u));
+            }
+            finally
+            {
+                LibNetZ20.ConnectClose();
+                tStation.Close();
+            }
+        }
     }
 }
