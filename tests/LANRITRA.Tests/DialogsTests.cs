@@ -79,6 +79,35 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
+        public void SndScan_AddsOneSamplePerHash_ListsTheDuplicate()
+        {
+            string dir = TempDir();
+            byte[] abPfiff = { 0x52, 0x49, 0x46, 0x46, 1 };
+            Directory.CreateDirectory(Path.Combine(dir, "Lok2"));
+            File.WriteAllBytes(Path.Combine(dir, "pfiff.wav"), abPfiff);
+            File.WriteAllBytes(Path.Combine(dir, "Lok2", "pfiff.wav"), abPfiff);
+            File.WriteAllBytes(Path.Combine(dir, "horn.wav"), new byte[] { 0x52, 0x49, 0x46, 0x46, 2 });
+            var tOld = clsZSysAppDataGlobal.gSoundDb;
+            var tDb = clsZSysAppDataGlobal.gSoundDb = new ZSysDataSoundDb();
+            tDb.SaveSamplesZsx(Path.Combine(dir, "Samples.zsx"));
+            tDb.LoadSamplesZsx(Path.Combine(dir, "Samples.zsx"));
+
+            var dlg = new ZSysAppDlgSndScan();
+            Find<xEditField>(dlg, "fldDirectory").Text = dir;
+            Click(dlg, "btnScan");
+            clsZSysAppDataGlobal.gSoundDb = tOld;
+
+            string strHash = BitConverter.ToString(System.Security.Cryptography.MD5.Create().ComputeHash(abPfiff)).Replace("-", "").ToLower();
+            Assert.Equal(2, tDb.lstSamples.Count);
+            Assert.Equal(3, Find<ListView>(dlg, "grdScan").Items.Count);
+            Assert.Equal(2u, tDb.FindSampleByHash(strHash).uUseCnt);
+            Assert.Equal(32, tDb.lstSamples.Find(obj => obj.sName == "horn.wav").strMd5Hash.Length);
+            ListViewItem lviDup = Assert.Single(Find<ListView>(dlg, "grdDuplicate").Items.Cast<ListViewItem>());
+            Assert.Equal(strHash, lviDup.SubItems[2].Text);
+            Assert.Equal("2", lviDup.SubItems[1].Text);
+        }
+
+        [Fact]
         public void DraftDistributeTrack_AppliesTemplateToCheckedTracks()
         {
             var tModul = new ZSysDataTypeModul(0x9A01, ZSysDataBase.enumType.StEin3);

@@ -10,7 +10,7 @@ using LANRITRA.Util;
 /// <summary>
 /// Scans a folder of sound projects into the sample database with the ZPR importer's directory
 /// scan (as "Scan Samples" of ZSysAppConvertZPR does), saves the sample database and lists the
-/// samples that share one MD5 hash.
+/// samples whose MD5 hash was found more than once.
 /// </summary>
 public partial class ZSysAppDlgSndScan : Form
 {
@@ -80,21 +80,16 @@ public partial class ZSysAppDlgSndScan : Form
     }
 
     /// <summary>
-    /// One row per MD5 hash held by more than one sample, with the first sample's name and type.
+    /// One row per sample whose MD5 hash was found more than once. The scan keeps one sample per
+    /// hash and counts the copies in its use count.
     /// </summary>
     void DuplicatesShow()
     {
         grdDuplicate.Items.Clear();
 
-        foreach (var grpHash in clsZSysAppDataGlobal.gSoundDb.lstSamples.Where(s => s.strMd5Hash != string.Empty).GroupBy(s => s.strMd5Hash))
+        foreach (ZSysDataTypeSoundSample tSample in clsZSysAppDataGlobal.gSoundDb.lstSamples.Where(s => s.uUseCnt > 1))
         {
-            if (grpHash.Count() < 2)
-            {
-                continue;
-            }
-
-            ZSysDataTypeSoundSample tFirst = grpHash.First();
-            SndScanDuplicateSample tDuplicate = new SndScanDuplicateSample(grpHash.Key, grpHash.Count(), tFirst.sName, (ushort)tFirst.uType);
+            SndScanDuplicateSample tDuplicate = new SndScanDuplicateSample(tSample.strMd5Hash, (int)tSample.uUseCnt, tSample.sName, (ushort)tSample.uType);
 
             var lviRow = new ListViewItem("");
             lviRow.Tag = tDuplicate;

@@ -46,6 +46,10 @@ namespace LANRITRA.Util
         public void LoadDirectoryZPR(string _sPath, List<ZSysDataTypeSoundSample> _lstSamples, System.Action<UInt32, string, UInt32> _Callback)
         {
             int iCnt;
+            UInt32 u32Num = 0;
+            string sHash;
+            ZSysDataTypeSoundSample tSample;
+            ZSysAppUtilFile cUtilFile = new ZSysAppUtilFile();
             // The search includes all subfolders. Without any .wav file the sample slots stay as
             // they are.
             List<string> lstLabels = new List<string>(Directory.GetFiles(_sPath, "*.wav", SearchOption.AllDirectories).ToList());
@@ -59,6 +63,25 @@ namespace LANRITRA.Util
                 // Same reset as in LoadZPR: a size of 0 marks the slot unused.
                 arSamples[iCnt].u32Size = 0;
             }//for
+            foreach (string sPathFile in lstLabels)
+            {
+                // The MD5 hash is the key of the sample DB: a file whose hash is already listed
+                // (a copy in another project folder) only counts one more use. Save keeps only
+                // samples used more than once.
+                sHash = cUtilFile.CalcMD5Hash(sPathFile);
+                tSample = _lstSamples.Find(obj => obj.strMd5Hash == sHash);
+                if (tSample == null)
+                {
+                    tSample = new ZSysDataTypeSoundSample(0, 0u, Path.GetFileName(sPathFile), 0, sPathFile);
+                    tSample.strMd5Hash = sHash;
+                    _lstSamples.Add(tSample);
+                }//if
+                else
+                { tSample.uUseCnt++; }
+                u32Num++;
+                if (_Callback != null)
+                { _Callback(u32Num, sPathFile, tSample.uUseCnt); }
+            }//foreach
         }//method
         public void LoadZPR(string _sPathFile, System.Action<string, string, string> Callback)
         {

@@ -1008,17 +1008,21 @@ namespace App.Dialogs.Keyboard
         {
             if (lstModuls.Items.Count == 0) return;
 
-            // Acts only when called from a thread other than the list's owner. Any exception from
-            // the marshalled call is swallowed.
+            // Refreshes every row of the module. From a thread other than the list's owner the
+            // call is marshalled, and any exception from it is swallowed.
             if (lstModuls.InvokeRequired)
             {
                 try
                 {
-                    Invoke(new Action<ListViewItem, ZSysDataTypeModul>(DataGridUpdModul), new object[] { _tModul });
+                    Invoke(new Action<ZSysDataTypeModul>(xDataUpd), new object[] { _tModul });
                 }
                 catch
                 {
                 }
+            }
+            else
+            {
+                xDataUpd(_tModul);
             }
         }
 

@@ -206,10 +206,10 @@ namespace LANRITRA.Dlg.Connect
             else
             {
                 Connect();
-                if (LibNetZ20.ConnectOpen())
+                if (LibNetZ20.bIsOpen)
                 {
-                    // Cancel is hidden when the open succeeds. When it fails, Connect is hidden
-                    // and Cancel is left as the way out.
+                    // Cancel is hidden when Connect opened the link. When it did not, Connect is
+                    // hidden and Cancel is left as the way out.
                     btnCancel.Visible = false;
                 }
                 else
