@@ -110,7 +110,7 @@ public partial class ZSysAppConvertZPR : Form
             Description = "Select ZPR/ZPP Directory",
         };
 
-        theDialog.ShowDialog();
+        if (theDialog.ShowDialog() != DialogResult.OK) return;
 
         // The columns must be switched before the scan, because its callback adds rows as it goes.
         GridInitScan();
