@@ -322,14 +322,11 @@ namespace Lib5Z20
         }
 
         /// <summary>
-        /// Sends one message: header, then the fields in order (byte, ushort, uint, string, byte[]).
-        /// False when the socket is not open or the send fails.
+        /// One datagram: header with the node id _u16NId, then the fields in order (byte, ushort,
+        /// uint, string, byte[], ushort[]); another field type throws ArgumentException.
         /// </summary>
-        internal static bool MsgTx(bool _bWait, eNetCmd _eCmd, byte _u08Mode, params object[] _oFields)
+        internal static byte[] MsgPack(eNetCmd _eCmd, byte _u08Mode, ushort _u16NId, object[] _oFields)
         {
-            UdpClient udp = udpNet;
-            if (udp == null) return false;
-
             List<byte> lstBfr = new List<byte>(new byte[iHdrLen]);
             foreach (object oField in _oFields)
             {
@@ -340,6 +337,8 @@ namespace Lib5Z20
                     case uint u32: lstBfr.AddRange(BitConverter.GetBytes(u32)); break;
                     case string str: lstBfr.AddRange(Encoding.UTF8.GetBytes(str)); break;
                     case byte[] u08s: lstBfr.AddRange(u08s); break;
+                    case ushort[] u16s: foreach (ushort u16 in u16s) { lstBfr.Add((byte)u16); lstBfr.Add((byte)(u16 >> 8)); } break;
+                    default: throw new ArgumentException("no field type " + oField.GetType());
                 }
             }
             byte[] u08Bfr = lstBfr.ToArray();
@@ -348,8 +347,21 @@ namespace Lib5Z20
             u08Bfr[2] = (byte)((ushort)_eCmd >> 8);
             u08Bfr[3] = (byte)_eCmd;
             u08Bfr[4] = _u08Mode;
-            u08Bfr[6] = (byte)u16ZsNId;
-            u08Bfr[7] = (byte)(u16ZsNId >> 8);
+            u08Bfr[6] = (byte)_u16NId;
+            u08Bfr[7] = (byte)(_u16NId >> 8);
+            return u08Bfr;
+        }
+
+        /// <summary>
+        /// Sends one message (MsgPack) to the central's node id.
+        /// False when the socket is not open or the send fails.
+        /// </summary>
+        internal static bool MsgTx(bool _bWait, eNetCmd _eCmd, byte _u08Mode, params object[] _oFields)
+        {
+            UdpClient udp = udpNet;
+            if (udp == null) return false;
+
+            byte[] u08Bfr = MsgPack(_eCmd, _u08Mode, u16ZsNId, _oFields);
             try
             {
                 udp.Send(u08Bfr, u08Bfr.Length, new IPEndPoint(ipAddr, iPortTx));

@@ -25,7 +25,7 @@ namespace Lib5Z20
         protected ushort Rd16() { iRd += 2; return (ushort)(u08Data[iRd - 2] | (u08Data[iRd - 1] << 8)); }
         protected uint Rd32() { return Rd16() | ((uint)Rd16() << 16); }
         protected string RdStr() { string str = Encoding.UTF8.GetString(u08Data, iRd, u08Data.Length - iRd); iRd = u08Data.Length; return str.TrimEnd('\0'); }
-        protected ushort[] Rd16s(int _iCount, int _iSize) { ushort[] u16 = new ushort[Math.Max(_iCount, _iSize)]; for (int i = 0; i < _iCount; i++) u16[i] = Rd16(); return u16; }
+        protected ushort[] Rd16s(int _iCount) { ushort[] u16 = new ushort[_iCount]; for (int i = 0; i < _iCount; i++) u16[i] = Rd16(); return u16; }
 
         /// <summary>Reads the fields of the payload; a payload that is too short throws.</summary>
         protected virtual void Decode() { }
@@ -271,7 +271,7 @@ namespace Lib5Z20
     public class typeZ20MsgDataNameX : typeZ20Msg
     {
         public ushort u16DataNId; public string strName;
-        protected override void Decode() { u16DataNId = Rd16(); Rd16s(4, 0); strName = RdStr(); }
+        protected override void Decode() { u16DataNId = Rd16(); Rd16s(4); strName = RdStr(); }
     }
 
     public class typeZ20MsgDataValueX : typeZ20Msg
@@ -294,7 +294,7 @@ namespace Lib5Z20
         protected override void Decode()
         {
             u16LocoNId = Rd16(); u16ZCan20Type = Rd16(); u32Build = Rd32(); u16ImageId = Rd16(); u16TachoId = Rd16();
-            u16Engine = Rd16(); u16Epoche = Rd16(); u16Country = Rd16(); u16FxIcon = Rd16s(64, 64); strLocoName = RdStr();
+            u16Engine = Rd16(); u16Epoche = Rd16(); u16Country = Rd16(); u16FxIcon = Rd16s(64); strLocoName = RdStr();
         }
     }
 

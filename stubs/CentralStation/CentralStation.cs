@@ -132,13 +132,13 @@ namespace CentralStation
                 byte[] u08Bfr;
                 try { u08Bfr = udp.Receive(ref ipFrom); }
                 catch (Exception) { continue; }
-                if (u08Bfr.Length < 8 || (u08Bfr[0] | (u08Bfr[1] << 8)) != u08Bfr.Length) continue;
+                typeZ20Msg tMsg = typeZ20Msg.Create(u08Bfr, false);
+                if (tMsg == null) continue;
                 lock (dicObj)
                 {
                     ipPC = new IPEndPoint(ipFrom.Address, iPortRx);
-                    eNetCmd eCmd = (eNetCmd)((u08Bfr[2] << 8) | u08Bfr[3]);
-                    try { MsgRx(eCmd, u08Bfr[4], new BinaryReader(new MemoryStream(u08Bfr, 8, u08Bfr.Length - 8))); }
-                    catch (Exception ex) when (ex is EndOfStreamException || ex is ArgumentException) { Print("dropped " + eCmd + ": " + ex.Message); }
+                    try { MsgRx(tMsg.eCmd, tMsg.u08Mode, new BinaryReader(new MemoryStream(tMsg.u08Data))); }
+                    catch (Exception ex) when (ex is EndOfStreamException || ex is ArgumentException) { Print("dropped " + tMsg.eCmd + ": " + ex.Message); }
                 }
             }
         }
@@ -156,23 +156,7 @@ namespace CentralStation
         /// <summary>Sends one message: header with the central's node id, then the fields in order.</summary>
         private void Tx(eNetCmd _eCmd, byte _u08Mode, params object[] _oFields)
         {
-            MemoryStream ms = new MemoryStream();
-            BinaryWriter wr = new BinaryWriter(ms);
-            wr.Write(new byte[] { 0, 0, (byte)((ushort)_eCmd >> 8), (byte)_eCmd, _u08Mode, 0 });
-            wr.Write(tCentral.u16NId);
-            foreach (object oField in _oFields)
-                switch (oField)
-                {
-                    case byte u08: wr.Write(u08); break;
-                    case ushort u16: wr.Write(u16); break;
-                    case uint u32: wr.Write(u32); break;
-                    case string str: wr.Write(Encoding.UTF8.GetBytes(str)); break;
-                    case ushort[] u16s: foreach (ushort u16 in u16s) wr.Write(u16); break;
-                    default: throw new ArgumentException("no field type " + oField.GetType());
-                }
-            byte[] u08Bfr = ms.ToArray();
-            u08Bfr[0] = (byte)u08Bfr.Length;
-            u08Bfr[1] = (byte)(u08Bfr.Length >> 8);
+            byte[] u08Bfr = LibNetZ20.MsgPack(_eCmd, _u08Mode, tCentral.u16NId, _oFields);
             try { udp.Send(u08Bfr, u08Bfr.Length, ipPC); }
             catch (Exception ex) when (ex is SocketException || ex is ObjectDisposedException) { }
         }
@@ -233,22 +217,27 @@ namespace CentralStation
             switch ((eModulInfo)_u16Kind)
             {
                 case eModulInfo.TypeVersion: return _t.Val("Type");
-                // Versions major << 24 | minor << 16 | build, the build date year << 16 | month << 8 | day
-                // (as the program's BuildDate2String reads it)
-                // and its time h << 24 | m << 16 | s << 8, from HwVer, SwVer ("1.0.2") and Built.
+                // Versions major << 24 | minor << 16 | build, from HwVer, SwVer ("1.0.2"); the build date
+                // and time from Built.
                 case eModulInfo.HardWare or eModulInfo.SoftWare when Version.TryParse(_t.Text(_u16Kind == (ushort)eModulInfo.HardWare ? "HwVer" : "SwVer"), out Version ver):
                     return ((uint)ver.Major << 24) | ((uint)ver.Minor << 16) | (uint)ver.Build;
                 case eModulInfo.LoadDate when DateTime.TryParse(_t.Text("Built"), CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime dtBuilt):
-                    return ((uint)dtBuilt.Year << 16) | ((uint)dtBuilt.Month << 8) | (uint)dtBuilt.Day;
+                    return Date2UInt32(dtBuilt);
                 case eModulInfo.LoadTime when DateTime.TryParse(_t.Text("Built"), CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime dtBuilt):
-                    return ((uint)dtBuilt.Hour << 24) | ((uint)dtBuilt.Minute << 16) | ((uint)dtBuilt.Second << 8);
-                case eModulInfo.ClockDate when bCentral: return ((uint)dtClock.Year << 16) | ((uint)dtClock.Month << 8) | (uint)dtClock.Day;
-                case eModulInfo.ClockTime when bCentral: return ((uint)dtClock.Hour << 24) | ((uint)dtClock.Minute << 16) | ((uint)dtClock.Second << 8);
+                    return Time2UInt32(dtBuilt);
+                case eModulInfo.ClockDate when bCentral: return Date2UInt32(dtClock);
+                case eModulInfo.ClockTime when bCentral: return Time2UInt32(dtClock);
                 case eModulInfo.OpTime when bCentral: return (uint)(DateTime.Now - dtStart).TotalSeconds;
                 case eModulInfo.SupplyU when bCentral: return _t.Val("SupplyU");
             }
             return _t.Tab("Info").TryGetValue(_u16Kind, out uint u32) ? u32 : null;
         }
+
+        /// <summary>A date as the info kinds carry it: year in bits 16-31, month in bits 8-15, day in bits 0-7 (as the program's BuildDate2String reads it).</summary>
+        private static uint Date2UInt32(DateTime _dt) => ((uint)_dt.Year << 16) | ((uint)_dt.Month << 8) | (uint)_dt.Day;
+
+        /// <summary>A time as the info kinds carry it: hour in bits 24-31, minute in bits 16-23, second in bits 8-15.</summary>
+        private static uint Time2UInt32(DateTime _dt) => new Lib5Z20Util().NetZ20Time2UInt32(_dt.Hour, _dt.Minute, _dt.Second);
 
         private void InfoSet(typeCsObj _t, ushort _u16Kind, uint _u32Data)
         {
