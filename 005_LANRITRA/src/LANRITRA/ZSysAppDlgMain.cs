@@ -1,5 +1,3 @@
-using System.IO;
-using System.Linq;
 using Lib5GUI;
 using LANRITRA.Data;
 
@@ -27,21 +25,8 @@ namespace LANRITRA
     {
       lstData.BeginUpdate();
       lstData.Items.Clear();
-      DataShowRow("Dialog Texts", clsZSysAppDataConfig.enumPathFile.TextGUI, clsZSysAppDataGlobal.gDlgText.lstDlgText.Count);
-      DataShowRow("Label Texts", clsZSysAppDataConfig.enumPathFile.TextLbl, clsZSysAppDataGlobal.gTextLbl.lstText.Count);
-      DataShowRow("Loco Images", clsZSysAppDataConfig.enumPathFile.ImgLocoZSX, clsZSysAppDataGlobal.gLocoImg.lstImg.Count);
-      DataShowRow("Function Symbols", clsZSysAppDataConfig.enumPathFile.ImgIconZSX, clsZSysAppDataGlobal.gSymbols.lstImg.Count);
-      DataShowRow("Accessory Symbols", clsZSysAppDataConfig.enumPathFile.DesignAccZSX, clsZSysAppDataGlobal.gSymbolsAcc.lstDesignAcc.Count);
-      DataShowRow("Loco Database", clsZSysAppDataConfig.enumPathFile.LocoDbZSX,
-        clsZSysAppDataGlobal.gZSysData.lstData.Count(obj => obj.TypeGet() == ZSysDataBase.enumType.Loco));
-      DataShowRow("Module Database", clsZSysAppDataConfig.enumPathFile.ModulDbZSX,
-        clsZSysAppDataGlobal.gZSysData.lstData.Count(obj => obj is ZSysDataTypeModul));
-      DataShowRow("Panels", clsZSysAppDataConfig.enumPathFile.PanelDbZsx, clsZSysAppDataGlobal.gDataPanels.lstPanels.Count);
-      DataShowRow("Object Templates", clsZSysAppDataConfig.enumPathFile.ModulDraft, clsZSysAppDataGlobal.gModulDraft.lstDrafts.Count);
-      DataShowRow("RCC Design", clsZSysAppDataConfig.enumPathFile.RCC_Design1, clsZSysAppDataGlobal.gDesignRCC.lstField.Count);
-      DataShowRow("RCC Layouts", clsZSysAppDataConfig.enumPathFile.RCC_Directory, clsZSysAppDataGlobal.gLayoutDb.lstLayout.Count);
-      DataShowRow("Sound Samples", clsZSysAppDataConfig.enumPathFile.SoundSamples, clsZSysAppDataGlobal.gSoundDb.lstSamples.Count);
-      DataShowRow("Sound Projects", clsZSysAppDataConfig.enumPathFile.SoundProjects, clsZSysAppDataGlobal.gSoundDb.lstProjects.Count);
+      foreach (var tStep in ZSysAppDlgSplash.tLoadSteps)
+        DataShowRow(tStep.strStep, tStep.ePathFile, tStep.Count());
       lstData.EndUpdate();
     }
 
@@ -51,7 +36,7 @@ namespace LANRITRA
       string strState = _iCount.ToString();
       if (strPathFile == string.Empty)
         strState = "not configured";
-      else if (!File.Exists(strPathFile) && !Directory.Exists(strPathFile))
+      else if (!Path.Exists(strPathFile))
         strState = "missing";
 
       ListViewItem lvItem = new ListViewItem(_strName);

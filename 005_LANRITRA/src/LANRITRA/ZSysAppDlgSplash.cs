@@ -1,5 +1,6 @@
-using System.IO;
+using System.Linq;
 using LANRITRA.Data;
+using static LANRITRA.Data.clsZSysAppDataGlobal;
 
 namespace LANRITRA
 {
@@ -9,6 +10,30 @@ namespace LANRITRA
   /// </summary>
   public partial class ZSysAppDlgSplash : Form
   {
+    /// <summary>
+    /// The libraries and databases the start loads, in this order, and the home page lists: step
+    /// name, configured path, load (given that path) and item count. The dialog texts and label
+    /// texts come first, because loco images resolve epoch and country names through the labels.
+    /// </summary>
+    internal static readonly (string strStep, clsZSysAppDataConfig.enumPathFile ePathFile, Action<string> Load, Func<int> Count)[] tLoadSteps =
+    {
+      ("Dialog Texts", clsZSysAppDataConfig.enumPathFile.TextGUI, _ => gDlgText.Load(), () => gDlgText.lstDlgText.Count),
+      ("Label Texts", clsZSysAppDataConfig.enumPathFile.TextLbl, strPathFile => gTextLbl.Load(strPathFile), () => gTextLbl.lstText.Count),
+      ("Loco Images", clsZSysAppDataConfig.enumPathFile.ImgLocoZSX, _ => gLocoImg.Load(), () => gLocoImg.lstImg.Count),
+      ("Function Symbols", clsZSysAppDataConfig.enumPathFile.ImgIconZSX, strPathFile => gSymbols.Load(strPathFile), () => gSymbols.lstImg.Count),
+      ("Accessory Symbols", clsZSysAppDataConfig.enumPathFile.DesignAccZSX, _ => gSymbolsAcc.Load(), () => gSymbolsAcc.lstDesignAcc.Count),
+      ("Loco Database", clsZSysAppDataConfig.enumPathFile.LocoDbZSX, strPathFile => gZSysData.LoadZsx(strPathFile, true),
+        () => gZSysData.lstData.Count(obj => obj.TypeGet() == ZSysDataBase.enumType.Loco)),
+      ("Module Database", clsZSysAppDataConfig.enumPathFile.ModulDbZSX, strPathFile => gZSysData.LoadZsx(strPathFile, true),
+        () => gZSysData.lstData.Count(obj => obj is ZSysDataTypeModul)),
+      ("Panels", clsZSysAppDataConfig.enumPathFile.PanelDbZsx, _ => gDataPanels.Load(), () => gDataPanels.lstPanels.Count),
+      ("Object Templates", clsZSysAppDataConfig.enumPathFile.ModulDraft, strPathFile => gModulDraft.LoadZsx(strPathFile), () => gModulDraft.lstDrafts.Count),
+      ("RCC Design", clsZSysAppDataConfig.enumPathFile.RCC_Design1, _ => gDesignRCC.Load(), () => gDesignRCC.lstField.Count),
+      ("RCC Layouts", clsZSysAppDataConfig.enumPathFile.RCC_Directory, _ => gLayoutDb.LoadDirectory(), () => gLayoutDb.lstLayout.Count),
+      ("Sound Samples", clsZSysAppDataConfig.enumPathFile.SoundSamples, strPathFile => gSoundDb.LoadSamplesZsx(strPathFile), () => gSoundDb.lstSamples.Count),
+      ("Sound Projects", clsZSysAppDataConfig.enumPathFile.SoundProjects, strPathFile => gSoundDb.LoadProjectsZsx(strPathFile), () => gSoundDb.lstProjects.Count),
+    };
+
     public ZSysAppDlgSplash()
     {
       InitializeComponent();
@@ -27,9 +52,8 @@ namespace LANRITRA
 
     /// <summary>
     /// Opens the app log, applies the user's paths and default options, loads every library and
-    /// database whose path the config holds, and starts the data thread. The dialog texts and label
-    /// texts come first, because loco images resolve epoch and country names through the labels.
-    /// The switch "-debug" sets app mode Debug (Convert menu for admins).
+    /// database of tLoadSteps whose path the config holds, and starts the data thread. The switch
+    /// "-debug" sets app mode Debug (Convert menu for admins).
     /// </summary>
     public void AppInit(string[] strArgs)
     {
@@ -50,32 +74,11 @@ namespace LANRITRA
       clsZSysAppDataGlobal.gConfig.DefaultOptions();
       clsZSysAppDataGlobal.gSymbols.Init();
 
-      if (PathFileCheck(clsZSysAppDataConfig.enumPathFile.TextGUI, "Dialog Texts"))
-        clsZSysAppDataGlobal.gDlgText.Load();
-      if (PathFileCheck(clsZSysAppDataConfig.enumPathFile.TextLbl, "Label Texts"))
-        clsZSysAppDataGlobal.gTextLbl.Load(clsZSysAppDataGlobal.gConfig.PathFileGet(clsZSysAppDataConfig.enumPathFile.TextLbl));
-      if (PathFileCheck(clsZSysAppDataConfig.enumPathFile.ImgLocoZSX, "Loco Images"))
-        clsZSysAppDataGlobal.gLocoImg.Load();
-      if (PathFileCheck(clsZSysAppDataConfig.enumPathFile.ImgIconZSX, "Function Symbols"))
-        clsZSysAppDataGlobal.gSymbols.Load(clsZSysAppDataGlobal.gConfig.PathFileGet(clsZSysAppDataConfig.enumPathFile.ImgIconZSX));
-      if (PathFileCheck(clsZSysAppDataConfig.enumPathFile.DesignAccZSX, "Accessory Symbols"))
-        clsZSysAppDataGlobal.gSymbolsAcc.Load();
-      if (PathFileCheck(clsZSysAppDataConfig.enumPathFile.LocoDbZSX, "Loco Database"))
-        clsZSysAppDataGlobal.gZSysData.LoadZsx(clsZSysAppDataGlobal.gConfig.PathFileGet(clsZSysAppDataConfig.enumPathFile.LocoDbZSX), true);
-      if (PathFileCheck(clsZSysAppDataConfig.enumPathFile.ModulDbZSX, "Module Database"))
-        clsZSysAppDataGlobal.gZSysData.LoadZsx(clsZSysAppDataGlobal.gConfig.PathFileGet(clsZSysAppDataConfig.enumPathFile.ModulDbZSX), true);
-      if (PathFileCheck(clsZSysAppDataConfig.enumPathFile.PanelDbZsx, "Panels"))
-        clsZSysAppDataGlobal.gDataPanels.Load();
-      if (PathFileCheck(clsZSysAppDataConfig.enumPathFile.ModulDraft, "Object Templates"))
-        clsZSysAppDataGlobal.gModulDraft.LoadZsx(clsZSysAppDataGlobal.gConfig.PathFileGet(clsZSysAppDataConfig.enumPathFile.ModulDraft));
-      if (PathFileCheck(clsZSysAppDataConfig.enumPathFile.RCC_Design1, "RCC Design"))
-        clsZSysAppDataGlobal.gDesignRCC.Load();
-      if (PathFileCheck(clsZSysAppDataConfig.enumPathFile.RCC_Directory, "RCC Layouts"))
-        clsZSysAppDataGlobal.gLayoutDb.LoadDirectory();
-      if (PathFileCheck(clsZSysAppDataConfig.enumPathFile.SoundSamples, "Sound Samples"))
-        clsZSysAppDataGlobal.gSoundDb.LoadSamplesZsx(clsZSysAppDataGlobal.gConfig.PathFileGet(clsZSysAppDataConfig.enumPathFile.SoundSamples));
-      if (PathFileCheck(clsZSysAppDataConfig.enumPathFile.SoundProjects, "Sound Projects"))
-        clsZSysAppDataGlobal.gSoundDb.LoadProjectsZsx(clsZSysAppDataGlobal.gConfig.PathFileGet(clsZSysAppDataConfig.enumPathFile.SoundProjects));
+      foreach (var tStep in tLoadSteps)
+      {
+        if (PathFileCheck(tStep.ePathFile, tStep.strStep))
+          tStep.Load(clsZSysAppDataGlobal.gConfig.PathFileGet(tStep.ePathFile));
+      }
 
       UpdSBar("Start Data Thread");
       clsZSysAppDataGlobal.gZSysData.ThreadRun(true);
@@ -91,7 +94,7 @@ namespace LANRITRA
         return false;
 
       string strPathFile = clsZSysAppDataGlobal.gConfig.PathFileGet(_ePathFile);
-      if (!File.Exists(strPathFile) && !Directory.Exists(strPathFile))
+      if (!Path.Exists(strPathFile))
       {
         clsZSysAppDataGlobal.gLog.AppLogWarning("AppInit: " + _strStep + " not found: " + strPathFile);
         return false;
