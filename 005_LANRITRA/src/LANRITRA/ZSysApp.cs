@@ -20,8 +20,8 @@ namespace LANRITRA {
             // All three steps run before the splash screen appears. When Load returns false, the
             // init dialog runs modally to create the global config first.
             clsZSysAppDataGlobal.gConfig.CheckDrive ();
-            // "-debug" is looked at here too (AppInit reads it later), so ActivUserNameSet grants
-            // the rights of Debug mode.
+            // "-debug" sets app mode Debug (Convert menu for admins) before ActivUserNameSet, which
+            // grants the rights of Debug mode.
             if (Array.Exists (strArgs, strArg => strArg.ToLower () == "-debug")) clsZSysAppDataGlobal.gConfig.eAppMode = clsZSysAppDataConfig.enumAppMode.Debug;
             clsZSysAppDataGlobal.gConfig.ActivUserNameSet ();
             if (!clsZSysAppDataGlobal.gConfig.Load ()) {

@@ -53,18 +53,10 @@ namespace LANRITRA
     /// <summary>
     /// Opens the app log, applies the user's paths and default options, loads every library and
     /// database of tLoadSteps whose path the config holds, and starts the data thread. The switch
-    /// "-debug" sets app mode Debug (Convert menu for admins).
+    /// "-debug" is read by ZSysApp.Main, before the user's rights are set.
     /// </summary>
     public void AppInit(string[] strArgs)
     {
-      foreach (string strArg in strArgs)
-      {
-        if (strArg.ToLower() == "-debug")
-        {
-          clsZSysAppDataGlobal.gConfig.eAppMode = clsZSysAppDataConfig.enumAppMode.Debug;
-        }
-      }
-
       UpdSBar("Open Log");
       clsZSysAppDataGlobal.gLog.LogAppOpen();
       clsZSysAppDataGlobal.gLog.AppLogWrite("Start (" + clsZSysAppDataGlobal.gConfig.strActivUserName.ToLower() + ", " + clsZSysAppDataGlobal.gConfig.eAppMode.ToString() + ")");
