@@ -104,7 +104,7 @@ namespace LANRITRA.LibLANRITRA.GUI
 		private void tBarSave_Click(object sender, EventArgs e)
 		{
 			clsZSysAppDataGlobal.gTextLbl.ZsxHeader.u32Major = 2;
-			clsZSysAppDataGlobal.gTextLbl.SaveZSX(clsZSysAppDataGlobal.gConfig.PathFileGet(clsZSysAppDataConfig.enumPathFile.TextLbl));
+			clsZSysAppDataGlobal.gTextLbl.SaveZSX();
 		}
 		//===========================================================================================
 		private void FieldAddNum(int _iTabIdx, int _iRowY, xEditField _Fld)
