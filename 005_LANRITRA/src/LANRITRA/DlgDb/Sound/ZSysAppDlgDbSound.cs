@@ -264,7 +264,6 @@ namespace LANRITRA.DlgDb.Sound
             tabData.xPageAdd(pg00GUI1, this, enumProjectPages.GUI1);
             pg00GUI1.evtFieldChanged    += EventDataChanged;
             pg00GUI1.evtdelegateFieldCopy += new SoundDbPage.delegateFieldCopy(EventFieldCopy);
-            pg00GUI1.picLoco.AllowDrop = true;
             pg00GUI1.picLoco.DragEnter += new DragEventHandler(picLoco_DragEnter);
             pg00GUI1.picLoco.DragDrop += new DragEventHandler(picLoco_DragDrop);
 
