@@ -299,14 +299,14 @@ namespace LANRITRA.Data {
 			u16ValLo
 			;
 
-		// The low byte goes to the given number and the high byte to the next. Example: 0x1234 at
-		// 17 gives 17 = 0x34 and 18 = 0x12.
+		// The high byte goes to the given number and the low byte to the next, as the address pairs
+		// CV17/18 and CV19/20 hold them. Example: 0x1234 at 17 gives 17 = 0x12 and 18 = 0x34.
 		u16ValHi = (ushort)((_u16CfgVal >> 8) & 0xff);
 		u16ValLo = (ushort)(_u16CfgVal & 0xff);
-		if( !CfgValueSet( _u32CfgNum, u16ValLo, _bTxLoco ) ) {
+		if( !CfgValueSet( _u32CfgNum, u16ValHi, _bTxLoco ) ) {
 			return false;
 		}
-		return CfgValueSet (_u32CfgNum + 1, u16ValHi, _bTxLoco );
+		return CfgValueSet (_u32CfgNum + 1, u16ValLo, _bTxLoco );
 	}
 
 	/// <summary>

@@ -181,9 +181,8 @@ namespace LANRITRA.LibZSA2DecoderControl
             if (tDecoder == null) return;
             if (xLockEdit == true) return;
 
-            // CfgVal16Set puts the low byte first; CV17 holds the high byte with its top two bits
-            // set (0xC0), which DataShow masks off.
-            tDecoder.CfgVal16Set(17, (UInt16)(fldAddrLong.xInt32U >> 8 | 0xC0 | fldAddrLong.xInt32U << 8), true);
+            // CV17 holds the high byte with its top two bits set (0xC0), which DataShow masks off.
+            tDecoder.CfgVal16Set(17, (UInt16)(0xC000 | fldAddrLong.xInt32U), true);
         }
         //------------------------------------------------------
         private void fldConsistAddr_TextChanged(object sender, EventArgs e)
@@ -192,7 +191,7 @@ namespace LANRITRA.LibZSA2DecoderControl
             if (xLockEdit == true) return;
 
             // CV19 holds the high byte, as for CV17, and keeps the direction in bit 7.
-            tDecoder.CfgVal16Set(19, (UInt16)(fldConsistAddr.xInt32U >> 8 | (uint)fldConsistDir.xRecIdGet() << 7 | fldConsistAddr.xInt32U << 8), true);
+            tDecoder.CfgVal16Set(19, (UInt16)((uint)fldConsistDir.xRecIdGet() << 15 | fldConsistAddr.xInt32U), true);
         }
         //------------------------------------------------------
         private void fldConsistDir_SelectedIndexChanged(object sender, EventArgs e)
