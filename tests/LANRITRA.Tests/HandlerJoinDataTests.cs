@@ -1,12 +1,10 @@
 using System.Reflection;
-using Lib5GUI;
 using Lib5Z20;
 using LANRITRA.Data;
 using LANRITRA.Dlg.DataGUI.Dlg.DataLanguage;
 using LANRITRA.Dlg.Db;
 using LANRITRA.DlgDb.Loco;
 using LANRITRA.DlgDbDraft;
-using LANRITRA.LibZSA2DecoderControl;
 using Xunit;
 
 namespace LANRITRA.Tests
@@ -173,19 +171,6 @@ namespace LANRITRA.Tests
 
             Assert.Equal(0, iCount);
             Assert.Equal(string.Empty, strPath);
-        }
-
-        [Fact]
-        public void DecoderAddr_ConsistDirection_SetsOnlyBit7OfCv19()
-        {
-            var tDecoder = new clsZSysAppDataDecoder();
-            tDecoder.CfgValueSet(19, 5, false);
-            var ctrl = new CtrlDecoderCfgAddr();
-            ctrl.xDecoderSet(tDecoder);
-
-            ((xDropDown)Controls(ctrl).First(c => c.Name == "fldConsistDir")).xRecIdSet(1);
-
-            Assert.Equal(0x85, tDecoder.CfgValueGet(19));
         }
     }
 }

@@ -59,8 +59,11 @@ namespace LANRITRA.Tests
             Assert.Equal("1000", Fld("fldAddrLong").Text);
             Assert.Equal(1, ((xDropDown)Fld("fldAddrActiv")).xRecIdGet());
 
-            // A consist address keeps the direction bit; CVs read one by one build the long address.
+            // The direction sets only bit 7 of CV19, a consist address keeps it; CVs read one by one
+            // build the long address.
+            tDecoder.CfgValueSet(19, 5, false);
             ((xDropDown)Fld("fldConsistDir")).xRecIdSet(1);
+            Assert.Equal(0x85, tDecoder.CfgValueGet(19));
             Fld("fldConsistAddr").Text = "3";
             ctrl.xCfgSet(new ZSysDataTypeDecoderConfig { u32Num = 17, u16ValRd = 0xC2 });
             ctrl.xCfgSet(new ZSysDataTypeDecoderConfig { u32Num = 18, u16ValRd = 0x0A });
