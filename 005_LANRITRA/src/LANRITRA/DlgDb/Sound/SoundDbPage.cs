@@ -34,6 +34,8 @@ namespace LANRITRA.DlgDb.Sound
     /// </summary>
     xBtnMultiState[] xFxBtn = new xBtnMultiState[65]; // ( F0 = 0, ..., Fn )
     bool bShowData = false;
+    /// <summary>Set by the dialog's Live/Offline menu; function keys are sent only in Live mode.</summary>
+    internal bool bModeLive = false;
 
     #endregion
     #region Steuerelemente
@@ -341,7 +343,8 @@ namespace LANRITRA.DlgDb.Sound
 
           xFxBtn[i].DragEnter += new DragEventHandler(btnSimpelFx_DragEnter);
           xFxBtn[i].DragDrop += new DragEventHandler(btnSimpelFx_DragDrop);
-          xFxBtn[i].Click += new EventHandler(btnFxSimple_Click);
+          // The value callback runs after the button has stepped to its new state, Click before it.
+          xFxBtn[i].xEventValueChanged = (btn, state) => btnFxSimple_Click(btn, EventArgs.Empty);
         }
       }
     }
@@ -579,6 +582,11 @@ namespace LANRITRA.DlgDb.Sound
       // Lok hat keine Testadresse
       if (u16Addr == 0)
         return;
+
+      tActivSndProjetct.u16AddrDefault = u16Addr;
+
+      if (evtFieldChanged is not null)
+        evtFieldChanged(fldTestAddr);
     }
 
     /// <summary>
@@ -654,14 +662,14 @@ namespace LANRITRA.DlgDb.Sound
       ushort u16Addr = (ushort)fldTestAddr.xInt32U;
 
       // Wenn eine testadresse angegeben wurde kann der Wert am DCC-Interface geändert werden wird die Funktion am DCC-Interface gesetzt
-      if (u16Addr != 0)
+      if (u16Addr != 0 && bModeLive)
       {
         // The function is only sent to the locomotive when the project returns an entry for it.
-        var nFunction = tActivSndProjetct.FunctionGet((ushort)btn.xState);
+        var nFunction = tActivSndProjetct.FunctionGet(btn.xItemNum);
         // Sicherheitsnetz
         if (nFunction is not null)
         {
-          // The command carries the button's function number and its current state.
+          // The command carries the button's function number and its new state.
           LibNetZ20.objLocoTx.LocoFxCmd(false, u16Addr, (ushort)btn.xItemNum, (ushort)btn.xState);
         }
       }

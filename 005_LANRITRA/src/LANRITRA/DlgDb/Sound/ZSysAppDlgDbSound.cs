@@ -716,6 +716,7 @@ namespace LANRITRA.DlgDb.Sound
             pg00GUI1.xProjectSet(tActivSndProjetct);  
             pg01GUI2.xProjectSet(tActivSndProjetct);
             pg02Sound.xProjectSet(tActivSndProjetct);
+            tabPgFx.xProjectSet(tActivSndProjetct);
             pg04Decoder.xProjectSet(tActivSndProjetct);
             tabPgScripts.xProjectSet(tActivSndProjetct);
             tabPgSamples.xProjectSet(tActivSndProjetct);
@@ -843,6 +844,7 @@ namespace LANRITRA.DlgDb.Sound
             {
             mnuDlgSoundModeOffLine.Checked      = true;
             mnuDlgSoundModeLive.Checked     = false;
+            pg00GUI1.bModeLive              = false;
             }
 
         private void mnuDlgSoundModeLive_Click(object sender, EventArgs e)
@@ -851,6 +853,7 @@ namespace LANRITRA.DlgDb.Sound
                 {
                 mnuDlgSoundModeOffLine.Checked  = false;
                 mnuDlgSoundModeLive.Checked     = true;
+                pg00GUI1.bModeLive              = true;
                 }
             }
 
