@@ -212,6 +212,8 @@ namespace LANRITRA.DlgDb.Sound
         #region ----- private Fields  -----
 
         private ZSysDataSoundProject tActivSndProjetct = null;
+        // True while DataShow fills the controls, so their change handlers write nothing.
+        private bool bShowData = false;
         private xDropDown[] FldSample = new xDropDown[8];
         private ColorSlider[] SldLaudness = new ColorSlider[8];
         private xEditUpDn[] FldLaudness = new xEditUpDn[8];
@@ -307,6 +309,7 @@ namespace LANRITRA.DlgDb.Sound
             if (tActivSndProjetct != _tProject)
             {
                 tActivSndProjetct = _tProject;
+                bShowData = true;
                 SamplesDropDownInit();
             }
 
@@ -317,10 +320,12 @@ namespace LANRITRA.DlgDb.Sound
 
         public void DataShow()
         {
+            bShowData = true;
             if (tActivSndProjetct == null)
                 DataShowNull();
             else
                 DataShowData();
+            bShowData = false;
         }
 
         /// <summary>
@@ -384,15 +389,16 @@ namespace LANRITRA.DlgDb.Sound
         private void fldRndSample_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Without a project there is no decoder to write to, so changes are ignored.
-            if (tActivSndProjetct == null) return;
+            if (tActivSndProjetct == null || bShowData) return;
 
             xDropDown ctr;
             ctr = (xDropDown)sender;
 
             int iii = (int)ctr.Tag;
 
-            // 0x2E7 is 743, so slot i writes to 743 + 3*i. For example, slot 3 (i = 2) gives 749.
-            UInt16 cv = (0x2E7);
+            // 0x2E8 is 744, so slot i writes to 744 + 3*i, the number DataShowData reads. For
+            // example, slot 3 (i = 2) gives 750.
+            UInt16 cv = (0x2E8);
 
             cv += (UInt16)(3 * iii);
 
@@ -402,39 +408,48 @@ namespace LANRITRA.DlgDb.Sound
 
         private void SldLaudness_ScrollChanges(object sender, EventArgs e)
         {
-            if (tActivSndProjetct == null) return;
+            if (tActivSndProjetct == null || bShowData) return;
 
             ColorSlider ctr;
             ctr = (ColorSlider)sender;
 
             int iii = (int)ctr.Tag;
 
-            UInt16 cv = 0x2E8;
+            // 0x2E9 is 745, the volume of slot i at 745 + 3*i.
+            UInt16 cv = 0x2E9;
             cv += (UInt16)(3 * iii);
+            tActivSndProjetct.tDecoder.CfgValueSet(cv, (UInt16)ctr.Value, false);
         }
 
         private void FldLaudness_ValueChanges(object sender, EventArgs e)
         {
-            if (tActivSndProjetct == null) return;
+            if (tActivSndProjetct == null || bShowData) return;
 
             xEditUpDn ctr;
             ctr = (xEditUpDn)sender;
 
             int iii = (int)ctr.Tag;
 
-            UInt16 cv = 0x2E8;
+            UInt16 cv = 0x2E9;
             cv += (UInt16)(3 * iii);
+            tActivSndProjetct.tDecoder.CfgValueSet(cv, (UInt16)ctr.Value, false);
         }
 
         private void SldTimeMin_ScrollChanges(object sender, EventArgs e)
         {
-            if (tActivSndProjetct == null) return;
+            if (tActivSndProjetct == null || bShowData) return;
+
+            // Minimum interval of slot i at 315 + 3*i, as DataShowData reads it.
+            ColorSlider ctr = (ColorSlider)sender;
+            tActivSndProjetct.tDecoder.CfgValueSet((UInt16)(315 + 3 * (int)ctr.Tag), (UInt16)ctr.Value, false);
         }
 
         private void SldTimeMax_ScrollChanges(object sender, EventArgs e)
         {
-            if (tActivSndProjetct == null) return;
+            if (tActivSndProjetct == null || bShowData) return;
 
+            ColorSlider ctr = (ColorSlider)sender;
+            tActivSndProjetct.tDecoder.CfgValueSet((UInt16)(316 + 3 * (int)ctr.Tag), (UInt16)ctr.Value, false);
         }
         #endregion
 

@@ -33,6 +33,8 @@ public class ZSysAppDlgDbSoundPg02Snd00Basic : xDialogPage
     private xLabel lblWateringSoundFx;
     private xDropDown fldEngineSoundFx;
 
+    private ZSysDataSoundProject tActivSndProjetct = null;
+
     private IContainer components = null;
 
     //===========================================================================
@@ -56,6 +58,14 @@ public class ZSysAppDlgDbSoundPg02Snd00Basic : xDialogPage
         ctrlGeneratorBreak.xDecoderSet(null);
 
         ctrlSoundChange.xDecoderSet(null);
+
+        // Edits go into the project's decoder CVs; the key drop-downs hold the values of CV 310..312.
+        ctrlSoundBasic.EventCfgWrite08 += EventPageUpdate;
+        ctrlSoundVolume.EventCfgWrite08 += EventPageUpdate;
+        ctrlGeneratorBreak.EventCfgWrite08 += EventPageUpdate;
+        fldEngineSoundFx.SelectedIndexChanged += (s, e) => EventPageUpdate(310, (UInt16)fldEngineSoundFx.xRecIdGet());
+        fldFunctionSoundFx.SelectedIndexChanged += (s, e) => EventPageUpdate(311, (UInt16)fldFunctionSoundFx.xRecIdGet());
+        fldWateringSoundFx.SelectedIndexChanged += (s, e) => EventPageUpdate(312, (UInt16)fldWateringSoundFx.xRecIdGet());
     }
     //==============================================================================
     private void InitDropDowns()
@@ -93,6 +103,7 @@ public class ZSysAppDlgDbSoundPg02Snd00Basic : xDialogPage
         // xUpdateData brackets the whole refresh. Any step added below must stay between the two
         // assignments.
         base.xUpdateData = true;
+        tActivSndProjetct = _tProject;
 
         // The controls get the decoder first, even when it is null, before the key fields are set.
         this.ctrlSoundBasic.xDecoderSet(_tProject.tDecoder); 
@@ -127,15 +138,17 @@ public class ZSysAppDlgDbSoundPg02Snd00Basic : xDialogPage
     private void DlgDataShow()
     //==============================================================================
     {
-        this.fldEngineSoundFx.xRecIdSet(310);
-        this.fldFunctionSoundFx.xRecIdSet(311);
-        this.fldWateringSoundFx.xRecIdSet(312);
+        this.fldEngineSoundFx.xRecIdSet((int)tActivSndProjetct.tDecoder.CfgValueGet(310));
+        this.fldFunctionSoundFx.xRecIdSet((int)tActivSndProjetct.tDecoder.CfgValueGet(311));
+        this.fldWateringSoundFx.xRecIdSet((int)tActivSndProjetct.tDecoder.CfgValueGet(312));
     }
 
     //==============================================================================
     private void EventPageUpdate(UInt32 _u32Num, UInt16 _u16Val)
     //==============================================================================
     {
+        if (base.xUpdateData || tActivSndProjetct?.tDecoder == null) return;
+        tActivSndProjetct.tDecoder.CfgValueSet(_u32Num, _u16Val, true);
     }
 
     //==============================================================================
