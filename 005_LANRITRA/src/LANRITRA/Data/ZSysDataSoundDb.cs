@@ -400,7 +400,7 @@ namespace LANRITRA.Data {
         }
 
         //----------------------------------------------------------------------
-        public int SaveProjectsGUI(string _strPathFile) {
+        public int SaveProjectsGUI(string _strPathFile, int _iBits) {
             // Returns -1 for an empty path or no projects. The old file is deleted first, so a
             // failure during saving leaves no file.
             if(_strPathFile == string.Empty || lstProjects.Count == 0) {
@@ -428,7 +428,10 @@ namespace LANRITRA.Data {
                 if(tProject.bDelete) {
                     continue;
                 }
-                tProject.SaveGUI(xDoc, ndRoot);
+                // As in SaveProjectsZsx, 0 for _iBits writes every bit depth.
+                if(_iBits == 0 || _iBits == tProject.u16Bits) {
+                    tProject.SaveGUI(xDoc, ndRoot);
+                }
             }
             //-----------------------------------
             xDoc.Save(_strPathFile);
@@ -499,6 +502,8 @@ namespace LANRITRA.Data {
             } else {
                 cZPR.ZPR2Project(tProject);
             }
+            // LoadProjectsZsx keeps one project per hash, so each import carries its file's.
+            tProject.strMD5Hash = new ZSysAppUtilFile().CalcMD5Hash(_sPathFile);
             SaveProjectsZsx();
             //---------------------------
         }

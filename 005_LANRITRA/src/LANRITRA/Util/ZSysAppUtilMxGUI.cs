@@ -581,14 +581,12 @@ public class ZSysAppUtilMxGUI
         fileByte[4] = (byte)(u32FilePos >> 8);
         fileByte[5] = (byte)(u32FilePos & 0x000000FF);
 
+        // The bytes go straight to the file stream: a text writer around it would add its
+        // encoding preamble on Close.
         System.IO.FileStream fileStream = new System.IO.FileStream(_sPathFile, System.IO.FileMode.Create, System.IO.FileAccess.Write);
-        // The writer is used only for Seek. Closing it also closes fileStream, and the second
-        // Close has no effect.
-        System.IO.StreamWriter fileWriter = new System.IO.StreamWriter(fileStream, System.Text.Encoding.Default);
 
-        fileWriter.BaseStream.Seek(0, System.IO.SeekOrigin.Begin);				// error bei overide
+        fileStream.Seek(0, System.IO.SeekOrigin.Begin);				// error bei overide
         fileStream.Write(fileByte, 0, (int)u32FilePos);
-        fileWriter.Close();
         fileStream.Close();
 
         // Debug

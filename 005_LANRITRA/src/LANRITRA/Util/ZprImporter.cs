@@ -423,9 +423,9 @@ namespace LANRITRA.Util
                 case "sample.short":
                     arSamples[iSampleMax].SampleRate = u32Value;
                     break;
-                //remark: FNR IS NOT CONVERTED?!?
+                // FNR is the flash number, which the decoder CVs use to name a sample.
                 case "sample.fnr":
-                    arSamples[iSampleMax].SampleRate = u32Value;
+                    arSamples[iSampleMax].u32FlashNum = u32Value;
                     break;
                 case "sample.res":
                     arSamples[iSampleMax].SampleRate = u32Value;
@@ -593,6 +593,7 @@ namespace LANRITRA.Util
             _tProject.FileSet(ZSysDataSoundProject.enumFileType.ZPR, sPathFile);
             _tProject.tDecoder.u16Type = clsZSysAppDataGlobal.gTextLbl.DecoderCodeByName(sDecoderName);
             _tProject.FileSet(ZSysDataSoundProject.enumFileType.Template, sTemplateFile);
+            _tProject.u16AddrDefault = (UInt16)u32DecoderAddr;
             // Icons must be assigned before samples are copied. ZPR2ProjectUpdSndItem copies
             // u32Icon, and the function list below uses the icon and size this step puts on each
             // function.
@@ -685,11 +686,11 @@ namespace LANRITRA.Util
         {
             UInt16 u16FxNum = 0;
             UInt32 u32Icon;
-            _u32CfgNum &= 0x1f;
             // Nothing happens when the value is missing or 0, so a key assigned 0 in the file gets
             // no icon.
             if ( _tProject.tDecoder.CfgValueGet(_u32CfgNum, out u16FxNum ) == false )
             { return; }
+            u16FxNum &= 0x1f;
             if( u16FxNum == 0)
             { return; }
             u32Icon = clsZSysAppDataGlobal.gSymbols.DecoderCfgIconGet(_u32CfgNum);
@@ -793,7 +794,6 @@ namespace LANRITRA.Util
             _tSndItem.u32Loop = _tSample.u32Loop1;
             _tSndItem.u32Loop2 = _tSample.u32Loop2;
             _tSndItem.u32LoopCnt = _tSample.u32LoopCnt;
-            //FNR is missing
             _tSndItem.u32FlashNum = _tSample.u32FlashNum;
         }//method
     }//Class

@@ -48,7 +48,7 @@ namespace LANRITRA.DlgDbCfgDecoder.DlgDb.Sound
         {
             // Close is reached only when the save returns; if it throws, the dialog stays open
             // with the path unchanged.
-            clsZSysAppDataGlobal.gSoundDb.SaveProjectsGUI(fldPathFile.Text);
+            clsZSysAppDataGlobal.gSoundDb.SaveProjectsGUI(fldPathFile.Text, fldFilterBits.xRecIdGet());
             Close();
         }
 
