@@ -61,12 +61,22 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
-        public void SoundProjectSaveAs_WritesFilteredDbThatLoadsBack()
+        public void SoundProjectSaveGuiAndSaveAs_WriteOnlyTheFilteredBits_DbLoadsBack()
         {
             string file = Path.Combine(TempDir(), "Projects.zsx");
             clsZSysAppDataGlobal.gSoundDb.lstProjects.Clear();
-            clsZSysAppDataGlobal.gSoundDb.lstProjects.Add(new ZSysDataSoundProject("Dampf") { u16Bits = 8, strMD5Hash = "A1" });
-            clsZSysAppDataGlobal.gSoundDb.lstProjects.Add(new ZSysDataSoundProject("Diesel") { u16Bits = 16, strMD5Hash = "B2" });
+            clsZSysAppDataGlobal.gSoundDb.lstProjects.Add(new ZSysDataSoundProject("Dampf") { u16Bits = 8, strMD5Hash = "A1", u32LocoImage = 2001 });
+            clsZSysAppDataGlobal.gSoundDb.lstProjects.Add(new ZSysDataSoundProject("Diesel") { u16Bits = 16, strMD5Hash = "B2", u32LocoImage = 2002 });
+            clsZSysAppDataGlobal.gSoundDb.SaveProjectsZsx(file);
+            clsZSysAppDataGlobal.gSoundDb.LoadProjectsZsx(file);
+
+            var dlgGui = new ZSysAppSoundProjectDlgSaveGUI();
+            Find<xEditField>(dlgGui, "fldPathFile").Text = file + ".gui";
+            Find<xDropDown>(dlgGui, "fldFilterBits").xRecIdSet(8);
+            Click(dlgGui, "btnSave");
+            var xGui = new XmlDocument();
+            xGui.Load(file + ".gui");
+            Assert.Equal("Dampf", Assert.Single(xGui.SelectNodes("//SoundGUI").Cast<XmlElement>()).GetAttribute("Name"));
 
             var dlg = new ZSysAppSoundProjectDlgSaveAs();
             Find<xEditField>(dlg, "fldPathFile").Text = file;

@@ -1,0 +1,162 @@
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Xml;
+using Lib5GUI;
+using Lib5Z20;
+using LANRITRA.Data;
+using LANRITRA.DlgDb.Sound;
+using LANRITRA.Util;
+using Xunit;
+
+namespace LANRITRA.Tests
+{
+    /// <summary>
+    /// The sound database: edits on its pages kept in the project, Live Test, the ZPR import and
+    /// reader, the GUI file.
+    /// </summary>
+    public class SoundDbTests
+    {
+        private static string TempDir()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "sounddb_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        private static T Find<T>(Control _root, string _strName) where T : Control
+        {
+            return (T)_root.Controls.Find(_strName, true)[0];
+        }
+
+        /// <summary>
+        /// A ZPR as the reader reads it: address, one sample with flash number 7, CV 310 = 5.
+        /// </summary>
+        private static string ZprWrite(string _strDir, string _strName, int _iAddr)
+        {
+            string file = Path.Combine(_strDir, _strName + ".zpr");
+            File.WriteAllLines(file, new[] { "Adresse", "LokAdr," + _iAddr, "/Adresse",
+                "Sample", "Nummer,1", "Name,pfiff.wav", "Art,1", "Size,12000", "FNR,7", "/Sample", "CV,310,5" });
+            return file;
+        }
+
+        [Fact]
+        public void RandomSound_SampleAndVolume_WrittenToTheCvsTheControlShowsAgain()
+        {
+            var tProject = new ZSysDataSoundProject("BR 01");
+            tProject.lstSamples.Add(new ZSysTypeSoundSamples(1, "pfiff.wav") { u32FlashNum = 7 });
+            var ctrl = new CtrlSoundRandom8();
+            ctrl.xProjectSet(tProject);
+            Assert.False(tProject.tDecoder.CfgValueGet(743, out ushort _));
+
+            Find<xDropDown>(ctrl, "fldRnd2Sample").xRecIdSet(7);
+            Find<xEditUpDn>(ctrl, "fldRnd2Laudness").xValueSet(40);
+            ctrl.xProjectSet(new ZSysDataSoundProject("V 200"));
+            ctrl.xProjectSet(tProject);
+
+            Assert.Equal((7, 40), (tProject.tDecoder.CfgValueGet(747), tProject.tDecoder.CfgValueGet(748)));
+            Assert.Equal(7, Find<xDropDown>(ctrl, "fldRnd2Sample").xRecIdGet());
+            Assert.Equal(40m, Find<xEditUpDn>(ctrl, "fldRnd2Laudness").Value);
+        }
+
+        [Fact]
+        public void GuiAndSound1Pages_KeepTestAddressKeyAndVolumeInTheProject()
+        {
+            var tProject = new ZSysDataSoundProject("BR 01") { u16AddrDefault = 3 };
+            tProject.tDecoder.CfgValueSet(310, 4, false);
+            var pgGui = new SoundDbPage();
+            pgGui.xProjectSet(tProject);
+            Find<xEditField>(pgGui, "fldTestAddr").Text = "44";
+            var pgSnd = new ZSysAppDlgDbSoundPg02Snd00Basic();
+            pgSnd.xProjectSet(tProject);
+            Assert.Equal(4, Find<xDropDown>(pgSnd, "fldEngineSoundFx").xRecIdGet());
+
+            Find<xDropDown>(pgSnd, "fldEngineSoundFx").xRecIdSet(6);
+            Find<xEditUpDn>(pgSnd, "fldCfg266").xValueSet(90);
+
+            Assert.Equal(44, tProject.u16AddrDefault);
+            Assert.Equal((6, 90), (tProject.tDecoder.CfgValueGet(310), tProject.tDecoder.CfgValueGet(266)));
+        }
+
+        [Fact]
+        public void LiveTest_F1SendsOnThenOff_OfflineSendsNothing()
+        {
+            int[] iPort = new int[2];
+            for (int i = 0; i < 2; i++)
+                using (var udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
+                    iPort[i] = ((IPEndPoint)udp.Client.LocalEndPoint).Port;
+            var tStation = new CentralStation.Station(iPort[0], iPort[1], Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "central.xml"));
+            var xDoc = new XmlDocument();
+            xDoc.LoadXml("<ZSysApp2><Connect IP=\"127.0.0.1\" PortRx=\"" + iPort[1] + "\" PortTx=\"" + iPort[0] + "\" /></ZSysApp2>");
+            LibNetZ20.ConfigLoad(xDoc.DocumentElement);
+            var tProject = new ZSysDataSoundProject("BR 01") { u16AddrDefault = 3 };
+            tProject.FunctionSetIcon(1, 701);
+            var page = new SoundDbPage();
+            page.xProjectSet(tProject);
+            var btnF1 = Find<xBtnMultiState>(page, "btnFx01");
+            MethodInfo miClick = typeof(xBtnMultiState).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            bool F1Becomes(uint _u32Val, int _iWait)
+            {
+                miClick.Invoke(btnF1, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                return SpinWait.SpinUntil(() => tStation.dicObj[3].Val("Fx", 1) == _u32Val, _iWait);
+            }
+            try
+            {
+                Assert.True(LibNetZ20.ConnectOpen());
+                typeof(SoundDbPage).GetField("bModeLive", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(page, true);
+                Assert.True(F1Becomes(1, 2000));
+                Assert.True(F1Becomes(0, 2000));
+                typeof(SoundDbPage).GetField("bModeLive", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(page, false);
+                Assert.False(F1Becomes(1, 500));
+            }
+            finally
+            {
+                LibNetZ20.ConnectClose();
+                tStation.Close();
+            }
+        }
+
+        [Fact]
+        public void ZprImport_SecondProjectSurvivesSaveAndLoad_WithItsAddress()
+        {
+            string dir = TempDir();
+            string file = Path.Combine(dir, "Projects.zsx");
+            var tDb = new ZSysDataSoundDb();
+            tDb.lstProjects.Add(new ZSysDataSoundProject("BR 01") { strMD5Hash = "A1" });
+            tDb.SaveProjectsZsx(file);
+            tDb.LoadProjectsZsx(file);
+            tDb.ImportZPR(ZprWrite(dir, "E 44", 44), (Action<string, string, string>)null);
+            tDb.ImportZPR(ZprWrite(dir, "V 100", 100), (Action<string, string, string>)null);
+
+            var tBack = new ZSysDataSoundDb();
+            Assert.Equal(3, tBack.LoadProjectsZsx(file));
+            Assert.Equal(100, tBack.lstProjects.Find(obj => obj.strName == "V 100").u16AddrDefault);
+        }
+
+        [Fact]
+        public void ZprReader_TakesTheFlashNumber_KeyCvGivesItsFunctionTheIcon()
+        {
+            var tSymbol = new ZSysDataTypeSymbols(777) { u32DecoderDefaultCfg = 310 };
+            clsZSysAppDataGlobal.gSymbols.lstImg.Add(tSymbol);
+            var cZPR = new ZprImporter();
+            cZPR.LoadZPR(ZprWrite(TempDir(), "E 44", 44), null);
+            var tProject = new ZSysDataSoundProject("E 44");
+            cZPR.ZPR2Project(tProject);
+            clsZSysAppDataGlobal.gSymbols.lstImg.Remove(tSymbol);
+
+            Assert.Equal(7u, Assert.Single(tProject.lstSamples).u32FlashNum);
+            Assert.Equal(777u, tProject.FunctionGet(5)?.u32Icon);
+        }
+
+        [Fact]
+        public void MxGui_FileEndsWithItsLastDataByte()
+        {
+            string file = Path.Combine(TempDir(), "BR01.zsd");
+            var cUtil = new ZSysAppUtilMxGUI_SndProj();
+            cUtil.InitData();
+            cUtil.Write(new ZSysDataSoundProject("BR 01"));
+
+            Assert.Equal(cUtil.Save(file), (uint)new FileInfo(file).Length);
+        }
+    }
+}
