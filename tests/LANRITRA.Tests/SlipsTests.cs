@@ -149,7 +149,7 @@ namespace LANRITRA.Tests
             ZSysDataBase tData = clsZSysAppDataGlobal.gZSysData;
             var lstOld = tData.lstData.ToList();
             var tStEin = new ZSysDataTypeModul(0xD0B1, ZSysDataBase.enumType.StEin3);
-            tStEin.lstPinOut.Add(new ZSysDataTypeModulPinOut(0) { ePinOutType = ZSysDataTypeModulPinOut.enumPinOutType.Servo, u16ServoPos1 = 120, u16TestPWM = 70 });
+            tStEin.lstPinOut[0] = new ZSysDataTypeModulPinOut(0) { ePinOutType = ZSysDataTypeModulPinOut.enumPinOutType.Servo, u16ServoPos1 = 120, u16TestPWM = 70 };
             tData.lstData.Add(tStEin);
             tData.lstData.Add(new ZSysDataTypeModul(0xD0B2, ZSysDataBase.enumType.StEinGA));
 

@@ -717,7 +717,7 @@ namespace LANRITRA.Data
         #region "Constructor"
         /// <summary>
         /// Builds a module of a given type: counts from InitType, 32 default tracks, 255 input
-        /// states and one config entry per enumCfgTag member.
+        /// states, u32MaxOutput default outputs and one config entry per enumCfgTag member.
         /// </summary>
         public ZSysDataTypeModul(
                 ushort _u16NId,
@@ -738,6 +738,12 @@ namespace LANRITRA.Data
 
             this.InitTracks();
             this.InitInput();
+
+            // A new module gets its default outputs up to u32MaxOutput, as LoadXML gives a loaded one.
+            for (ushort i = 0; i < this.u32MaxOutput; i++)
+            {
+                this.lstPinOut.Add(new ZSysDataTypeModulPinOut(i));
+            }
 
             this.CfgLstInit();
         }

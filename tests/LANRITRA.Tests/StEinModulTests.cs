@@ -1,0 +1,41 @@
+using System.Reflection;
+using App.Dialogs.Keyboard;
+using LANRITRA.Data;
+using LANRITRA.Dlg.ZSys900;
+using Xunit;
+
+namespace LANRITRA.Tests
+{
+    /// <summary>
+    /// The StEin page's module jobs, driven through its own dialog and module list.
+    /// </summary>
+    public class StEinModulTests
+    {
+        private static Control Field(object _obj, string _strName) =>
+            (Control)_obj.GetType().GetField(_strName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(_obj);
+
+        [Fact]
+        public void NewModul_FillsTheOutputGridOfTheAusgaengePage()
+        {
+            var dlgNew = new DlgZs900_ModulNew();
+            Field(dlgNew, "fldModulNum").Text = "171";
+            Field(dlgNew, "fldName").Text = "Neu";
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(Field(dlgNew, "btnDataNew"), new object[] { EventArgs.Empty });
+            typeZSysData tNew = clsZSysAppDataGlobal.gZSysData.ItemFind(0xD0AB);
+
+            var ctrlSelect = new Zs900CtrlSelect();
+            try
+            {
+                // The grid the Ausgänge page shows.
+                ctrlSelect.xGridType(Zs900CtrlSelect.enumZs900SelectGrid.PointCfg);
+            }
+            finally
+            {
+                clsZSysAppDataGlobal.gZSysData.lstData.Remove(tNew);
+            }
+            var lstRows = ((ListView)Field(ctrlSelect, "lstModuls")).Items.Cast<ListViewItem>().Where(r => r.Tag == tNew).ToList();
+            Assert.Equal(new[] { "", "1", "2", "3", "4", "5", "6", "7", "8" }, lstRows.Select(r => r.SubItems[4].Text));
+        }
+    }
+}
