@@ -92,7 +92,15 @@ namespace LANRITRA.Tests
             Assert.Equal(300, tModul.lstTrack[1].u16DetectL);
             Assert.Equal(100, tModul.lstTrack[2].u16DetectL);
             Assert.True(File.Exists(strDraft));
+            // The imported module is a StEin3 that Database Save writes and Load reads back.
+            string strModulDb = Path.ChangeExtension(strPath, ".modul.zsx");
+            clsZSysAppDataGlobal.gZSysData.SaveModulZsx(strModulDb);
             clsZSysAppDataGlobal.gZSysData.lstData.Remove(tModul);
+            clsZSysAppDataGlobal.gZSysData.LoadZsx(strModulDb, false);
+            tModul = (ZSysDataTypeModul)clsZSysAppDataGlobal.gZSysData.ItemFind((ushort)0xD061);
+            Assert.Equal(300, tModul.lstTrack[1].u16DetectL);
+            clsZSysAppDataGlobal.gZSysData.lstData.Remove(tModul);
+            File.Delete(strModulDb);
             clsZSysAppDataGlobal.gModulDraft.lstDrafts.Remove(clsZSysAppDataGlobal.gModulDraft.TrackGet("XLT1"));
             File.Delete(strPath);
             File.Delete(strDraft);

@@ -308,9 +308,11 @@ namespace LANRITRA.Data
                 objModul = (ZSysDataTypeModul)clsZSysAppDataGlobal.gZSysData.ItemFind(_strModulNum);
             }
 
+            // A new module is a StEin3, the type the StEin page makes by default, so Database Save
+            // writes it.
             if (objModul == null)
             {
-                objModul = new ZSysDataTypeModul(u16NetId, ZSysDataBase.enumType.Modul);
+                objModul = new ZSysDataTypeModul(u16NetId, ZSysDataBase.enumType.StEin3);
                 clsZSysAppDataGlobal.gZSysData.lstData.Add(objModul);
             }
 
