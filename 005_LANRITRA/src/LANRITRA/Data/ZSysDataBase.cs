@@ -615,8 +615,9 @@ namespace LANRITRA.Data
             ZsxTypeHeader tHdrCheck = new ZsxTypeHeader();
             tHdrCheck.Load(xmlRoot);
 
-            // Only the LocoDb header is copied into tZsxHdrLoco, so the next loco save continues
-            // its build number.
+            // Each header is copied into its own tZsxHdr, so the next save continues its build
+            // number. The module header also keeps the path, which tells the module pages that this
+            // file held modules.
             if (tHdrCheck.strCode == "LocoDb")
             {
                 // Store Loco Header
@@ -625,6 +626,9 @@ namespace LANRITRA.Data
             }
             else if (tHdrCheck.strCode == "ModulDb")
             {
+                // Store Modul Header
+                tZsxHdrModul.Load(tHdrCheck);
+                tZsxHdrModul.strPathFile = _strPathFile;
                 return LoadZsxModul(xmlLoad, xmlRoot, _bClear);
             }
 

@@ -58,7 +58,7 @@ public partial class ZxModulCtrlSelect : UserControl
 
     /// <summary>
     /// Loads a module database file picked by the user, as the StEin page does, keeps its path for
-    /// Save, and refills the list.
+    /// Save when it held modules, and refills the list.
     /// </summary>
     public void xDataBaseLoad()
     {
@@ -71,7 +71,8 @@ public partial class ZxModulCtrlSelect : UserControl
         if (open.ShowDialog() != DialogResult.OK) return;
         if (clsZSysAppDataGlobal.gZSysData.LoadZsx(open.FileName, true) > 0)
         {
-            clsZSysAppDataGlobal.gConfig.PathFileSet(clsZSysAppDataConfig.enumPathFile.ModulDbZSX, open.FileName);
+            if (clsZSysAppDataGlobal.gZSysData.tZsxHdrModul.strPathFile == open.FileName)
+                clsZSysAppDataGlobal.gConfig.PathFileSet(clsZSysAppDataConfig.enumPathFile.ModulDbZSX, open.FileName);
             xShow();
         }
     }

@@ -652,11 +652,13 @@ namespace App.Dialogs.Keyboard
             };
             if (open.ShowDialog() == DialogResult.OK)
             {
-                // The path is stored and the selection reset only when LoadZsx returns more than
-                // 0; otherwise the selection is left unchanged.
+                // The selection is reset only when LoadZsx returns more than 0; otherwise the
+                // selection is left unchanged. The path is stored only when the file held modules,
+                // so a loco file loaded here is not overwritten by the next module Save.
                 if (clsZSysAppDataGlobal.gZSysData.LoadZsx(open.FileName, true) > 0)
                 {
-                    clsZSysAppDataGlobal.gConfig.PathFileSet(clsZSysAppDataConfig.enumPathFile.ModulDbZSX, open.FileName);
+                    if (clsZSysAppDataGlobal.gZSysData.tZsxHdrModul.strPathFile == open.FileName)
+                        clsZSysAppDataGlobal.gConfig.PathFileSet(clsZSysAppDataConfig.enumPathFile.ModulDbZSX, open.FileName);
 
                     // Clear and Init Selection
                     tModul = null;
