@@ -138,12 +138,13 @@ namespace LANRITRA.Tests
             var tDraft = new ZSysDataTypeDraftTrack { strName = "JoinTest", eType = ZSysDataTypeDraft.enumDraftType.Track, iDetect1 = 77 };
             clsZSysAppDataGlobal.gModulDraft.lstDrafts.Add(tDraft);
             var tModul = new ZSysDataTypeModul(0xD0A4, ZSysDataBase.enumType.StEin3);
-            tModul.lstTrack[0].strTemplate = "JoinTest";
             tModul.lstTrack[1].u16DetectL = 5;
             try
             {
                 var pg = new ZSysAppZs900PgCfgTrack("CfgTrack");
                 pg.xDataSet(tModul, 0);
+                // Vorlage chosen for track 0 on the one-track editor.
+                ((xDropDown)Field(Field(pg, "ctrlTrack1"), "fldTemplate")).xRecIdSet("JoinTest");
                 ClickItem(pg, "tBarTrackCfgTemplateLoad");
             }
             finally

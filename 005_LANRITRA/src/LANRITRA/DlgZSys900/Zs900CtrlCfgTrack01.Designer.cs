@@ -533,6 +533,7 @@ namespace LANRITRA.DlgZSys900
 			this.fldTemplate.Size = new System.Drawing.Size(160, 32);
 			this.fldTemplate.TabIndex = 11;
 			this.fldTemplate.xColorBack = System.Drawing.Color.Empty;
+			this.fldTemplate.SelectedIndexChanged += new System.EventHandler(this.fldTemplate_SelectedIndexChanged);
 			// 
 			// fldDetectWait
 			// 

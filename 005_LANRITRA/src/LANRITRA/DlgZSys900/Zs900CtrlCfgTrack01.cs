@@ -248,8 +248,11 @@ namespace LANRITRA.DlgZSys900
 			fldPosCode.xValueSet(tModul.lstTrack[iPin].strPosCode);
 
 			// Selects by draft name. The section's template must match a non-deleted Track draft
-			// name added in InitFieldTemplate.
+			// name added in InitFieldTemplate. The lock keeps a name missing from the list from
+			// being stored back as "Unknown".
+			xLockEdit = true;
 			fldTemplate.xRecIdSet(tModul.lstTrack[iPin].strTemplate);
+			xLockEdit = false;
 			// Control-mode item ids must equal the enumControlMode values.
 			// fldControlMode_SelectedIndexChanged casts back the same way.
 			fldControlMode.xRecIdSet((int)tModul.lstTrack[iPin].eCtrlMode);
@@ -374,6 +377,23 @@ namespace LANRITRA.DlgZSys900
 			int iPin = fldSelectTrack.xRecIdGet();
 
 			tModul.lstTrack[iPin].strPosCode = fldPosCode.Text;
+			if (EventDataChanged != null)
+				EventDataChanged(tModul, iPin);
+
+			xLockEdit = false;
+		}
+
+		private void fldTemplate_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (tModul == null || xLockEdit)
+				return;
+
+			xLockEdit = true;
+			int iPin = fldSelectTrack.xRecIdGet();
+
+			// The display text is stored, as the eight-section editor does; DataShow selects it
+			// again by name.
+			tModul.lstTrack[iPin].strTemplate = fldTemplate.Text;
 			if (EventDataChanged != null)
 				EventDataChanged(tModul, iPin);
 
