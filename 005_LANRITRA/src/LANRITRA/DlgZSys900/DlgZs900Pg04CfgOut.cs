@@ -13,8 +13,8 @@ namespace LANRITRA.DlgZSys900
   #region Member
   {
     /// <summary>
-    /// These events carry changes from the eight-channel editor up to the dialog. They stay null
-    /// until the owner subscribes.
+    /// These events carry changes from either editor up to the dialog. They stay null until the
+    /// owner subscribes.
     /// </summary>
     public App.Dialogs.Keyboard.DlgZs900.evtZs900ConfigPinNameChanged? EventCfgOutPinNameChanged;
     public App.Dialogs.Keyboard.DlgZs900.evtZs900ConfigOutValChanged? EventCfgOutEngineChanged;
@@ -44,14 +44,19 @@ namespace LANRITRA.DlgZSys900
       xImgPageHidden = global::LANRITRA.Properties.Resources.PageGPIO_TransparentGray;
       ctrlOut1.Dock = DockStyle.Fill;
       ctrlOut8.Dock = DockStyle.Fill;
-      // Only the eight-channel editor's change events are subscribed on this page. The
-      // single-channel editor is not wired here.
+      // Both editors' change events are subscribed on this page; the single-channel editor has
+      // no hold PWM field.
       ctrlOut8.EventCfgPinNameChanged += new App.Dialogs.Keyboard.DlgZs900.evtZs900ConfigPinNameChanged(EventCtrlPinNameChanged);
       ctrlOut8.EventCfgPosLogicChanged += new App.Dialogs.Keyboard.DlgZs900.evtZs900ConfigOutValChanged(EventCtrlPosLogicChanged);
       ctrlOut8.EventCfgEngineChanged += new App.Dialogs.Keyboard.DlgZs900.evtZs900ConfigOutValChanged(EventCtrlEngineChanged);
       ctrlOut8.EventCfgTourTimeChanged += new App.Dialogs.Keyboard.DlgZs900.evtZs900ConfigOutValChanged(EventCtrlTourTimeChanged);
       ctrlOut8.EventCfgTourPWMChanged += new App.Dialogs.Keyboard.DlgZs900.evtZs900ConfigOutValChanged(EventCtrlTourPWMChanged);
       ctrlOut8.EventCfgHoldPWMChanged += new App.Dialogs.Keyboard.DlgZs900.evtZs900ConfigOutValChanged(EventCtrlHoldPWMChanged);
+      ctrlOut1.EventCfgPinNameChanged += new App.Dialogs.Keyboard.DlgZs900.evtZs900ConfigPinNameChanged(EventCtrlPinNameChanged);
+      ctrlOut1.EventCfgPosLogicChanged += new App.Dialogs.Keyboard.DlgZs900.evtZs900ConfigOutValChanged(EventCtrlPosLogicChanged);
+      ctrlOut1.EventCfgEngineChanged += new App.Dialogs.Keyboard.DlgZs900.evtZs900ConfigOutValChanged(EventCtrlEngineChanged);
+      ctrlOut1.EventCfgTourTimeChanged += new App.Dialogs.Keyboard.DlgZs900.evtZs900ConfigOutValChanged(EventCtrlTourTimeChanged);
+      ctrlOut1.EventCfgTourPWMChanged += new App.Dialogs.Keyboard.DlgZs900.evtZs900ConfigOutValChanged(EventCtrlTourPWMChanged);
       eCtrlWidth = enumCtrlWidth.Init;
     }
 

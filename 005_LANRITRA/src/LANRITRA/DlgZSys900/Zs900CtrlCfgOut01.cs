@@ -12,6 +12,15 @@ namespace LANRITRA.DlgZSys900
         /// shared module object when it fires.
         /// </summary>
         public App.Dialogs.Keyboard.DlgZs900.evtZs900ModulChanged EventDataChanged;
+        /// <summary>
+        /// The same output events as the eight-output editor raises, with the output and the new
+        /// value; the page passes them on to the dialog, which stores, sends and updates the grid.
+        /// </summary>
+        public App.Dialogs.Keyboard.DlgZs900.evtZs900ConfigPinNameChanged EventCfgPinNameChanged;
+        public App.Dialogs.Keyboard.DlgZs900.evtZs900ConfigOutValChanged EventCfgEngineChanged;
+        public App.Dialogs.Keyboard.DlgZs900.evtZs900ConfigOutValChanged EventCfgPosLogicChanged;
+        public App.Dialogs.Keyboard.DlgZs900.evtZs900ConfigOutValChanged EventCfgTourTimeChanged;
+        public App.Dialogs.Keyboard.DlgZs900.evtZs900ConfigOutValChanged EventCfgTourPWMChanged;
 
         private TableLayoutPanel layoutControl;
         private xGroupBox grpSelectTrack;
@@ -398,6 +407,8 @@ namespace LANRITRA.DlgZSys900
 
             tModul.lstPinOut[iP].strName = fldName.Text;
 
+            if (EventCfgPinNameChanged != null)
+                EventCfgPinNameChanged((ushort)iP, fldName.Text);
             // The null check covers the case where no listener is attached.
             if (EventDataChanged != null)
                 EventDataChanged(tModul);
@@ -471,6 +482,8 @@ namespace LANRITRA.DlgZSys900
 
             tModul.lstPinOut[iP].ePinOutType = (ZSysDataTypeModulPinOut.enumPinOutType)(ushort)fldEngine.xRecIdGet();
 
+            if (EventCfgEngineChanged != null)
+                EventCfgEngineChanged((ushort)iP, (ushort)fldEngine.xRecIdGet());
             if (EventDataChanged != null)
                 EventDataChanged(tModul);
         }
@@ -492,6 +505,10 @@ namespace LANRITRA.DlgZSys900
 
             int iP = fldSelectPin.xRecIdGet();
 
+            // Raised before the value is stored: the dialog stores it and updates the grid only
+            // when it differs from the stored one.
+            if (EventCfgPosLogicChanged != null)
+                EventCfgPosLogicChanged((ushort)iP, (ushort)fldPosLog.xRecIdGet());
             tModul.lstPinOut[iP].ePosLogic = (ZSysDataTypeModulPinOut.enumPosLogic)(ushort)fldPosLog.xRecIdGet();
 
             if (EventDataChanged != null)
@@ -519,6 +536,8 @@ namespace LANRITRA.DlgZSys900
             // have to stay at or below 65535 for the value to be saved unchanged.
             tModul.lstPinOut[iP].u16TourTime = (ushort)fldSwitchTime.xInt32U;
 
+            if (EventCfgTourTimeChanged != null)
+                EventCfgTourTimeChanged((ushort)iP, (ushort)fldSwitchTime.xInt32U);
             if (EventDataChanged != null)
                 EventDataChanged(tModul);
         }
@@ -542,6 +561,8 @@ namespace LANRITRA.DlgZSys900
 
             tModul.lstPinOut[iP].u16TourPWM = (ushort)fldSwitchPWM.xInt32U;
 
+            if (EventCfgTourPWMChanged != null)
+                EventCfgTourPWMChanged((ushort)iP, (ushort)fldSwitchPWM.xInt32U);
             if (EventDataChanged != null)
                 EventDataChanged(tModul);
         }
