@@ -46,6 +46,7 @@ namespace LANRITRA.DlgZSys900 {
         Application.UseWaitCursor = true;
 
         xInitDone = true;
+        DataShow();
 
         Application.UseWaitCursor = false;
       }
@@ -54,7 +55,20 @@ namespace LANRITRA.DlgZSys900 {
     private void ZSysAppZs900Pg06CfgServo_Resize(object sender, EventArgs e) {
     }
 
+    /// <summary>
+    /// Servo i shows and stores the servo fields of the module's output i. Until the panels exist
+    /// the module is only kept; FirstActivate shows it.
+    /// </summary>
     public void xDataSet(LANRITRA.Data.ZSysDataTypeModul _tModul) {
+      tModul = _tModul;
+      if (xInitDone) DataShow();
+    }
+
+    private LANRITRA.Data.ZSysDataTypeModul tModul = null;
+
+    private void DataShow() {
+      for (int i = 0; i < ctrlServo.Length; i++)
+        ctrlServo[i].xDataSet(tModul != null && i < tModul.lstPinOut.Count ? tModul.lstPinOut[i] : null);
     }
 
   }
