@@ -98,10 +98,11 @@ public partial class CtrlDlgPanelSelect : xControl
     }
 
     /// <summary>
-    /// Appends rows without clearing them, so SelectGridInit must run first or rows are duplicated.
+    /// Clears the rows first, so a refill after Add Panel or Delete lists each row once.
     /// </summary>
     public void xGridFill()
     {
+        xGridSelect.Items.Clear();
         switch (eListContent)
         {
             case enumListContent.Panel:
@@ -221,7 +222,7 @@ public partial class CtrlDlgPanelSelect : xControl
         if (eListContent == enumListContent.Image)
         {
             var itemdrag = e.Item as ListViewItem;
-            DoDragDrop(itemdrag.Tag, DragDropEffects.Move);
+            DoDragDrop(itemdrag.Tag, DragDropEffects.Copy);
         }
     }
     #endregion

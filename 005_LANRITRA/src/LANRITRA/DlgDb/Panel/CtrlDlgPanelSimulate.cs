@@ -193,8 +193,8 @@ namespace LANRITRA.DlgDb.Panel
 
             if (EventButtonClicked != null)
             {
-                // Reports the key number from Tag, 1..63.
-                EventButtonClicked(iBtnIdx);
+                // Reports Tag + 1, the item the key shows and a drop on it sets.
+                EventButtonClicked(iBtnIdx + 1);
             }
         }
     }

@@ -337,7 +337,14 @@ namespace LANRITRA.DlgDb.Panel
 
         private void tbarEditItemDel_Click(object sender, EventArgs e)
             {
+            if (tEditPanel == null)
+                {
+                return;
+                }
 
+            clsZSysAppDataGlobal.gDataPanels.lstPanels.Remove(tEditPanel);
+            ctrlSelect.xGridFill();
+            EventSelectPanel(null);
             }
 
         private void tbarEditMnuInitBasePanel_Click(object sender, EventArgs e)
@@ -351,9 +358,9 @@ namespace LANRITRA.DlgDb.Panel
             }
 
         /// <summary>
-        /// Dropping a symbol on an empty button creates the item with type DCCp and Align04 for
-        /// both alignments. On an existing item only the symbol is replaced, so its name, type and
-        /// alignments are kept.
+        /// Dropping a symbol on an empty button (no item, or the blank one LoadXml fills in) sets
+        /// type DCCp and Align04 for both alignments, so the item is saved. On an existing item
+        /// only the symbol is replaced, so its name, type and alignments are kept.
         /// </summary>
         private void EventSimulateBtnChanged(int _iBtnIdx, ushort _u16SymbolNum)
             {
@@ -366,16 +373,15 @@ namespace LANRITRA.DlgDb.Panel
             if (tItem == null)
                 {
                 tItem               = new LANRITRA.Data.ZSysDataTypePanelItem((uint)_iBtnIdx);
+                tEditPanel.lstItems.Add(tItem);
+                }
+            if (tItem.eType == ZSysDataBase.enumObjType.None)
+                {
                 tItem.eType         = ZSysDataBase.enumObjType.DCCp;
                 tItem.eAlignSys     = ZSysDataBase.enumLayoutFldAlign.Align04;
                 tItem.eAlignApp     = ZSysDataBase.enumLayoutFldAlign.Align04;
-                tItem.u32Symbol     = _u16SymbolNum;
-                tEditPanel.lstItems.Add(tItem);
                 }
-            else
-                {
-                tItem.u32Symbol = _u16SymbolNum;
-                }
+            tItem.u32Symbol = _u16SymbolNum;
 
             // Redraws the whole panel so the simulated grid shows the new symbol.
             ctrlSimulate.xPanelShow(tEditPanel);
@@ -512,12 +518,12 @@ namespace LANRITRA.DlgDb.Panel
             open.RestoreDirectory = true;
             if (open.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                 { return; }
-            // Loads through gZSysData, not gDataPanels. Neither the failure path (0 or less) nor
-            // success refreshes this dialog.
-            if (clsZSysAppDataGlobal.gZSysData.LoadZsx(open.FileName, true) <= 0)
-                {
-                return;
-                }
+            // The panel loader clears the list even when the file is refused, so the header and
+            // the list are shown again either way.
+            clsZSysAppDataGlobal.gDataPanels.LoadZsx(open.FileName, true);
+            ctrlPanelDbHeader.xDataShow();
+            ctrlSelect.xGridFill();
+            EventSelectPanel(null);
             }
         
         private void PanelDbSave()
