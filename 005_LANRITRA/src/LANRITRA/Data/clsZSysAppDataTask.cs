@@ -16,7 +16,7 @@ namespace LANRITRA.Data {
         }
 
         /// <summary>
-        /// Tasks from the file are appended to lstTask, and entries already in the list are kept.
+        /// Tasks from the file are appended to lstTask; _bClear empties the list first.
         /// </summary>
         public void LoadZsx (string _sPathFile, bool _bClear) {
             // An empty path returns at once, leaving both lstTask and strDatabaseFile unchanged.
@@ -24,6 +24,7 @@ namespace LANRITRA.Data {
             
             XmlDocument tDoc = new XmlDocument();
             tDoc.Load(_sPathFile);
+            if (_bClear) lstTask.Clear();
 
             // The document must have a ZSA02 root element. Without one, nRoot is null and the next
             // call throws.

@@ -37,6 +37,7 @@ namespace LANRITRA.Scripts
         private xLabel lblDataBase;
         private xView lstData;
         private ToolStrip mnuList;
+        private ToolStripButton btnTaskList;
         private System.ComponentModel.IContainer components = null;
 
         //-------------------------------------------------
@@ -98,6 +99,12 @@ namespace LANRITRA.Scripts
             // Cancelling the dialog leaves the loaded database unchanged.
             if (opendlg.ShowDialog() != DialogResult.OK) return;
             clsZSysAppDataGlobal.gDataTask.LoadZsx(opendlg.FileName, true);
+
+            // The first loaded task becomes the active one until another is chosen from the list.
+            if (clsZSysAppDataGlobal.gDataTask.lstTask.Count > 0)
+                objTask = clsZSysAppDataGlobal.gDataTask.lstTask[0];
+            fldDataBase.Text = clsZSysAppDataGlobal.gDataTask.strDatabaseFile;
+            TaskGridShow();
         }
 
         //-------------------------------------------------
@@ -141,10 +148,31 @@ namespace LANRITRA.Scripts
 
         private void TaskGridInit()
         {
+            lstData.xCollumnAdd("Num", "Num.", 60, HorizontalAlignment.Center);
+            lstData.xCollumnAdd("Name", "Name", 300, HorizontalAlignment.Left);
+            lstData.xCollumnAdd("Steps", "Steps", 60, HorizontalAlignment.Center);
         }
         //-------------------------------------------------
+        /// <summary>
+        /// Lists the tasks of gDataTask and shows the first step of the active task.
+        /// </summary>
         private void TaskGridShow()
         {
+            lstData.Items.Clear();
+            foreach (clsZSysAppDataTaskRecord tTask in clsZSysAppDataGlobal.gDataTask.lstTask)
+            {
+                ListViewItem lviRow = new ListViewItem(tTask.iNum.ToString());
+                lviRow.Tag = tTask;
+                lviRow.SubItems.Add(tTask.strName);
+                lviRow.SubItems.Add(tTask.lstStep.Count.ToString());
+                lstData.Items.Add(lviRow);
+            }
+
+            if (objTask != null && objTask.lstStep.Count > 0)
+            {
+                ctrlStep.NumSet(objTask.lstStep[0].iNum);
+                ctrlStep.xSetStepObj(objTask.lstStep[0]);
+            }
         }
 
         //-------------------------------------------------
@@ -178,6 +206,7 @@ namespace LANRITRA.Scripts
             splitContainer1 = new SplitContainer();
             lstData = new xView();
             mnuList = new ToolStrip();
+            btnTaskList = new ToolStripButton();
             tabDialog = new TabControl();
             tabPage2 = new TabPage();
             ctrlStep = new ZSysAppCtrlTaskStep();
@@ -352,11 +381,20 @@ namespace LANRITRA.Scripts
             mnuList.AutoSize = false;
             mnuList.Font = new Font("Tahoma", 10F);
             mnuList.ImageScalingSize = new Size(24, 24);
+            mnuList.Items.AddRange(new ToolStripItem[] { btnTaskList });
             mnuList.Location = new Point(0, 0);
             mnuList.Name = "mnuList";
             mnuList.Size = new Size(683, 38);
             mnuList.TabIndex = 0;
             mnuList.Text = "toolStrip1";
+            // 
+            // btnTaskList
+            // 
+            btnTaskList.DisplayStyle = ToolStripItemDisplayStyle.Text;
+            btnTaskList.ForeColor = Color.Black;
+            btnTaskList.Name = "btnTaskList";
+            btnTaskList.Text = "Task List";
+            btnTaskList.Click += btnTaskList_Click;
             // 
             // tabDialog
             // 
