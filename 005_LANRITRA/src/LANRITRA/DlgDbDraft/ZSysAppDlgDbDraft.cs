@@ -803,6 +803,10 @@ namespace LANRITRA.DlgDbDraft
             }
         }
 
+        /// <summary>
+        /// Raised by the signal editor after an edit. SelectGridSignalUpdRow appends a signal's row
+        /// and its image rows to the grid, so the grid is filled again instead of updated in place.
+        /// </summary>
         private void DataChangedSignal()
         {
             if (tDraft == null)
@@ -810,14 +814,8 @@ namespace LANRITRA.DlgDbDraft
                 return;
             }
 
-            ListViewItem? lviRow = null;
-            foreach (ListViewItem lvi in xViewData.Items)
-            {
-                if (lvi.Tag == tDraft)
-                {
-                    lviRow = lvi;
-                }
-            }
+            xViewData.Items.Clear();
+            SelectGridSignalFill();
         }
 
 
