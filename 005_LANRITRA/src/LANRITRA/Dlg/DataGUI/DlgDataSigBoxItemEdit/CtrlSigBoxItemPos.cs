@@ -122,6 +122,8 @@ namespace LANRITRA.Dlg.DataGUI.DlgDataSigBoxItemEdit
 		{
 			string strFileName;
 			string strFilePath;
+			// The images lie beside the configured RCC design file.
+			string strFolder = System.IO.Path.GetDirectoryName(clsZSysAppDataGlobal.gConfig.PathFileGet(clsZSysAppDataConfig.enumPathFile.RCC_Design1));
 			// Only indices 0 to 7 fill a picture box and later indices hit the default branch;
 			// with fewer entries, the remaining boxes keep the pictures they already had.
 			for (int i = 0; i < _tField.strBmpFile.Length; i++)
@@ -135,7 +137,7 @@ namespace LANRITRA.Dlg.DataGUI.DlgDataSigBoxItemEdit
 						{
 							strFileName = _tField.FileGetAlign(ZSysDataBase.enumLayoutFldAlign.Align04);
 						}
-						strFilePath = "D:\\LANRITRA.Data\\Design.RCC\\" + strFileName;
+						strFilePath = System.IO.Path.Combine(strFolder, strFileName);
 						// For this slot the tooltip names the file actually chosen, including the
 						// fallback.
 						this.tipControl.SetToolTip(this.imgItemPos84_64x40, strFileName);
@@ -152,7 +154,7 @@ namespace LANRITRA.Dlg.DataGUI.DlgDataSigBoxItemEdit
 						break;
 					case 1:
 						strFileName = _tField.FileGetAlign(ZSysDataBase.enumLayoutFldAlign.Align15);
-						strFilePath = "D:\\LANRITRA.Data\\Design.RCC\\" + strFileName;
+						strFilePath = System.IO.Path.Combine(strFolder, strFileName);
 						this.tipControl.SetToolTip(this.imgItemPos15_64x40, _tField.strBmpFile[i, 0]);
 						if (System.IO.File.Exists(strFilePath))
 						{
@@ -165,7 +167,7 @@ namespace LANRITRA.Dlg.DataGUI.DlgDataSigBoxItemEdit
 						break;
 					case 2:
 						strFileName = _tField.FileGetAlign(ZSysDataBase.enumLayoutFldAlign.Align26);
-						strFilePath = "D:\\LANRITRA.Data\\Design.RCC\\" + strFileName;
+						strFilePath = System.IO.Path.Combine(strFolder, strFileName);
 						this.tipControl.SetToolTip(this.imgItemPos26_64x40, _tField.strBmpFile[i, 0]);
 						if (System.IO.File.Exists(strFilePath))
 						{
@@ -178,7 +180,7 @@ namespace LANRITRA.Dlg.DataGUI.DlgDataSigBoxItemEdit
 						break;
 					case 3:
 						strFileName = _tField.FileGetAlign(ZSysDataBase.enumLayoutFldAlign.Align37);
-						strFilePath = "D:\\LANRITRA.Data\\Design.RCC\\" + strFileName;
+						strFilePath = System.IO.Path.Combine(strFolder, strFileName);
 						this.tipControl.SetToolTip(this.imgItemPos37_64x40, _tField.strBmpFile[i, 0]);
 						if (System.IO.File.Exists(strFilePath))
 						{
@@ -191,7 +193,7 @@ namespace LANRITRA.Dlg.DataGUI.DlgDataSigBoxItemEdit
 						break;
 					case 4:
 						strFileName = _tField.FileGetAlign(ZSysDataBase.enumLayoutFldAlign.Align47);
-						strFilePath = "D:\\LANRITRA.Data\\Design.RCC\\" + strFileName;
+						strFilePath = System.IO.Path.Combine(strFolder, strFileName);
 						this.tipControl.SetToolTip(this.imgItemPos48_64x40, _tField.strBmpFile[i, 0]);
 						if (System.IO.File.Exists(strFilePath))
 						{
@@ -204,7 +206,7 @@ namespace LANRITRA.Dlg.DataGUI.DlgDataSigBoxItemEdit
 						break;
 					case 5:
 						strFileName = _tField.FileGetAlign(ZSysDataBase.enumLayoutFldAlign.Align52);
-						strFilePath = "D:\\LANRITRA.Data\\Design.RCC\\" + strFileName;
+						strFilePath = System.IO.Path.Combine(strFolder, strFileName);
 						this.tipControl.SetToolTip(this.imgItemPos51_64x40, _tField.strBmpFile[i, 0]);
 						if (System.IO.File.Exists(strFilePath))
 						{
@@ -217,7 +219,7 @@ namespace LANRITRA.Dlg.DataGUI.DlgDataSigBoxItemEdit
 						break;
 					case 6:
 						strFileName = _tField.FileGetAlign(ZSysDataBase.enumLayoutFldAlign.Align62);
-						strFilePath = "D:\\LANRITRA.Data\\Design.RCC\\" + strFileName;
+						strFilePath = System.IO.Path.Combine(strFolder, strFileName);
 						this.tipControl.SetToolTip(this.imgItemPos62_64x40, _tField.strBmpFile[i, 0]);
 						if (System.IO.File.Exists(strFilePath))
 						{
@@ -230,7 +232,7 @@ namespace LANRITRA.Dlg.DataGUI.DlgDataSigBoxItemEdit
 						break;
 					case 7:
 						strFileName = _tField.FileGetAlign(ZSysDataBase.enumLayoutFldAlign.Align73);
-						strFilePath = "D:\\LANRITRA.Data\\Design.RCC\\" + strFileName;
+						strFilePath = System.IO.Path.Combine(strFolder, strFileName);
 						this.tipControl.SetToolTip(this.imgItemPos73_64x40, _tField.strBmpFile[i, 0]);
 						if (System.IO.File.Exists(strFilePath))
 						{
