@@ -1,0 +1,131 @@
+using System.Reflection;
+using LANRITRA.Data;
+using LANRITRA.DlgDb.Panel;
+using LANRITRA.DlgDbDraft;
+using LANRITRA.Scripts;
+using Xunit;
+
+namespace LANRITRA.Tests
+{
+    /// <summary>
+    /// The panel editor, the scripts page and the object templates' signal grid, driven through
+    /// their toolbar items and controls; a file dialog they open is answered from a timer tick.
+    /// </summary>
+    public class PanelScriptEditorTests
+    {
+        private static IEnumerable<Control> All(Control _root) => _root.Controls.Cast<Control>().SelectMany(c => All(c).Prepend(c));
+
+        private static T Find<T>(Control _root, string _strName) where T : Control => (T)_root.Controls.Find(_strName, true)[0];
+
+        private static void Click(Control _root, string _strItem, Action<Form> _answer = null)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                if (dlg == null) return;
+                timer.Stop();
+                _answer(dlg);
+            };
+            if (_answer != null) timer.Start();
+            All(_root).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()
+                .Concat(t.Items.OfType<ToolStripDropDownItem>().SelectMany(d => d.DropDownItems.Cast<ToolStripItem>())))
+                .First(i => i.Name == _strItem).PerformClick();
+            timer.Dispose();
+        }
+
+        private static Action<Form> Open(string _strPathFile) => dlg =>
+        {
+            dlg.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = _strPathFile;
+            dlg.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+        };
+
+        [Fact]
+        public void PanelEditor_LoadDatabase_ListsThePanelsOnce_AddDeleteAndDropAreSaved()
+        {
+            string strDir = Path.Combine(Path.GetTempPath(), "panels_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(strDir);
+            var tFile = new clsZSysAppDataPanel();
+            tFile.ZsxHeader.strName = "Zwei Panels";
+            tFile.lstPanels.Add(new ZSysDataTypePanel(0x6000, "SysPnl", "System Panel"));
+            tFile.lstPanels.Add(new ZSysDataTypePanel(0x6001, "Pnl", "Bahnhof"));
+            tFile.SaveZsx(Path.Combine(strDir, "Panels.zsx"));
+            var lstOld = clsZSysAppDataGlobal.gDataPanels.lstPanels.ToList();
+            string strPathOld = clsZSysAppDataGlobal.gConfig.PathFileGet(clsZSysAppDataConfig.enumPathFile.PanelDbZsx);
+            clsZSysAppDataGlobal.gConfig.PathFileSet(clsZSysAppDataConfig.enumPathFile.PanelDbZsx, Path.Combine(strDir, "Saved.zsx"));
+            var page = new ZSysAppDlgPanelEdit(null);
+            ListView grid = Find<ListView>(page, "xGridSelect");
+            _ = grid.Handle;
+
+            Click(page, "tbarDialogFileLoad", Open(Path.Combine(strDir, "Panels.zsx")));
+            string[] strLoaded = grid.Items.Cast<ListViewItem>().Select(r => r.SubItems[3].Text).ToArray();
+            Click(page, "tbarEditItemAdd");
+            int iAfterAdd = grid.Items.Count;
+            Click(page, "tbarEditItemDel");
+            grid.Items[1].Selected = true;
+            Find<CtrlDlgPanelSimulate>(page, "ctrlSimulate").EventButtonChanged(5, 1);
+            Click(page, "tbarDialogFileSave");
+            var tSaved = new clsZSysAppDataPanel();
+            tSaved.LoadZsx(Path.Combine(strDir, "Saved.zsx"), true);
+            clsZSysAppDataGlobal.gConfig.PathFileSet(clsZSysAppDataConfig.enumPathFile.PanelDbZsx, strPathOld);
+            clsZSysAppDataGlobal.gDataPanels.lstPanels.Clear();
+            clsZSysAppDataGlobal.gDataPanels.lstPanels.AddRange(lstOld);
+
+            Assert.Equal(new[] { "System Panel", "Bahnhof" }, strLoaded);
+            Assert.Equal("Zwei Panels", Find<Control>(page, "fldDbName").Text);
+            Assert.Equal(3, iAfterAdd);
+            Assert.Equal(2, tSaved.lstPanels.Count);
+            Assert.Equal(1u, tSaved.lstPanels[1].ItemGet(5).u32Symbol);
+            Assert.Equal(ZSysDataBase.enumObjType.DCCp, tSaved.lstPanels[1].ItemGet(5).eType);
+        }
+
+        [Fact]
+        public void Scripts_TaskOpen_ListsBothTasks_TaskListShowsTheChosenStep()
+        {
+            string strFile = Path.Combine(Path.GetTempPath(), "tasks_" + Guid.NewGuid().ToString("N") + ".zsx");
+            File.WriteAllText(strFile, "<ZSA02><Task Num=\"1\" Name=\"Weiche\"><Step Num=\"1\" Cmd=\"PinSet\" Obj=\"DCC [p].10.1\" Val=\"Rt\" /></Task>"
+                + "<Task Num=\"2\" Name=\"Signal\"><Step Num=\"1\" Cmd=\"PinSet\" Obj=\"DCC [p].11.2\" Val=\"Gr\" /></Task></ZSA02>");
+            var page = new ZSysAppDlgTask(null);
+            var ctrlStep = Find<ZSysAppCtrlTaskStep>(page, "ctrlStep");
+
+            Click(page, "btnTaskOpen", Open(strFile));
+            Click(page, "btnTaskOpen", Open(strFile));
+            string[] strListed = Find<ListView>(page, "lstData").Items.Cast<ListViewItem>().Select(r => r.SubItems[1].Text).ToArray();
+            int iAddrOpen = ctrlStep.objStep.iAddr;
+            Click(page, "btnTaskList", dlg =>
+            {
+                Find<ListView>(dlg, "xgrdTasks").Items[1].Selected = true;
+                typeof(ZSysAppDlgTaskList).GetMethod("xgrdTasks_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, new object[] { null, EventArgs.Empty });
+            });
+            clsZSysAppDataGlobal.gDataTask.lstTask.Clear();
+
+            Assert.Equal(new[] { "Weiche", "Signal" }, strListed);
+            Assert.Equal(10, iAddrOpen);
+            Assert.Equal(11, ctrlStep.objStep.iAddr);
+        }
+
+        [Fact]
+        public void ObjectTemplates_SignalEdit_ShowsTheNewNameInTheGrid()
+        {
+            var lstOld = clsZSysAppDataGlobal.gModulDraft.lstDrafts.ToList();
+            clsZSysAppDataGlobal.gModulDraft.lstDrafts.Clear();
+            clsZSysAppDataGlobal.gModulDraft.lstDrafts.Add(new ZSysDataTypeDraftSignal { eType = ZSysDataTypeDraft.enumDraftType.Signal, strName = "Hauptsignal" });
+            var page = new ZSysAppDlgDbDraft(null);
+            var frm = new Form { Width = 3000 };
+            frm.Controls.Add(page);
+            ListView grid = Find<ListView>(page, "xViewData");
+            _ = grid.Handle;
+
+            page.xBringToFront(null);
+            Click(page, "tBarSelectSignal");
+            grid.Items[0].Selected = true;
+            Find<Control>(All(page).OfType<DraftCtrlSignal>().First(), "fldName").Text = "Blocksignal";
+            string strShown = grid.Items[0].SubItems[1].Text;
+            frm.Dispose();
+            clsZSysAppDataGlobal.gModulDraft.lstDrafts.Clear();
+            clsZSysAppDataGlobal.gModulDraft.lstDrafts.AddRange(lstOld);
+
+            Assert.Equal("Blocksignal", strShown);
+        }
+    }
+}
