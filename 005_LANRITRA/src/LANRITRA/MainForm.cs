@@ -1460,7 +1460,7 @@ namespace LANRITRA
       this.ForeColor = System.Drawing.Color.White;
       this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
       this.MainMenuStrip = this.MnuMain;
-      this.Name = "MainForm";
+      this.Name = "ZSysAppDlg";
       this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
       this.Text = "TALROTO System Application";
       this.Activated += new System.EventHandler(this.ZSysAppDlg_Activated);

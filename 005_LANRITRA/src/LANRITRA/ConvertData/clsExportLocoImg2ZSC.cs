@@ -171,8 +171,9 @@ public class clsExportLocoImg2ZSC
             Bitmap bmNew = new Bitmap(_iWidth, _iHeight, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
 
             // Matching resolution makes DrawImage(img, 0, 0) map one source pixel to one target
-            // pixel.
-            bmNew.SetResolution(bmOld.HorizontalResolution, bmOld.VerticalResolution);
+            // pixel. It is read from img: the copy bmOld reports 0 under Mono's GDI+, which
+            // SetResolution refuses.
+            bmNew.SetResolution(img.HorizontalResolution, img.VerticalResolution);
             Graphics grf = Graphics.FromImage(bmNew);
             grf.DrawImage(bmOld, 0, 0);
             grf.Dispose();
