@@ -191,7 +191,9 @@ public class clsExportLocoImg2ZSD
         LANRITRA.Util.ZSysAppUtilFile  zUFile = new LANRITRA.Util.ZSysAppUtilFile();
         
         // Resize to full size.
-        Bitmap bmpStandard = new Bitmap(_iSizeX, _iSizeY, System.Drawing.Imaging.PixelFormat.Format16bppRgb565);
+        // 24 bits: Mono's GDI+ neither draws into nor writes 16-bit bitmaps, so the copy below
+        // packs each pixel to RGB565 itself.
+        Bitmap bmpStandard = new Bitmap(_iSizeX, _iSizeY, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
         // Unlike the text export, the source is scaled to fill the whole target size.
         using (Graphics graphics = Graphics.FromImage(bmpStandard))
         {   graphics.DrawImage(_imgSave, new System.Drawing.Rectangle(0, 0, _iSizeX, _iSizeY));
@@ -200,7 +202,7 @@ public class clsExportLocoImg2ZSD
         //R 5 G 6 B 5 (16 bits per pixel)
 
         MemoryStream ms = new MemoryStream();
-        // The copy below takes 2 bytes per pixel, matching the RGB565 format.
+        // The copy below takes 3 bytes per pixel (blue, green, red) and writes 2.
         bmpStandard.Save(ms, System.Drawing.Imaging.ImageFormat.Bmp);
 
         // File type is bmp.
@@ -219,9 +221,8 @@ public class clsExportLocoImg2ZSD
         uint  u32ImageSize =   zUFile.Read32(32, imagebyte);    // Image pixel count
 
         // Copy to invert Loco image from Low left corner to buffer.
-        int iRemainByte = 4 - (_iSizeX * 2) % 4;        // each line has multiple of lenght 4.
-        // BMP rows are padded to 4 bytes. 300 and 560 bytes need none, while a width of 151 (302
-        // bytes) would need 2.
+        int iRemainByte = 4 - (_iSizeX * 3) % 4;        // each line has multiple of lenght 4.
+        // BMP rows are padded to 4 bytes. 840 bytes (280) need none, while 450 bytes (150) need 2.
         if(iRemainByte == 4)
         {   iRemainByte = 0;
         }
@@ -238,8 +239,10 @@ public class clsExportLocoImg2ZSD
                 // An out-of-range index logs and stops this picture. Bytes already copied stay in
                 // the buffer.
                 try
-                {   _fileByte[iOffsetDes]     = imagebyte[lSrcPos ++];
-                    _fileByte[iOffsetDes + 1] = imagebyte[lSrcPos ++]; 
+                {   ushort u16Rgb565 = (ushort)(((imagebyte[lSrcPos + 2] >> 3) << 11) | ((imagebyte[lSrcPos + 1] >> 2) << 5) | (imagebyte[lSrcPos] >> 3));
+                    lSrcPos += 3;
+                    _fileByte[iOffsetDes]     = (byte)u16Rgb565;
+                    _fileByte[iOffsetDes + 1] = (byte)(u16Rgb565 >> 8);
                 }
                 catch(Exception ex) 
                 { LANRITRA.Data.clsZSysAppDataGlobal.gLog.AppLogWrite(

@@ -310,6 +310,7 @@ namespace LANRITRA.Dlg.Db
             string s = saveFileDialog1.FileName;
 
             clsExportLocoImg2ZSD _cExportZsd = new clsExportLocoImg2ZSD();
+            _cExportZsd.ExportZSD((MainForm)xFrmMaster, s, clsZSysAppDataGlobal.gLocoImg.lstImg);
         }
 
         private void ImportXls()
