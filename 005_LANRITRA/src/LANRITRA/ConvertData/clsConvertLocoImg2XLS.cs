@@ -283,7 +283,7 @@ namespace LANRITRA.ConvertData {
 
       // Data rows start directly below the header row.
       iImportHdrRow++;
-      for (int i = iImportHdrRow; i < iSum_Rows; i++)
+      for (int i = iImportHdrRow; i <= iSum_Rows; i++)
       {
         LoadXlsRow(i, tXlCells);
 
@@ -302,9 +302,9 @@ namespace LANRITRA.ConvertData {
       iImportHdrRow = -1;
       // The break only leaves the column loop, so a later row that also holds "RSTNUSYS" replaces
       // an earlier header row.
-      for (int iRow = 1; iRow < _xlCells.GetLength(0); iRow++)
+      for (int iRow = 1; iRow <= _xlCells.GetLength(0); iRow++)
       {
-        for (int iCol = 1; iCol < _xlCells.GetLength(1); iCol++)
+        for (int iCol = 1; iCol <= _xlCells.GetLength(1); iCol++)
         {
           if (_xlCells[iRow, iCol] != null)
           {
@@ -320,7 +320,7 @@ namespace LANRITRA.ConvertData {
         return;
 
       //Get Cols with ColumnHeadings
-      for (int iCol = 1; iCol < _xlCells.GetLength(1); iCol++)
+      for (int iCol = 1; iCol <= _xlCells.GetLength(1); iCol++)
       {
         if (_xlCells[iImportHdrRow, iCol] != null)
         {
