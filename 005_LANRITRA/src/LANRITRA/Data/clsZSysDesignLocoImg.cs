@@ -189,7 +189,8 @@ namespace LANRITRA.Data {
         if (tImg.u32Num > n)
           n = tImg.u32Num;
       }
-      return n;
+      // No gap: the number after the highest one in use, or the start itself when it is free.
+      return (FindImage (n) == null) ? n : n + 1;
     }
 
 
