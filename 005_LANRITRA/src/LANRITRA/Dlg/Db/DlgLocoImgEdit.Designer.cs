@@ -1729,7 +1729,7 @@ partial class DlgLocoImgEdit
         // 
         ctxMnuImgEdit.Font = new Font("Tahoma", 10F, FontStyle.Regular, GraphicsUnit.Point, 0);
         ctxMnuImgEdit.ImageScalingSize = new Size(24, 24);
-        ctxMnuImgEdit.Items.AddRange(new ToolStripItem[] { ctxMnuImgEdit2Selected, bToolStripMenuItem });
+        ctxMnuImgEdit.Items.AddRange(new ToolStripItem[] { ctxMnuImgEdit2Selected, bToolStripMenuItem, new ToolStripMenuItem("Dropdown bearbeiten", null, ctxMnuImgEditDropDn_Click) });
         ctxMnuImgEdit.Name = "ctxMnuImgEdit";
         ctxMnuImgEdit.Size = new Size(342, 64);
         // 
