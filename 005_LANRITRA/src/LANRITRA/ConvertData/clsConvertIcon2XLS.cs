@@ -88,9 +88,9 @@ namespace LANRITRA.ConvertData
 
         /// <summary>
         /// LoadXlsIcon indexes this with a column constant and passes the result as the column to
-        /// the cell-reading helpers.
+        /// the cell-reading helpers. One entry more than strColNames, for iColGrpCode.
         /// </summary>
-        int[] iColImportIdx = new int[40];
+        int[] iColImportIdx = new int[strColNames.Length + 1];
 
         /// <summary>
         /// Each index equals the Excel column number it names, for example iColSource = 29 and
@@ -551,7 +551,7 @@ namespace LANRITRA.ConvertData
                 return -3;
             }
 
-            for (int iRow = iErr; iRow < iRows; iRow++)
+            for (int iRow = iErr; iRow <= iRows; iRow++)
             {
                 // The result is ignored, so a row with an unreadable or unknown code is simply
                 // skipped.
@@ -564,6 +564,18 @@ namespace LANRITRA.ConvertData
         // ----------------------------------------------------------------------------
         public int LoadXlsHdr(int _iRows, int _iCols, object[,] _xlCells)
         {
+            // The header row is the row of strColNames that SaveXlsHdr writes; each name gives the
+            // column of its constant. The data rows follow it.
+            for (int iRow = 1; iRow <= _iRows; iRow++)
+            {
+                for (int iCol = 1; iCol <= _iCols; iCol++)
+                {
+                    ZSysAppUtilXLS.Obj2String(iRow, iCol, _xlCells, out string str);
+                    int iName = (str.Length > 0) ? Array.IndexOf(strColNames, str) : -1;
+                    if (iName > 0) iColImportIdx[iName] = iCol;
+                }
+                if (iColImportIdx[iColCodeSys] > 0) return iRow + 1;
+            }
             return -1;
         }
 
