@@ -520,7 +520,8 @@ namespace LANRITRA.Dlg.DataGUI.DlgDataAccSymbolEdit
 
         private void tBarDialogFileExportXLS_Click(object sender, EventArgs e)
         {
-            string strDir = Path.GetDirectoryName(clsZSysAppDataGlobal.gConfig.PathFileGet(clsZSysAppDataConfig.enumPathFile.DesignAccXLs));
+            string strDir = clsZSysAppDataGlobal.gConfig.PathFileGet(clsZSysAppDataConfig.enumPathFile.DesignAccXLs);
+            if (strDir != string.Empty) strDir = Path.GetDirectoryName(strDir);
             // The file name is the base name plus ", " and a timestamp as yyyy-MM-dd HH-mm-ss.
             // Hyphens replace colons, which Windows does not allow in file names.
             string strFile = clsZSysAppDataGlobal.gsFileSesignAccXLS 
