@@ -690,6 +690,15 @@ namespace LANRITRA
     // Konvertieren
     private void mnuConvertLocoImgZSC2ZSX_Click(object sender, EventArgs e)
     {
+      // The chosen ZSC catalog is read into a library of its own and written to the chosen ZSX.
+      OpenFileDialog oDlgZSC = new OpenFileDialog() { Title = "Select ZSC File", Filter = "ZSC Files (*.zsc)|*.zsc" };
+      if (oDlgZSC.ShowDialog(this) != DialogResult.OK) return;
+      SaveFileDialog oDlgZSX = new SaveFileDialog() { Title = "Select ZSX File", Filter = "TALROTO xml files (*.zsx)|*.zsx" };
+      if (oDlgZSX.ShowDialog(this) != DialogResult.OK) return;
+      clsZSysDesignLocoImg tImgLoco = new clsZSysDesignLocoImg();
+      new LANRITRA.Util.ZSysAppUtilZcsImgLoco().LoadZSC(oDlgZSC.FileName, tImgLoco);
+      tImgLoco.Save(oDlgZSX.FileName);
+      UpdateSBarInfo1(tImgLoco.lstImg.Count.ToString() + " Images");
     }
 
     private void mnuConvertLocoXlm2MX_Click(object sender, EventArgs e)

@@ -10,12 +10,12 @@ namespace LANRITRA.Util
 {
     /// <summary>
     /// Reads and writes loco image catalogs. tParseImage is a field that holds the block being
-    /// parsed between LoadZSC and LoadZSC_ParseLine.
+    /// parsed between LoadZSC and LoadZSC_ParseLine; LoadZSC adds each image to the given library.
     /// </summary>
     public class ZSysAppUtilZcsImgLoco
     {
 
-        private int LoadZSC(string _sPathFile)
+        public int LoadZSC(string _sPathFile, clsZSysDesignLocoImg _tImgLoco)
         {
 
             Lib5UtilZSC clZSC = new Lib5UtilZSC();
@@ -57,6 +57,7 @@ namespace LANRITRA.Util
                         //************************ 
                         ZSysTypeDesignLocoImg tLocoImg = new ZSysTypeDesignLocoImg(tParseImage.u32Num);
                         tLocoImg.Copy(tParseImage);
+                        _tImgLoco.lstImg.Add(tLocoImg);
 
                         //*****************
                         // Image File 150 
@@ -115,8 +116,9 @@ namespace LANRITRA.Util
                                 }
                             }
                         }
-                        // Resets the parse state so the next block starts empty.
-                        tParseImage.Clear();
+                        // A new parse image, so the next block starts empty: the copy shares the
+                        // name and part number arrays of this one.
+                        tParseImage = new ZSysTypeDesignLocoImg();
                     }
                 }
             }
