@@ -202,6 +202,11 @@ namespace LANRITRA.Util
   {
     private  string                 strPath;
     /// <summary>
+    /// Names of the define, function list and header files as typed in the dialog; the other
+    /// files include them.
+    /// </summary>
+    private  string                 strFileDefineH, strFileBinTag2FnH, strFileHeader;
+    /// <summary>
     /// Selects the labels whose u32Num1 equals this id; set by Convert.
     /// </summary>
     private  uint                   u32ObjectId       = 0;
@@ -231,6 +236,9 @@ namespace LANRITRA.Util
       //
       u32ObjectId   = _u32ObjectId;
       strPath       = _strPath;
+      strFileDefineH = _strFileDefineH;
+      strFileBinTag2FnH = _strFileBinTag2FnH;
+      strFileHeader = _strFileHeader;
       //
       //  Maximum Tag Lenght for Identifyer - calculate 
       //
@@ -379,7 +387,8 @@ namespace LANRITRA.Util
       wrFileBinTag.WriteLine("#define __BinTagZs900x2Function_H__");
       wrFileBinTag.WriteLine();
       wrFileBinTag.WriteLine("//");
-      wrFileBinTag.WriteLine("#include BinTagZs900xDefine.h");
+      wrFileBinTag.WriteLine("#include \"" + strFileDefineH + "\"");
+      wrFileBinTag.WriteLine("#include \"" + strFileHeader + "\"");
       BinTagFnListTypeDef (wrFileBinTag);
       wrFileBinTag.WriteLine("const __tBinTag2Function\tconstBinTagFnZs900 [] =");
       wrFileBinTag.WriteLine("{");
@@ -432,7 +441,7 @@ namespace LANRITRA.Util
       //
       //  Output End
       //
-      wrFileBinTag.WriteLine("}");
+      wrFileBinTag.WriteLine("};");
       wrFileBinTag.WriteLine("#endif");
       //
       //  Close Files
@@ -514,7 +523,7 @@ namespace LANRITRA.Util
       BinTagFileHeader(wrFileBinTagHeader, _strFileHeader, "Bin Tag Get/Set Functions");
       wrFileBinTagHeader.WriteLine();
       wrFileBinTagHeader.WriteLine("//");
-      wrFileBinTagHeader.WriteLine("#include BinTagZs900xDefine.h");
+      wrFileBinTagHeader.WriteLine("#include \"" + strFileDefineH + "\"");
       wrFileBinTagHeader.WriteLine("//");
       //
       //  Create List of Get/Set Functions
@@ -599,8 +608,9 @@ namespace LANRITRA.Util
       string  strOut = string.Empty;
       BinTagFileHeader(wrFileBinTag, _strFileBinTagGetSet, "Bin Tag Get/Set Functions");
       wrFileBinTag.WriteLine();
-      wrFileBinTag.WriteLine("#include BinTagZs900xDefine.h");
-      wrFileBinTag.WriteLine("#include BinTagZs900xHdr.h");
+      wrFileBinTag.WriteLine("#include \"" + strFileDefineH + "\"");
+      wrFileBinTag.WriteLine("#include \"" + strFileHeader + "\"");
+      wrFileBinTag.WriteLine("#include \"" + strFileBinTag2FnH + "\"");
       wrFileBinTag.WriteLine();
       // The find, get and set helpers are written once, ahead of the stubs for each tag.
       BinTag2CodeFindTag(wrFileBinTag);
@@ -632,10 +642,6 @@ namespace LANRITRA.Util
           }
         }
       }
-      //
-      //  Output End
-      //
-      wrFileBinTag.WriteLine("}");
       //
       //  Close Files
       //
