@@ -93,12 +93,12 @@ public class clsConvertTextLbl2ZSD
         // Save the total buffer at lock/mark data
         //-----------------------------------------------
         FileStream fsLocoIcon = new FileStream(_strPathFile, FileMode.Create, FileAccess.Write);
-        StreamWriter swLocoIcon = new StreamWriter(fsLocoIcon, System.Text.Encoding.Default);
-        swLocoIcon.BaseStream.Seek(0, SeekOrigin.Begin);
+        // The bytes go straight to the file stream: a text writer around it would add its
+        // encoding preamble on Close.
+        fsLocoIcon.Seek(0, SeekOrigin.Begin);
         // Writes the whole buffer plus 256 bytes. The spare page allocated above makes this fit.
         fsLocoIcon.Write(bZSx, 0, (int)u32BfrSize + 256);        // important to +256 file head
 
-        swLocoIcon.Close();
         fsLocoIcon.Close();
 
         // Mark end of process at progress bar.

@@ -103,11 +103,11 @@ public class clsExportLocoImg2ZSD
         // Save the total buffer at lock/mark data
         //-----------------------------------------------
         FileStream fsLocoIcon = new FileStream(_strPathFile, FileMode.Create, FileAccess.Write);
-        StreamWriter swLocoIcon = new StreamWriter(fsLocoIcon, System.Text.Encoding.Default);
-        swLocoIcon.BaseStream.Seek(0, SeekOrigin.Begin);
+        // The bytes go straight to the file stream: a text writer around it would add its
+        // encoding preamble on Close.
+        fsLocoIcon.Seek(0, SeekOrigin.Begin);
         fsLocoIcon.Write(bZSx, 0, (int)u32BfrSize + 256);        // important to +256 file head
 
-        swLocoIcon.Close();
         fsLocoIcon.Close();
         // Returns the start of the last large picture, or 192 for an empty list. The result is not
         // 0 on success.
