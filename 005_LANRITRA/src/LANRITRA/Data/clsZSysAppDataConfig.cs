@@ -605,6 +605,7 @@ namespace LANRITRA.Data
         LoadPathFile(ndRoot);
         LoadOptions(ndRoot);
         Lib5Z20.LibNetZ20.ConfigLoad(ndRoot);
+        LoadFtpAccess(ndRoot);
         return true;
       }
     }
@@ -688,6 +689,18 @@ namespace LANRITRA.Data
       {
         clsZSysAppDataConfigAppOption xOption = new clsZSysAppDataConfigAppOption(ndItem);
         lstOptions.Add(xOption);
+      }
+    }
+    // load FTP password and user, written by SaveFtpAccess; without the node the defaults stay
+    private void LoadFtpAccess(XmlNode _ndRoot)
+    {
+      XmlNode ndFtp = _ndRoot.SelectSingleNode("FTP");
+      if (ndFtp != null)
+      {
+        LibXML.AttributeGetString(ndFtp, "FtpUser", out string strUser);
+        LibXML.AttributeGetString(ndFtp, "FtpCode", out string strCode);
+        LibXML.AttributeGetString(ndFtp, "FtpRoot", out string strRoot);
+        FtpAccessSet(strUser, strCode, strRoot);
       }
     }
     // Config File - Allocation

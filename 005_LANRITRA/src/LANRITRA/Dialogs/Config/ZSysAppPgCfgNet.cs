@@ -66,6 +66,7 @@ public class ZSysAppPgCfgNet : xDialogPage{
         InitializeComponent();
         CfgNetInitFields();
         CfgNetShowData();
+        Config2Dialog();
     }
     
     private void CfgNetInitFields(){
@@ -91,8 +92,8 @@ public class ZSysAppPgCfgNet : xDialogPage{
         
         fldLogZ20File.xFieldType  = xEditField.eFieldType.String;
         fldLogZ20File.xValueSet(clsZSysAppDataGlobal.gLog.strZ20File);
-        // Placeholder values; the stored log settings are loaded by Config2Dialog when the page is
-        // brought to front.
+        // Placeholder values; the stored log settings are loaded by Config2Dialog, so that Save
+        // keeps them also when the page was never brought to front.
         fldLogZ20TimeStamp.Checked = false;
         fldLogZ20Items.xValueSet(0);
         
