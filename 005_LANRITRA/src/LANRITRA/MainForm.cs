@@ -939,8 +939,8 @@ namespace LANRITRA
     /// </summary>
     private void UpLoadLANRITRA()
     {
-      string strSourcePath = @"C:\Source.C#\LANRITRA\bin\Debug\net9.0-windows";
-      string strTargetPath = @"C:\Source.C#\ZSA2Prog-" + System.DateTime.Now.ToString("yyyy_dd_M-HH_mm_ss") + ".zip";
+      string strSourcePath = AppDomain.CurrentDomain.BaseDirectory;
+      string strTargetPath = Path.Combine(Path.GetTempPath(), "ZSA2Prog-" + System.DateTime.Now.ToString("yyyy_dd_M-HH_mm_ss") + ".zip");
 
       ZipFile.CreateFromDirectory(strSourcePath, strTargetPath);
 

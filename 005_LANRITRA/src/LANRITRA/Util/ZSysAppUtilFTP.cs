@@ -19,6 +19,8 @@ public class ZSysAppUtilFTP
     /// loaded.
     /// </summary>
     public List<ZSysAppUtilFtpUpdFile> lstFiles = new();
+    // header of the loaded index, written again by UpDateInfoSave
+    ZsxTypeHeader tRead = new();
     public ZSysAppUtilFTP()
     {
     }
@@ -52,8 +54,7 @@ public class ZSysAppUtilFTP
         string strLink;
         LANRITRA.Data.clsZSysAppDataGlobal.gConfig.FtpAccessGet(out strUser, out strPass, out strLink);
 
-        ZsxTypeHeader tRead = new();
-        string ftpPath = "ftp://updates.example/SystemDaten/ZsUpd-Info.zsx";
+        string ftpPath = Path.Combine(strLink, "ZsUpd-Info.zsx");
         using (var webClient = new WebClient()) 
         {
             webClient.Credentials = new NetworkCredential(strUser, strPass);
@@ -84,7 +85,24 @@ public class ZSysAppUtilFTP
 
     public void UpDateInfoSave()
     {
+        string strUser;
+        string strPass;
+        string strLink;
+        LANRITRA.Data.clsZSysAppDataGlobal.gConfig.FtpAccessGet(out strUser, out strPass, out strLink);
 
+        XmlDocument xDoc = new XmlDocument();
+        tRead.Save(xDoc, LANRITRA.Data.clsZSysAppDataGlobal.gsRootNode);
+        XmlNode ndRoot = xDoc.SelectSingleNode("/" + LANRITRA.Data.clsZSysAppDataGlobal.gsRootNode);
+        foreach (ZSysAppUtilFtpUpdFile clFile in lstFiles)
+        {
+            clFile.Save(xDoc, ndRoot);
+        }
+        using (var webClient = new WebClient())
+        {
+            webClient.Credentials = new NetworkCredential(strUser, strPass);
+            // Written without a byte order mark, as UpDateInfoLoad decodes the bytes as ASCII.
+            webClient.UploadData(Path.Combine(strLink, "ZsUpd-Info.zsx"), System.Text.Encoding.UTF8.GetBytes(xDoc.OuterXml));
+        }
     }
 
     public void UpLoadFile(string _strFile)
@@ -95,9 +113,9 @@ public class ZSysAppUtilFTP
         LANRITRA.Data.clsZSysAppDataGlobal.gConfig.FtpAccessGet(out strUser, out strPass, out strLink);
 
         WebClient client = new WebClient();
-        client.Credentials = new NetworkCredential("<ftp-user>", "<ftp-password>");
+        client.Credentials = new NetworkCredential(strUser, strPass);
 
-        client.UploadFile("ftp://updates.example/SystemDaten/ZSA2Prog.zip", _strFile);
+        client.UploadFile(Path.Combine(strLink, "ZSA2Prog.zip"), _strFile);
 
         // Reloading appends to lstFiles again, so entries read earlier are still in the list.
         UpDateInfoLoad();
@@ -105,8 +123,9 @@ public class ZSysAppUtilFTP
         {
             if(clFile.strType == "ZSA2Prg")
             {
-                clFile.strDate = "2025.11.04";
+                clFile.strDate = LANRITRA.Data.clsZSysAppDataGlobal.gConfig.dtBuild.ToString("yyyy.MM.dd");
             }
         }
+        UpDateInfoSave();
     }
 }

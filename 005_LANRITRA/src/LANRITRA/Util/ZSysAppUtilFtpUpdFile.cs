@@ -49,4 +49,19 @@ public class ZSysAppUtilFtpUpdFile
         LibXML.AttributeGetString(_ndFile, "URL", out strText);
         strLink = strText;
     }
+
+    /// <summary>
+    /// Appends a File element with the attributes the constructor reads.
+    /// </summary>
+    public void Save(XmlDocument _xDoc, XmlNode _ndRoot)
+    {
+        XmlNode ndFile = _xDoc.CreateElement("File");
+        LibXML.AttributeSetString(_xDoc, ndFile, "Type", strType);
+        LibXML.AttributeSetString(_xDoc, ndFile, "Name", strName);
+        LibXML.AttributeSetString(_xDoc, ndFile, "Date", strDate);
+        LibXML.AttributeSetString(_xDoc, ndFile, "Build", strBuild);
+        LibXML.AttributeSetString(_xDoc, ndFile, "File", strFile);
+        LibXML.AttributeSetString(_xDoc, ndFile, "URL", strLink);
+        _ndRoot.AppendChild(ndFile);
+    }
 }

@@ -14,13 +14,17 @@ namespace LANRITRA.Data.Util
 
         /// <summary>
         /// Returns 0 after filling lstUpdate, or -2 if the root element is missing. Download and
-        /// XML parse errors are not caught here and reach the caller as exceptions.
+        /// XML parse errors are not caught here and reach the caller as exceptions. The index is
+        /// read from the configured FTP root with the configured user and password, as the
+        /// downloads of the update dialog are.
         /// </summary>
         public int TestUpd()
         {
+            clsZSysAppDataGlobal.gConfig.FtpAccessGet(out string strUser, out string strCode, out string strRoot);
             using (WebClient wcClient = new WebClient())
             {
-                string strData = wcClient.DownloadString("https://www.vendor.example/SystemDaten/ZsUpd-Info.zsx");
+                wcClient.Credentials = new NetworkCredential(strUser, strCode);
+                string strData = wcClient.DownloadString(Path.Combine(strRoot, "ZsUpd-Info.zsx"));
                 XmlDocument xDoc = new XmlDocument();
                 xDoc.LoadXml(strData);
                 XmlNode ndRootNode = xDoc.SelectSingleNode("/" + clsZSysAppDataGlobal.gsRootNode);
