@@ -70,10 +70,9 @@ namespace LANRITRA.DlgAppCfg
         #region Event - Dialog - fldDataDrive_SelectedIndexChanged
         void fldDataDrive_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Assumes the item text starts with the drive name, so the first two characters are
-            // the drive letter and colon (for example "C:"). Text shorter than two characters
-            // throws.
-            string sDrive = fldDataDrive.Text.Substring(0, 2);
+            // The item text starts with the drive's root name (for example "C:\" or "/"), followed
+            // by " Free: ".
+            string sDrive = fldDataDrive.Text.Substring(0, fldDataDrive.Text.IndexOf(" Free: "));
             string sPathLibrary = System.IO.Path.Combine(sDrive, "LANRITRA.Data");
             sPathLibrary = System.IO.Path.Combine(sPathLibrary, "Library");
             string sPathLog = System.IO.Path.Combine(sDrive, "LANRITRA.Data");
@@ -497,7 +496,7 @@ namespace LANRITRA.DlgAppCfg
             this.AutoScaleDimensions = new System.Drawing.SizeF(11F, 24F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
-            this.ClientSize = new System.Drawing.Size(961, 440);
+            this.ClientSize = new System.Drawing.Size(961, 560);
             this.Controls.Add(this.layoutDialog);
             this.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ForeColor = System.Drawing.Color.White;
