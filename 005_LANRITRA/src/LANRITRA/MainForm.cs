@@ -107,9 +107,8 @@ namespace LANRITRA
         this.FormBorderStyle = FormBorderStyle.Fixed3D;
       }
 
-      // Only iSizeX of the saved splitter entry is used. A missing entry or a width of zero keeps
-      // the default of 220. TreeInit later replaces iSplitterDistance with the measured tree
-      // width.
+      // Only iSizeX of the saved splitter entry is used. A width of zero keeps the default of 220.
+      // Without an entry, TreeInit takes the measured tree width.
       xDlgSize oSplitterSize = clsZSysAppDataGlobal.gConfig.DialogPosGet(clsZSysAppDataConfig.enumDialogPosition.AppDlgSplitter);
       if (oSplitterSize != null)
       {
@@ -323,7 +322,7 @@ namespace LANRITRA
       if (LibNetZ20.bIsOpen)
       {
         TreeApp.xNodeAdd(dlgSysState, (Panel)splitForm.Panel2);
-        iSplitterDistance = MeasureTextPixel(dlgSysState.Text, iSplitterOpenWidth);
+        iSplitterOpenWidth = MeasureTextPixel(dlgSysState.Text, iSplitterOpenWidth);
       }
 
       TreeInitDbLoco();
@@ -364,10 +363,18 @@ namespace LANRITRA
 
       iSplitterOpenWidth+= (int)(oSize.Width * 1.5);
 
-      // The measured width becomes both the current splitter position and the width restored when
-      // the tree is shown again.
-      iSplitterDistance = iSplitterOpenWidth;
+      // The measured width is restored when the tree is shown again. It becomes the current
+      // splitter position only while no saved or dragged width (AppDlgSplitter) exists.
+      if (clsZSysAppDataGlobal.gConfig.DialogPosGet(clsZSysAppDataConfig.enumDialogPosition.AppDlgSplitter) == null)
+      {
+        iSplitterDistance = iSplitterOpenWidth;
+      }
       splitForm.SplitterDistance = iSplitterDistance;
+
+      if (clsZSysAppDataGlobal.gConfig.bAdminMode)
+      {
+        ModeAdminEnable();
+      }
 
       // The first node, the main page, is always selected after a rebuild.
       TreeApp.SelectedNode = TreeApp.Nodes[0];
@@ -578,9 +585,10 @@ namespace LANRITRA
 
     // Event-Handler //////////////////////////////////////////////////////
     //
-    private void ZSysAppDlg_Activated(object sender, EventArgs e)
+    private void ZSysAppDlg_Shown(object sender, EventArgs e)
     {
-      // Runs only on the first activation. It restores the saved form position, applies the
+      // Runs once, when the form is first shown (Shown comes also where no window manager
+      // activates the form, Activated does not). It restores the saved form position, applies the
       // splitter width, publishes the page area width, and closes the splash. With a width of 2010
       // and a splitter at 220, iDialogX is 1790.
       if (!bFirstShow)
@@ -1463,7 +1471,7 @@ namespace LANRITRA
       this.Name = "MainForm";
       this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
       this.Text = "TALROTO System Application";
-      this.Activated += new System.EventHandler(this.ZSysAppDlg_Activated);
+      this.Shown += new System.EventHandler(this.ZSysAppDlg_Shown);
       this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ZSysAppDlg_FormClosing);
       this.sBar.ResumeLayout(false);
       this.sBar.PerformLayout();
