@@ -91,7 +91,7 @@ namespace Diagnostics.Dialogs
             // The Tag is the duplicate key checked above.
             gridLogRow.Tag = _cLogItem.iItemNum;
             gridLogRow.SubItems[(int)eColZ20Log.LogNum].Text = _cLogItem.iItemNum.ToString();
-            gridLogRow.SubItems[(int)eColZ20Log.TimeStamp].Text = _cLogItem.dtTimeStamp.ToString("yyyy-MM-dd hh:mm:ss");
+            gridLogRow.SubItems[(int)eColZ20Log.TimeStamp].Text = _cLogItem.dtTimeStamp.ToString("yyyy-MM-dd HH:mm:ss");
             gridLogRow.SubItems[(int)eColZ20Log.LogInfo].Text = _cLogItem.strText;
 
             gridLog.Items.Add(gridLogRow);

@@ -63,7 +63,7 @@ namespace Diagnostics.Dialogs
                         // of the row style.
                         gridLogRow.UseItemStyleForSubItems = false;
                         gridLogRow.SubItems[(int)eColAppLog.LogNum].Text = LogItem.iItemNum.ToString();
-                        gridLogRow.SubItems[(int)eColAppLog.TimeStamp].Text = LogItem.dtTimeStamp.ToString("yyyy-MM-dd hh:mm:ss");
+                        gridLogRow.SubItems[(int)eColAppLog.TimeStamp].Text = LogItem.dtTimeStamp.ToString("yyyy-MM-dd HH:mm:ss");
                         gridLogRow.SubItems[(int)eColAppLog.LogInfo].Text = LogItem.strText;
                         // Other log types keep the grid's default colours.
                         switch (LogItem.eType)

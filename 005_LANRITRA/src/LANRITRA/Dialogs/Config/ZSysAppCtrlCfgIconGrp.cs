@@ -44,6 +44,7 @@ public class ZSysAppCtrlCfgIconGrp : UserControl
     if (clsZSysAppDataGlobal.gSymbols.tGroup[iNum].sNameDE != fldNameDe.Text)
     {
       clsZSysAppDataGlobal.gSymbols.tGroup[iNum].sNameDE = fldNameDe.Text;
+      clsZSysAppDataGlobal.gSymbols.tGroup[iNum].u32Num = (uint)iNum;
       Result = true;
     }
     return Result;
