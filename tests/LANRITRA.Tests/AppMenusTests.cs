@@ -1,0 +1,121 @@
+using System.Reflection;
+using System.Runtime.Serialization;
+using Lib5GUI;
+using LANRITRA.Data;
+using LANRITRA.Data.Util;
+using LANRITRA.DlgAppCfg;
+using LANRITRA.DlgUpdate;
+using LANRITRA.Dialogs.Config;
+using Xunit;
+
+namespace LANRITRA.Tests
+{
+    /// <summary>
+    /// The start and App menus: FTP settings, Download Updates and FTP-UpLoad against an FTP root
+    /// (here a file:// folder, which WebClient reads and writes as it does an FTP server), the
+    /// first-run config dialog and the icon group page.
+    /// </summary>
+    public class AppMenusTests
+    {
+        /// <summary>The sample update index and the file it lists (005_LANRITRA/Data/FTP).</summary>
+        private static string SampleFtpDir()
+        {
+            string strDir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(strDir, "005_LANRITRA")))
+                strDir = Path.GetDirectoryName(strDir);
+            return Path.Combine(strDir, "005_LANRITRA", "Data", "FTP");
+        }
+
+        private static T Find<T>(Control _root, string _strName) where T : Control
+        {
+            return (T)_root.Controls.Find(_strName, true)[0];
+        }
+
+        /// <summary>Runs _job with the global FTP root set to _strRoot, then restores the values.</summary>
+        private static void WithFtpRoot(string _strRoot, Action _job)
+        {
+            clsZSysAppDataGlobal.gConfig.FtpAccessGet(out string strUser, out string strCode, out string strRoot);
+            clsZSysAppDataGlobal.gConfig.FtpAccessSet("ftpuser", "ftppass", _strRoot);
+            try { _job(); }
+            finally { clsZSysAppDataGlobal.gConfig.FtpAccessSet(strUser, strCode, strRoot); }
+        }
+
+        /// <summary>
+        /// App Config > Save (here with the Verbindung page never opened) and Exit write the FTP
+        /// values; the next start reads them back.
+        /// </summary>
+        [Fact]
+        public void FtpAccess_SurvivesConfigSaveAndLoad()
+        {
+            string strFile = Path.Combine(Path.GetTempPath(), "Ftp_" + Guid.NewGuid().ToString("N") + ".xml");
+            WithFtpRoot("ftp://127.0.0.1:2121", () =>
+            {
+                new ZSysAppPgCfgNet().Save();
+                clsZSysAppDataGlobal.gConfig.Save(strFile);
+            });
+
+            var cfgLoad = new clsZSysAppDataConfig();
+            Assert.True(cfgLoad.Load(strFile));
+            cfgLoad.FtpAccessGet(out string strUser, out string strCode, out string strRoot);
+            Assert.Equal(("ftpuser", "ftppass", "ftp://127.0.0.1:2121"), (strUser, strCode, strRoot));
+        }
+
+        [Fact]
+        public void DownloadUpdates_ListsTheIndexOfTheConfiguredRoot()
+        {
+            WithFtpRoot(new Uri(SampleFtpDir()).AbsoluteUri, () =>
+            {
+                var dlg = new ZSAppDlgUpdate();
+                ListView grdUpdate = Find<xView>(dlg, "grdUpdate");
+                Assert.Equal(new[] { "LANRITRA Program", "Dialog Texts" }, grdUpdate.Items.Cast<ListViewItem>().Select(obj => obj.SubItems[2].Text));
+            });
+        }
+
+        [Fact]
+        public void FtpUpLoad_PutsTheZipAndTheReDatedIndexOnTheRoot()
+        {
+            string strDir = Path.Combine(Path.GetTempPath(), "ftproot_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(strDir);
+            File.Copy(Path.Combine(SampleFtpDir(), "ZsUpd-Info.zsx"), Path.Combine(strDir, "ZsUpd-Info.zsx"));
+            MainForm frmMain = (MainForm)FormatterServices.GetUninitializedObject(typeof(MainForm));
+            GC.SuppressFinalize(frmMain);
+
+            var http = new clsDataUtilHTTP();
+            WithFtpRoot(new Uri(strDir).AbsoluteUri, () =>
+            {
+                typeof(MainForm).GetMethod("mnuUpLoadApp_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(frmMain, new object[] { null, EventArgs.Empty });
+                Assert.Equal(0, http.TestUpd());
+            });
+
+            Assert.True(new FileInfo(Path.Combine(strDir, "ZSA2Prog.zip")).Length > 0);
+            Assert.Equal(clsZSysAppDataGlobal.gConfig.dtBuild.ToString("yyyy.MM.dd"), http.lstUpdate[0].strDate);
+            Assert.Equal("2025.01.01", http.lstUpdate[1].strDate);
+            Directory.Delete(strDir, true);
+            foreach (string strZip in Directory.GetFiles(Path.GetTempPath(), "ZSA2Prog-*.zip")) File.Delete(strZip);
+        }
+
+        [Fact]
+        public void FirstRunConfig_PathsStartAtTheDriveRoot()
+        {
+            string strRoot = DriveInfo.GetDrives().First(obj => obj.DriveType == DriveType.Fixed).Name;
+            var dlg = new ZSysAppDlgInitCfg();
+            Find<xDropDown>(dlg, "fldDataDrive").xRecIdSet(0);
+
+            Assert.Equal(Path.Combine(strRoot, "LANRITRA.Data", "DataBase", "DbLoco.Zsx"), Find<xEditField>(dlg, "fldLocoDb").Text);
+        }
+
+        [Fact]
+        public void IconGroup_NameTypedIntoAnEmptyRow_TakesTheRowNumber()
+        {
+            if (clsZSysAppDataGlobal.gSymbols.tGroup[0] == null) clsZSysAppDataGlobal.gSymbols.Init();
+            clsZSysAppDataGlobal.gSymbols.tGroup[12].Clear();
+            var ctrl = new ZSysAppCtrlCfgIconGrp(12);
+            Find<xEditField>(ctrl, "fldNameDe").Text = "Rauch";
+
+            Assert.True(ctrl.Save());
+            Assert.Equal(12u, clsZSysAppDataGlobal.gSymbols.tGroup[12].u32Num);
+            clsZSysAppDataGlobal.gSymbols.tGroup[12].Clear();
+        }
+    }
+}
