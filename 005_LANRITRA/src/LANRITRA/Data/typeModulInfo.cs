@@ -54,16 +54,19 @@ namespace LANRITRA.Data {
                     strBack = u16Maj.ToString () + "." + u16Min.ToString () + "." + u16Nr.ToString ("0000");
                 } break;
 
-                case Lib5Z20Enums.eModulInfo.HostDate : {
+                case Lib5Z20Enums.eModulInfo.HostDate :
+                case Lib5Z20Enums.eModulInfo.ClockDate : {
                     // Date layout: day in bits 31-16, month in bits 15-8, two-digit year in bits
-                    // 7-0. Example: 0x000F0718 gives "15-07-24".
+                    // 7-0. Example: 0x000F0718 gives "15-07-24". A date with the year in bits
+                    // 31-16 and the day in bits 7-0 reads year first: 0x07EA0C0D gives "2026-12-13".
                     ushort  u16Day  = (ushort)( (u32Info >> 16)  & 0xffff); 
                     ushort  u16Mon  = (ushort)( (u32Info >> 8)   &   0xff); 
                     ushort  u16Year = (ushort)(  u32Info         &   0xff);
                     strBack = u16Day.ToString () + "-" + u16Mon.ToString ("00") + "-" + u16Year.ToString ("00");
                 } break;
 
-                case Lib5Z20Enums.eModulInfo.HostTime : {
+                case Lib5Z20Enums.eModulInfo.HostTime :
+                case Lib5Z20Enums.eModulInfo.ClockTime : {
                     // Time layout: hour in bits 31-24, minute in bits 23-16, second in bits 15-8;
                     // the low byte is ignored. Example: 0x0E1E0500 gives "14:30:05".
                     ushort  u16H = (ushort)( (u32Info >> 24) & 0xff); 

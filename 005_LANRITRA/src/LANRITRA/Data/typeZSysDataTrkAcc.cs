@@ -31,12 +31,15 @@ namespace LANRITRA.Data
         {
             // The code is the low 12 bits of the NId, e.g. 0x3012 gives 0x012.
             u32Code = (UInt16)(_u16NId & 0xfff);
+            // The type follows the NId range (AccTrkDCC or AccTrkMM1), as the pages test eType.
+            eType = TypeGet();
             PinListInit();
         }
 
         public typeZSysDataTrkAcc(UInt16 _u16NId, bool _bRx) : base(_u16NId, _bRx)
         {
             u32Code = (UInt16)(_u16NId & 0xfff);
+            eType = TypeGet();
             PinListInit();
         }
 

@@ -181,6 +181,7 @@ namespace LANRITRA.DlgSystemState
 			{
 				fldBuild.Text = "N.A.";
 				fldDate.Text = "N.A.";
+				fldTime.Text = "N.A.";
 
 				fldSysDate.Text = "N.A.";
 				fldSysTime.Text = "N.A.";
@@ -191,6 +192,7 @@ namespace LANRITRA.DlgSystemState
 			{
 				fldBuild.Text = tZs100.BuildSoftWare2String();
 				fldDate.Text = tZs100.BuildDate2String();
+				fldTime.Text = tZs100.BuildTime2String();
 
 				fldSysDate.Text = tZs100.ClockDateGet();
 				fldSysTime.Text = tZs100.ClockTimeGet();

@@ -108,7 +108,10 @@ namespace LANRITRA.Dlg.ZSys100
             _lviRow.UseItemStyleForSubItems = false;
             Data.typeGroupCount tData;
             Lib5Z20Enums.eDataGrpNId eGrpNId = (Lib5Z20Enums.eDataGrpNId)_lviRow.Tag;
-            // If the group count cannot be read, the row shows "N.R." in red.
+            // A group not counted yet is asked for, as the connect asks for its groups; the answer
+            // is stored where GroupCountGet reads it. If it still cannot be read, the row shows
+            // "N.R." in red.
+            if (!_tSystem.GroupCountGet((ushort)eGrpNId, out tData) && LibNetZ20.bIsOpen) _tSystem.SysGrpCntReq(eGrpNId);
             if (!_tSystem.GroupCountGet((ushort)eGrpNId, out tData)) 
             {
                 _lviRow.SubItems[(int)eCounterListCol.Count].Text = "";
