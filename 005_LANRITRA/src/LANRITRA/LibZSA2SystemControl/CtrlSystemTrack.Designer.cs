@@ -186,14 +186,18 @@ namespace LANRITRA.LibZSA2SystemControl
 
                 this.fldSpeedLimit[iTrack].xColorBack = Color.FromArgb(224, 224, 224);
                 this.fldSpeedLimit[iTrack].Items.Clear();
-                this.fldSpeedLimit[iTrack].xAddItem( 0x00, "AUS");
-                this.fldSpeedLimit[iTrack].xAddItem( 0x02,  "H - Halt");
-                this.fldSpeedLimit[iTrack].xAddItem( 0x04, "UH");
-                this.fldSpeedLimit[iTrack].xAddItem( 0x06,  "U - Ultralangsam");
-                this.fldSpeedLimit[iTrack].xAddItem( 0x08, "LU");
-                this.fldSpeedLimit[iTrack].xAddItem( 0x0A,  "L - Langsam");
-                this.fldSpeedLimit[iTrack].xAddItem( 0x0C, "Fl");
-                this.fldSpeedLimit[iTrack].xAddItem( 0x0E,  "F - Fahrt");
+                // The ids are the limits of ZSysDataTypeModulTrack.enumTrackLimit, as the module
+                // reports and NetCmdLimit sends them.
+                this.fldSpeedLimit[iTrack].xAddItem( (int)ZSysDataTypeModulTrack.enumTrackLimit.TrackOff, "AUS");
+                this.fldSpeedLimit[iTrack].xAddItem( (int)ZSysDataTypeModulTrack.enumTrackLimit.SpeedH,  "H - Halt");
+                this.fldSpeedLimit[iTrack].xAddItem( (int)ZSysDataTypeModulTrack.enumTrackLimit.SpeedUH, "UH");
+                this.fldSpeedLimit[iTrack].xAddItem( (int)ZSysDataTypeModulTrack.enumTrackLimit.SpeedU,  "U - Ultralangsam");
+                this.fldSpeedLimit[iTrack].xAddItem( (int)ZSysDataTypeModulTrack.enumTrackLimit.SpeedLU, "LU");
+                this.fldSpeedLimit[iTrack].xAddItem( (int)ZSysDataTypeModulTrack.enumTrackLimit.SpeedL,  "L - Langsam");
+                this.fldSpeedLimit[iTrack].xAddItem( (int)ZSysDataTypeModulTrack.enumTrackLimit.SpeedFL, "Fl");
+                this.fldSpeedLimit[iTrack].xAddItem( (int)ZSysDataTypeModulTrack.enumTrackLimit.SpeedF,  "F - Fahrt");
+                this.fldSpeedLimit[iTrack].Tag = iTrack;
+                this.fldSpeedLimit[iTrack].SelectedIndexChanged += this.SpeedLimitDropDown_SelectedIndexChanged;
 
                 if ( this.eLimitMode == enumSpeedLimitMode.DropDown)
                 {
@@ -423,7 +427,23 @@ namespace LANRITRA.LibZSA2SystemControl
 
             this.lblLoco[_iTrack].xValueSet( strLocos);
 
+            // Under the edit lock, so showing the module's limit sends nothing back.
+            this.xLockEdit = true;
             this.fldSpeedLimit[_iTrack].xRecIdSet((int)_tModul.lstTrack[_iTrack].eLimit);
+            this.xLockEdit = false;
+        }
+
+        /// <summary>
+        /// Sends the limit the user chose to the shown module, as "Alle Abschnitte ..." does for
+        /// every track.
+        /// </summary>
+        private void SpeedLimitDropDown_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (this.xLockEdit) return;
+
+            xDropDown fldLimit = (xDropDown)sender;
+            if (clsZSysAppDataGlobal.gZSysData.ItemFind(this.xModulNId) is ZSysDataTypeModul tModul)
+                tModul.NetCmdLimit((ushort)(int)fldLimit.Tag, (ushort)fldLimit.xRecIdGet());
         }
 
         /// <summary> 
