@@ -53,14 +53,23 @@ namespace App.Dialogs.Keyboard
                 ctrlCfgInput[i] = new ZSysAppCtrlZs100CfgPinInp();
                 ctrlCfgInput[i].xInputNumber = (i + 1);
                 ctrlCfgInput[i].Dock = System.Windows.Forms.DockStyle.Fill;
+                // The tags of input n lie 0x1000 * (n - 1) above those of input 1.
+                uint u32TagOfs = (uint)i * 0x1000;
                 ctrlCfgInput[i].xDataSet(
-                    ZSysDataTypeCentral.enumCfgTag.Input01MinUp,
-                    ZSysDataTypeCentral.enumCfgTag.Input01ModeUp,
-                    ZSysDataTypeCentral.enumCfgTag.Input01MaxDn,
-                    ZSysDataTypeCentral.enumCfgTag.Input01ModeDn
+                    ZSysDataTypeCentral.enumCfgTag.Input01MinUp + u32TagOfs,
+                    ZSysDataTypeCentral.enumCfgTag.Input01ModeUp + u32TagOfs,
+                    ZSysDataTypeCentral.enumCfgTag.Input01MaxDn + u32TagOfs,
+                    ZSysDataTypeCentral.enumCfgTag.Input01ModeDn + u32TagOfs
                 );
                 layoutPage.Controls.Add(ctrlCfgInput[i], 0, i + 1);
             }
+
+            //------
+            // Ausgänge: the tag of output n lies 0x1000 * (n - 1) above Output01Mode
+            //------
+            ZSysAppCtrlZs100CfgPinOut[] ctrlCfgOutput = { ctrlCfgPinOut1, ctrlCfgPinOut2, ctrlCfgPinOut3, ctrlCfgPinOut4, ctrlCfgPinOut5, ctrlCfgPinOut6 };
+            for (int i = 0; i < ctrlCfgOutput.Length; i++)
+                ctrlCfgOutput[i].xDataSet(ZSysDataTypeCentral.enumCfgTag.Output01Mode + (uint)i * 0x1000);
 
             //------
             // Farben korrigieren

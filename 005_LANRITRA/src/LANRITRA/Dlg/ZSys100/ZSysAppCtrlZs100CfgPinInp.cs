@@ -61,10 +61,6 @@ namespace LANRITRA.Dlg.ZSys100
     private ZSysDataTypeCentral.enumCfgTag eTagModeDn;
 
 
-    new
-    private bool xLockEdit = false;
-    
-    
     public ZSysAppCtrlZs100CfgPinInp()
       {
       InitializeComponent();
@@ -176,11 +172,15 @@ namespace LANRITRA.Dlg.ZSys100
 
     public void DataClear()
       {
+      xLockEdit = true;
+
       fldLevelUp.xValueSet( 0 );
       fldInpCfgUp.xRecIdSet( 0 );
 
       fldLevelDn.xValueSet( 0 );
       fldInpCfgDn.xRecIdSet( 0 );
+
+      xLockEdit = false;
       }
 
 
@@ -196,8 +196,8 @@ namespace LANRITRA.Dlg.ZSys100
         }
       else
         {
-        // The base lock is held while the values are written into the fields.
-        base.xLockEdit = true;
+        // The lock is held while the values are written into the fields.
+        xLockEdit = true;
 
         // Level fields accept at most 255.
         fldLevelUp.xValueSet( (int)tSystem.ConfigGet( eTagValueUp ) );
@@ -206,8 +206,24 @@ namespace LANRITRA.Dlg.ZSys100
         fldLevelDn.xValueSet( (int)tSystem.ConfigGet( eTagValueDn ) );
         fldInpCfgDn.xRecIdSet( (int)tSystem.ConfigGet( eTagModeDn ) );
 
-        base.xLockEdit = false;
+        xLockEdit = false;
         }
+      }
+
+
+    /// <summary>
+    /// Sends the field the user changed under its tag, as ZSysAppCtrlZs100CfgSignalDCC sends its
+    /// values; nothing while the fields are filled (xLockEdit).
+    /// </summary>
+
+    private void Field_Changed( object sender, EventArgs e )
+      {
+      if ( xLockEdit ) return;
+
+      if      ( sender == fldInpCfgUp ) Lib5Z20.LibNetZ20.objInfoTx.InfoValueCmd( true, Lib5Z20.LibNetZ20.u16ZsNId, (uint)eTagModeUp,  (ushort)fldInpCfgUp.xRecIdGet() );
+      else if ( sender == fldLevelUp  ) Lib5Z20.LibNetZ20.objInfoTx.InfoValueCmd( true, Lib5Z20.LibNetZ20.u16ZsNId, (uint)eTagValueUp, (ushort)fldLevelUp.Value );
+      else if ( sender == fldInpCfgDn ) Lib5Z20.LibNetZ20.objInfoTx.InfoValueCmd( true, Lib5Z20.LibNetZ20.u16ZsNId, (uint)eTagModeDn,  (ushort)fldInpCfgDn.xRecIdGet() );
+      else if ( sender == fldLevelDn  ) Lib5Z20.LibNetZ20.objInfoTx.InfoValueCmd( true, Lib5Z20.LibNetZ20.u16ZsNId, (uint)eTagValueDn, (ushort)fldLevelDn.Value );
       }
 
 
@@ -310,6 +326,7 @@ namespace LANRITRA.Dlg.ZSys100
       fldInpCfgDn.Size              = new Size( 307, 36 );
       fldInpCfgDn.TabIndex          = 1;
       fldInpCfgDn.xColorBack        = Color.Empty;
+      fldInpCfgDn.SelectedIndexChanged += Field_Changed;
       //
       // fldInpCfgUp
       //
@@ -322,6 +339,7 @@ namespace LANRITRA.Dlg.ZSys100
       fldInpCfgUp.Size              = new Size( 307, 36 );
       fldInpCfgUp.TabIndex          = 3;
       fldInpCfgUp.xColorBack        = Color.Empty;
+      fldInpCfgUp.SelectedIndexChanged += Field_Changed;
       //
       // lblInp01CfgDn
       //
@@ -349,6 +367,7 @@ namespace LANRITRA.Dlg.ZSys100
       fldLevelUp.Value         = new decimal( new int[] { 100, 0, 0, 0 } );
       fldLevelUp.xAutoSelect   = false;
       fldLevelUp.xTabOnReturn  = false;
+      fldLevelUp.ValueChanged += Field_Changed;
       //
       // fldLevelDn
       //
@@ -362,6 +381,7 @@ namespace LANRITRA.Dlg.ZSys100
       fldLevelDn.TextAlign     = HorizontalAlignment.Right;
       fldLevelDn.xAutoSelect   = false;
       fldLevelDn.xTabOnReturn  = false;
+      fldLevelDn.ValueChanged += Field_Changed;
       //
       // ZSysAppCtrlZs100CfgPinInp
       //

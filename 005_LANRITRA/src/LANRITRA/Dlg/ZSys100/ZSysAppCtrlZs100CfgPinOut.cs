@@ -144,7 +144,11 @@ namespace LANRITRA.Dlg.ZSys100
 
     public void DataClear()
       {
+      xLockEdit = true;
+
       fldOut01Mode.xRecIdSet( 0 );
+
+      xLockEdit = false;
       }
 
 
@@ -167,6 +171,18 @@ namespace LANRITRA.Dlg.ZSys100
 
         xLockEdit = false;
         }
+      }
+
+
+    /// <summary>
+    /// Sends the mode the user chose under the pin's tag, as ZSysAppCtrlZs100CfgSignalDCC sends
+    /// its values; nothing while the field is filled (xLockEdit).
+    /// </summary>
+
+    private void fldOut01Mode_SelectedIndexChanged( object sender, EventArgs e )
+      {
+      if ( xLockEdit == false )
+        Lib5Z20.LibNetZ20.objInfoTx.InfoValueCmd( true, Lib5Z20.LibNetZ20.u16ZsNId, (uint)eTagModePin, (ushort)fldOut01Mode.xRecIdGet() );
       }
 
 
@@ -242,6 +258,7 @@ namespace LANRITRA.Dlg.ZSys100
       fldOut01Mode.Size              = new Size( 323, 36 );
       fldOut01Mode.TabIndex          = 3;
       fldOut01Mode.xColorBack        = Color.Empty;
+      fldOut01Mode.SelectedIndexChanged += fldOut01Mode_SelectedIndexChanged;
       //
       // lblOut01Mode
       //

@@ -63,10 +63,13 @@ namespace LANRITRA.Dlg.ZSys100
 
         /// <summary>
         /// Each item id is the value exchanged with the station, and the text is display only.
-        /// Items.Clear keeps a repeated call from adding duplicates.
+        /// Items.Clear keeps a repeated call from adding duplicates. Filled under the edit lock,
+        /// so the preselections send nothing to the station.
         /// </summary>
         private void FieldInit()
             {
+            this.xLockEdit = true;
+
             // DropDown-Ctrl mit ID versehen
             this.fldSignalDCC.Items.Clear();
             // Id 0 means the signal is on and 1 means off, so the id sent is the reverse of a
@@ -140,6 +143,8 @@ namespace LANRITRA.Dlg.ZSys100
             this.fldRCN218Time.Items.Clear();
             this.fldRCN218Time.xAddItem(0, "AUS");
             this.fldRCN218Time.xAddItem(1, "1x/Sec.");
+
+            this.xLockEdit = false;
             }
 
 
