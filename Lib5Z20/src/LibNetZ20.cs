@@ -206,6 +206,7 @@ namespace Lib5Z20
         #region Connect
         /// <summary>
         /// Opens the socket and pings the central; true when any answer comes within one second.
+        /// Without an answer the socket is closed again, so the port is free for the next try.
         /// </summary>
         public static bool ConnectTest()
         {
@@ -215,7 +216,9 @@ namespace Lib5Z20
             Stopwatch swWait = Stopwatch.StartNew();
             while (iCntRxMsg == iRx && swWait.ElapsedMilliseconds < 1000)
                 Thread.Sleep(10);
-            return iCntRxMsg != iRx;
+            if (iCntRxMsg != iRx) return true;
+            ConnectClose();
+            return false;
         }
 
         /// <summary>

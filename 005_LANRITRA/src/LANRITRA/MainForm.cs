@@ -670,6 +670,8 @@ namespace LANRITRA
         LibNetZ20.ConnectClose();
         MnuMainAppConnect.Text = "Connect";
         sBarConnected.Text = "Not Connected";
+        // Rebuilt as after a connect, so the connection-only pages leave the tree.
+        TreeInit();
       }
       else // Verbindungsaufbauen
       {
@@ -894,7 +896,7 @@ namespace LANRITRA
       }
       else
       {
-        MnuMainAppConnect.Text = "Disconnect";
+        MnuMainAppConnect.Text = "Connect";
         sBarConnected.Text = "Rx=0 Tx=0";
       }
     }
