@@ -34,8 +34,9 @@ namespace Diagnostics.Dialogs
         private void btnStart_Click(object sender, EventArgs e)
         {
             // The preset goes out before the dialog closes; the page ticks "Activate" only when
-            // the result is OK.
-            Lib5Z20.LibNetZ20.NetTxDbg.DebugBiDiPreset(true, 0, 0, 0);
+            // the result is OK. It carries the chosen vehicle ("All" as 0xFFFF) and the two test
+            // pins.
+            Lib5Z20.LibNetZ20.NetTxDbg.DebugBiDiPreset(true, (ushort)fldLocoSelect.xRecIdGet(), (ushort)xCheckBox1.xValue, (ushort)xCheckBox2.xValue);
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
