@@ -441,6 +441,28 @@ namespace CentralStation
                     break;
                 }
 
+                case eNetCmd.TrackFind:
+                {
+                    _rd.ReadUInt16();
+                    // A started search finds each loco the central holds, reported as put on the
+                    // track (mode 0x1100) with the seconds since its last command; then it ends.
+                    if (_rd.ReadUInt16() == (ushort)enumLocoFind.Start)
+                        foreach (typeCsObj t in Group((ushort)eDataGrpNId.LocoNId))
+                        {
+                            Print("track search found loco " + t.u16NId);
+                            Tx(_eCmd, MODE_EVT, u16C, t.u16NId, (ushort)0x1100, (ushort)((uint)(DateTime.Now - dtStart).TotalSeconds - t.Val("Sec")));
+                        }
+                    Tx(_eCmd, MODE_ANS, u16C, (ushort)0, (ushort)enumLocoFind.Finish, (ushort)0);
+                    break;
+                }
+                case eNetCmd.RCN218Ctrl:
+                {
+                    _rd.ReadUInt16();
+                    // Every decoder of the state already has its address, so none logs on: count 0.
+                    Tx(_eCmd, MODE_ANS, u16C, _rd.ReadUInt16(), (ushort)0, (ushort)0);
+                    break;
+                }
+
                 // ---- Data: lists, names, values, GUI ----
                 case eNetCmd.DataGrpCnt:
                 {
