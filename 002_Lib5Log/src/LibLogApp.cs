@@ -464,7 +464,8 @@ namespace Lib5Log
         /// Logs Zone20 logs on file, as received and transmitted.
         /// </summary>
         /// <param name="_sZ20Text">The string to log on file.</param>
-        public void Z20LogWrite(string _sZ20Text)
+        /// <param name="_tMsg">The message the line was written for, kept in the entry.</param>
+        public void Z20LogWrite(string _sZ20Text, Lib5Z20.typeZ20Msg _tMsg = null)
         {
             if (bZ20Log == false)
                 return;
@@ -475,7 +476,7 @@ namespace Lib5Log
                 // Unlike the app log, this count only increases while the file is open.
                 iZ20LogCount++;
 
-                clsLogItem LogItem = new clsLogItem(iZ20LogCount, _sZ20Text);
+                clsLogItem LogItem = new clsLogItem(iZ20LogCount, _sZ20Text) { tMsg = _tMsg };
                 // The reset happens when the index is greater than the limit, not equal to it.
                 // With a limit of 10000 and 10000 slots, index 10000 appends an entry, making
                 // 10001 slots, and the next write resets to 0.
@@ -519,7 +520,7 @@ namespace Lib5Log
             if (bZ20Log == false)
                 return;
             // One line per message, for example "Tx: Loco LocoSpeed M=1 NId=C000: 03 00 05 04".
-            Z20LogWrite(_eRxTx.ToString() + ": " + tMsg.ToString());
+            Z20LogWrite(_eRxTx.ToString() + ": " + tMsg.ToString(), tMsg);
         }
     }//      public class LibLogApp
 }

@@ -27,6 +27,11 @@ namespace Lib5Log
         /// The text to be logged.
         /// </summary>
         public string strText;
+        /// <summary>
+        /// The message a Z20 log entry was written for (group and command for the communication
+        /// log); null for other entries.
+        /// </summary>
+        public Lib5Z20.typeZ20Msg tMsg;
 
 
         

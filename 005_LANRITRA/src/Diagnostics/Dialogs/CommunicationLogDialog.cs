@@ -94,6 +94,12 @@ namespace Diagnostics.Dialogs
             gridLogRow.SubItems[(int)eColZ20Log.TimeStamp].Text = _cLogItem.dtTimeStamp.ToString("yyyy-MM-dd hh:mm:ss");
             gridLogRow.SubItems[(int)eColZ20Log.LogInfo].Text = _cLogItem.strText;
 
+            // Group and command byte of the logged message, e.g. "07" and "05" for Data DataGUI.
+            if (_cLogItem.tMsg != null)
+            {
+                gridLogRow.SubItems[(int)eColZ20Log.Z20Grp].Text = ((byte)_cLogItem.tMsg.eGrp).ToString("X2");
+                gridLogRow.SubItems[(int)eColZ20Log.Z20Cmd].Text = ((byte)_cLogItem.tMsg.eCmd).ToString("X2");
+            }
             gridLog.Items.Add(gridLogRow);
         }
 
