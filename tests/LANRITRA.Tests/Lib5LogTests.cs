@@ -35,6 +35,8 @@ namespace LANRITRA.Tests
             log.LogClose();
 
             Assert.Equal("Tx: Loco LocoSpeed M=1 NId=C000: 03 00", File.ReadAllLines(strPath)[1]);
+            // The communication log's Grp and Cmd columns read the message kept in the entry.
+            Assert.Equal(Lib5Z20Enums.eNetCmd.LocoSpeed, log.lstZ20Log.First(i => i.strText.StartsWith("Tx:")).tMsg.eCmd);
         }
     }
 }
