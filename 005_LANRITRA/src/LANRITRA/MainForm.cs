@@ -678,6 +678,8 @@ namespace LANRITRA
         LibNetZ20.ConnectClose();
         MnuMainAppConnect.Text = "Connect";
         sBarConnected.Text = "Not Connected";
+        // Rebuilt as after a connect, so the connection-only pages leave the tree.
+        TreeInit();
       }
       else // Verbindungsaufbauen
       {
@@ -911,7 +913,7 @@ namespace LANRITRA
       }
       else
       {
-        MnuMainAppConnect.Text = "Disconnect";
+        MnuMainAppConnect.Text = "Connect";
         sBarConnected.Text = "Rx=0 Tx=0";
       }
     }
