@@ -22,7 +22,7 @@ namespace LANRITRA.Tests
             return dir;
         }
 
-        private static ToolStripItem Item(Control _root, string _strName)
+        internal static ToolStripItem Item(Control _root, string _strName)
         {
             return Controls(_root).OfType<ToolStrip>().SelectMany(t => Items(t.Items)).First(i => i.Name == _strName);
         }
@@ -37,7 +37,7 @@ namespace LANRITRA.Tests
             }
         }
 
-        private static IEnumerable<Control> Controls(Control _root)
+        internal static IEnumerable<Control> Controls(Control _root)
         {
             foreach (Control c in _root.Controls)
             {
@@ -49,7 +49,7 @@ namespace LANRITRA.Tests
         /// <summary>
         /// Clicks the item; the modal form it opens goes to _answer.
         /// </summary>
-        private static void ClickModal(Control _root, string _strItem, Action<Form> _answer)
+        internal static void ClickModal(Control _root, string _strItem, Action<Form> _answer)
         {
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
@@ -67,7 +67,7 @@ namespace LANRITRA.Tests
         /// <summary>
         /// Types the path into a file dialog's name box and presses Open or Save.
         /// </summary>
-        private static Action<Form> FileAnswer(string _strPathFile)
+        internal static Action<Form> FileAnswer(string _strPathFile)
         {
             return dlg =>
             {

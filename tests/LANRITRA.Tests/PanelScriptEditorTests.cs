@@ -13,32 +13,15 @@ namespace LANRITRA.Tests
     /// </summary>
     public class PanelScriptEditorTests
     {
-        private static IEnumerable<Control> All(Control _root) => _root.Controls.Cast<Control>().SelectMany(c => All(c).Prepend(c));
-
         private static T Find<T>(Control _root, string _strName) where T : Control => (T)_root.Controls.Find(_strName, true)[0];
 
         private static void Click(Control _root, string _strItem, Action<Form> _answer = null)
         {
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                if (dlg == null) return;
-                timer.Stop();
-                _answer(dlg);
-            };
-            if (_answer != null) timer.Start();
-            All(_root).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()
-                .Concat(t.Items.OfType<ToolStripDropDownItem>().SelectMany(d => d.DropDownItems.Cast<ToolStripItem>())))
-                .First(i => i.Name == _strItem).PerformClick();
-            timer.Dispose();
+            if (_answer == null) HandlerJoinDataTests.Item(_root, _strItem).PerformClick();
+            else HandlerJoinDataTests.ClickModal(_root, _strItem, _answer);
         }
 
-        private static Action<Form> Open(string _strPathFile) => dlg =>
-        {
-            dlg.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = _strPathFile;
-            dlg.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
-        };
+        private static Action<Form> Open(string _strPathFile) => HandlerJoinDataTests.FileAnswer(_strPathFile);
 
         [Fact]
         public void PanelEditor_LoadDatabase_ListsThePanelsOnce_AddDeleteAndDropAreSaved()
@@ -119,7 +102,7 @@ namespace LANRITRA.Tests
             page.xBringToFront(null);
             Click(page, "tBarSelectSignal");
             grid.Items[0].Selected = true;
-            Find<Control>(All(page).OfType<DraftCtrlSignal>().First(), "fldName").Text = "Blocksignal";
+            Find<Control>(HandlerJoinDataTests.Controls(page).OfType<DraftCtrlSignal>().First(), "fldName").Text = "Blocksignal";
             string strShown = grid.Items[0].SubItems[1].Text;
             frm.Dispose();
             clsZSysAppDataGlobal.gModulDraft.lstDrafts.Clear();
