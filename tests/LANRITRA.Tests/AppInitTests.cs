@@ -56,7 +56,7 @@ namespace LANRITRA.Tests
       Assert.Equal(3, clsZSysAppDataGlobal.gDlgText.lstDlgText.Count);
       Assert.Equal(9, clsZSysAppDataGlobal.gTextLbl.lstText.Count);
       Assert.Equal(3, clsZSysAppDataGlobal.gLocoImg.lstImg.Count);
-      Assert.Equal(3, clsZSysAppDataGlobal.gSymbols.lstImg.Count);
+      Assert.Equal(6, clsZSysAppDataGlobal.gSymbols.lstImg.Count);
       Assert.Equal(2, clsZSysAppDataGlobal.gSymbolsAcc.lstDesignAcc.Count);
       Assert.Single(clsZSysAppDataGlobal.gDataPanels.lstPanels);
       Assert.Equal(3, clsZSysAppDataGlobal.gModulDraft.lstDrafts.Count);

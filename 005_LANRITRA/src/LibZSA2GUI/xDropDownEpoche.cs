@@ -20,18 +20,19 @@ namespace LibZSA2GUI {
             // order for other dropdowns filled later from it. List.Sort is not stable, so entries
             // with equal numbers may swap.
             _Labels.lstText.Sort ((e1, e2) => e1.u32Num1.CompareTo (e2.u32Num1));
-            // No "none" item is added, so the lowest-numbered epoch is the first entry.
+            // No "none" item is added, so the lowest-numbered epoch is the first entry. The id is the
+            // label number times 16, the value of enumLocoEpoche (Epoch03 = 48).
             foreach (ZSysDataTypeText tLbl in _Labels.lstText) {
                 if (tLbl.eTag0 == clsZSysDataTextLbl.enumBaseTag.eEpochs) {
                     switch (_eShow) {
                         case enumShow.Code:
-                            xAddItem ((int)tLbl.u32Num1, tLbl.strCode);
+                            xAddItem ((int)tLbl.u32Num1 * 16, tLbl.strCode);
                             break;
                         case enumShow.Name:
-                            xAddItem ((int)tLbl.u32Num1, tLbl.strNameApp[0]);
+                            xAddItem ((int)tLbl.u32Num1 * 16, tLbl.strNameApp[0]);
                             break;
                         case enumShow.CodeName:
-                            xAddItem ((int)tLbl.u32Num1, tLbl.strCode + ": " + tLbl.strNameApp[0]);
+                            xAddItem ((int)tLbl.u32Num1 * 16, tLbl.strCode + ": " + tLbl.strNameApp[0]);
                             break;
                     }
                 }

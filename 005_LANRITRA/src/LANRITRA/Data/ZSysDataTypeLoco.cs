@@ -333,7 +333,7 @@ namespace LANRITRA.Data
         /// Temporary GUI Data (System Cache)
         /// </summary>
         public ZSysDataTypeLocoGUI tAppGUI = new ZSysDataTypeLocoGUI();
-        public ZSysDataTypeLocoGUI tSysGUI = new ZSysDataTypeLocoGUI();
+        public ZSysDataTypeLocoGUI tSysGUI = new ZSysDataTypeLocoGUI { eType = ZSysDataTypeLocoGUI.enumType.Sys };
         public ZSysDataTypeLocoSpeedTab tSpeedTab = new ZSysDataTypeLocoSpeedTab();
         /// <summary>
         /// All function index checks compare against this length. NetRxDataValueX and NetGUISetFx
@@ -674,8 +674,8 @@ namespace LANRITRA.Data
                 this.bFavorit = true;
             }
 
-            // Only mm2, in any case, selects MM2. Anything else, including a missing attribute,
-            // gives DCC28.
+            // mm2 or any format name the save writes, in any case, selects that format. Anything else,
+            // including a missing attribute, gives DCC28.
             LibXML.AttributeGetString(_ndLoco, "Format", out strValue);
             switch (strValue.ToLower())
             {
@@ -683,7 +683,7 @@ namespace LANRITRA.Data
                     this.eTrackFmt = Lib5Z20.Lib5Z20Enums.enumTrkFmt.MM2;
                     break;
                 default:
-                    this.eTrackFmt = Lib5Z20.Lib5Z20Enums.enumTrkFmt.DCC28;
+                    this.eTrackFmt = Enum.TryParse(strValue, true, out Lib5Z20.Lib5Z20Enums.enumTrkFmt eFmt) ? eFmt : Lib5Z20.Lib5Z20Enums.enumTrkFmt.DCC28;
                     break;
             }
 

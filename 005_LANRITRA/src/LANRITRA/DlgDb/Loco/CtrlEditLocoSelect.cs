@@ -501,28 +501,30 @@ namespace LANRITRA.DlgDb.Loco
         // ---------------------------------------------------------------
         private void FilterMarkUpdate()
         {
-            // This only moves the check marks between the filter entries. The grid is not rebuilt
-            // here.
+            // Moves the check marks between the filter entries, then the grid is rebuilt for the
+            // chosen source.
             switch (this.eDataSource)
             {
                 case enumDataSource.Local:
-                    this.tBarSelectFilterNone.Checked = true;
-                    this.tBarSelectFilterLocal.Checked = false;
-                    this.tBarSelectFilterSysDb.Checked = false;
-                    break;
-
-                case enumDataSource.System:
                     this.tBarSelectFilterNone.Checked = false;
                     this.tBarSelectFilterLocal.Checked = true;
                     this.tBarSelectFilterSysDb.Checked = false;
                     break;
 
-                case enumDataSource.Live:
+                case enumDataSource.System:
                     this.tBarSelectFilterNone.Checked = false;
                     this.tBarSelectFilterLocal.Checked = false;
                     this.tBarSelectFilterSysDb.Checked = true;
                     break;
+
+                case enumDataSource.Live:
+                    this.tBarSelectFilterNone.Checked = true;
+                    this.tBarSelectFilterLocal.Checked = false;
+                    this.tBarSelectFilterSysDb.Checked = false;
+                    break;
             }
+
+            this.DataBaseSelect();
         }
 
         private void tBarSelectFilterNone_Click(object sender, EventArgs e)
