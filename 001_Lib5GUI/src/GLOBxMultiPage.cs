@@ -61,7 +61,9 @@ public class xMultiPage : System.Windows.Forms.Panel
             Dock = DockStyle.Fill,
             Location = new Point(0, 36),
             RowCount = 1,
-            BackColor = Color.FromArgb(64, 64, 64)
+            BackColor = Color.FromArgb(64, 64, 64),
+            // Group and page buttons taller than the strip scroll.
+            AutoScroll = true
         };
         layoutPageSelect.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
         layoutPageSelect.RowStyles.Add(new RowStyle(SizeType.Absolute, fltBtnHeight));
@@ -303,6 +305,8 @@ public class xMultiPage : System.Windows.Forms.Panel
         // The last row takes the remaining height and is filled by a plain panel so the buttons
         // stay at the top.
         layoutPageSelect.Controls.Add(pnlSelect, 0, y++);
+        // The fixed rows give the scroll height (Mono's table does not compute one itself).
+        layoutPageSelect.AutoScrollMinSize = new Size(0, (int)layoutPageSelect.RowStyles.Cast<RowStyle>().Where(r => r.SizeType == SizeType.Absolute).Sum(r => r.Height));
     }
 
     private void btnGroupPage_Click(object? sender, EventArgs e)

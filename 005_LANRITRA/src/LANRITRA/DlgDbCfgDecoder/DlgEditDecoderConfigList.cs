@@ -189,6 +189,12 @@ namespace LANRITRA.DlgDbCfgDecoder
             {
                 return;
             }
+
+            // The row shows the loco's decoder entry, which holds the value already.
+            if ((tLoco != null) && tLoco.tDecoder.CfgValueGet(_u32CfgNum, out ZSysDataTypeDecoderConfig tCfg))
+            {
+                xCfgSet(tCfg);
+            }
         }
 
         private void CfgListShowRow (ListViewItem _lviRow, ZSysDataTypeDecoderConfig _tCfg)
@@ -337,10 +343,17 @@ namespace LANRITRA.DlgDbCfgDecoder
                 return;
             }
 
-            // Only a user edit reaches this point, and it is mirrored into the bit buttons.
+            // Only a user edit reaches this point. It is mirrored into the bit buttons and stored
+            // in the loco's decoder entry of the CV shown.
             uint u32Val = fldDbCfgVal.xInt32U;
 
             RdVal2Bits(u32Val);
+
+            if (tLoco != null)
+            {
+                tLoco.tDecoder.CfgValueSet(fldCfgNum.xInt32U, (ushort)u32Val, false);
+                xCfgSet(fldCfgNum.xInt32U, (ushort)u32Val);
+            }
         }
 
         private void btnDbBit0_ValChanged(xBtnMultiState _xBtn, UInt32 _u32Value)

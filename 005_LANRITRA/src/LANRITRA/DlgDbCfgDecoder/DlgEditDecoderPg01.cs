@@ -67,14 +67,14 @@ public class DlgEditDecoderPg01 : xDialogPage
 		ctrlCfg144.AssignToolTips();
 		ctrlCfgShunting.AssignToolTips();
 		ctrlCfg112.AssignToolTips();
-		ctrlCfgBase.EventCfgWrite08 += EventCfgWrite08;
-		ctrlDecoderAddr.EventCfgWrite08 += EventCfgWrite08;
-		ctrlCfgRailCom.EventCfgWrite08 += EventCfgWrite08;
-		ctrlCfg144.EventCfgWrite08 += EventCfgWrite08;
-		ctrlCfg112.EventCfgWrite08 += EventCfgWrite08;
-		ctrlCfgSuSi.EventCfgWrite08 += EventCfgWrite08;
-		ctrlCfgMan.EventCfgWrite08 += EventCfgWrite08;
-		ctrlCfgShunting.EventCfgWrite08 += EventCfgWrite08;
+		ctrlCfgBase.EventCfgWrite08 += CtrlEventCfgWrite08;
+		ctrlDecoderAddr.EventCfgWrite08 += CtrlEventCfgWrite08;
+		ctrlCfgRailCom.EventCfgWrite08 += CtrlEventCfgWrite08;
+		ctrlCfg144.EventCfgWrite08 += CtrlEventCfgWrite08;
+		ctrlCfg112.EventCfgWrite08 += CtrlEventCfgWrite08;
+		ctrlCfgSuSi.EventCfgWrite08 += CtrlEventCfgWrite08;
+		ctrlCfgMan.EventCfgWrite08 += CtrlEventCfgWrite08;
+		ctrlCfgShunting.EventCfgWrite08 += CtrlEventCfgWrite08;
 		// Admin mode is read only once, here, so changing it later does not unlock this page. Four
 		// panels keep their content visible through xAllowEdit, and the other four are disabled
 		// completely.
@@ -89,6 +89,12 @@ public class DlgEditDecoderPg01 : xDialogPage
 			ctrlCfgMan.Enabled = false;
 			ctrlCfgShunting.Enabled = false;
 		}
+	}
+
+	private void CtrlEventCfgWrite08(uint _u32CfgNum, ushort _u16CfgVal)
+	{
+		if (EventCfgWrite08 != null)
+			EventCfgWrite08(_u32CfgNum, _u16CfgVal);
 	}
 
 	public void xDialogInit()

@@ -9,7 +9,7 @@ namespace LANRITRA.DlgDbCfgDecoder
 {
   public partial class DlgEditDecoderPgFxEffects2 : xDialogPage
   {
-    public delegateDecoderConfig EventCfgWrite08;
+    public delegateCfgWrite08 EventCfgWrite08;
 
     private ZSysDataTypeLoco tLoco = null;
 
@@ -24,6 +24,9 @@ namespace LANRITRA.DlgDbCfgDecoder
       xFrmMaster=_dlgMain;
       // The control exists only after InitializeComponent.
       ctrlSmokeFan.AssignToolTips ();
+      ctrlDecoderCabLight.EventCfgWrite08 += CtrlEventCfgWrite08;
+      ctrlSmokeFan.EventCfgWrite08 += CtrlEventCfgWrite08;
+      ctrlDimmGroup.EventCfgWrite08 += CtrlEventCfgWrite08;
     }
 
     /// <summary>
@@ -48,6 +51,8 @@ namespace LANRITRA.DlgDbCfgDecoder
       tLoco=_tLoco;
 
       ctrlDecoderCabLight.xDecoderSet (tLoco.tDecoder);
+      ctrlSmokeFan.xLocoSet (tLoco);
+      ctrlDimmGroup.xDecoderSet (tLoco.tDecoder);
     }
 
     /// <summary>
@@ -58,13 +63,14 @@ namespace LANRITRA.DlgDbCfgDecoder
     public void xCfgSet (ZSysDataTypeDecoderConfig _tCfg)
     {
       ctrlDecoderCabLight.xCfgSet (_tCfg);
+      ctrlSmokeFan.xCfgSet (_tCfg);
     }
 
     private void CtrlEventCfgWrite08 (uint _u32Num, ushort _u16Val)
     {
-      // Skipped while no handler is assigned; the value argument is not passed on.
+      // Skipped while no handler is assigned.
       if (EventCfgWrite08!=null)
-        EventCfgWrite08 (_u32Num);
+        EventCfgWrite08 (_u32Num, _u16Val);
     }
   }
 }

@@ -27,7 +27,7 @@ namespace LANRITRA.DlgDbCfgDecoder
     /// </summary>
     public class DlgEditDecoderPgMotorConfig : xDialogPage
     {
-        public delegateDecoderConfig EventCfgWrite08;
+        public delegateCfgWrite08 EventCfgWrite08;
 
         /// <summary>
         /// Stays null until a locomotive is set, and xLocoSet can set it back to null.
@@ -77,7 +77,10 @@ namespace LANRITRA.DlgDbCfgDecoder
             ctrlMotor.AssignToolTips();
             ctrlMotorPI.AssignToolTips();
             ctrlMotorLoad01.AssignToolTips();
-            
+
+            ctrlMotor.EventCfgWrite08 += CtrlEventCfgWrite08;
+            ctrlMotorPI.EventCfgWrite08 += CtrlEventCfgWrite08;
+            ctrlMotorLoad01.EventCfgWrite08 += CtrlEventCfgWrite08;
         }
 
         public void xMemorySet(ZSysDataBase.enumLocoMemory _eMemory)
@@ -136,7 +139,7 @@ namespace LANRITRA.DlgDbCfgDecoder
             ctrlMotorLoad01.xCfgSet(_tCfg);
         }
 
-        void CtrlEventCfgWrite08(UInt32 _u32Num, UInt16 _u16Val) { if (EventCfgWrite08 != null) { EventCfgWrite08(_u32Num); } }
+        void CtrlEventCfgWrite08(UInt32 _u32Num, UInt16 _u16Val) { if (EventCfgWrite08 != null) { EventCfgWrite08(_u32Num, _u16Val); } }
 
         protected override void Dispose(bool disposing)
         {

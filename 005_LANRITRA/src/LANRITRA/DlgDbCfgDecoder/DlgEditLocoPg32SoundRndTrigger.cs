@@ -12,7 +12,7 @@ namespace LANRITRA.DlgDbCfgDecoder
     /// </summary>
     public partial class DlgEditLocoPg32SoundRndTrigger : xDialogPage
     {
-        public xDialogPage.delegateDecoderConfig EventCfgWrite08;
+        public LANRITRA.Data.delegateCfgWrite08 EventCfgWrite08;
 
         //Dialogform aufbauen
         public DlgEditLocoPg32SoundRndTrigger()
@@ -24,16 +24,26 @@ namespace LANRITRA.DlgDbCfgDecoder
             //Pageicon
             xImgPageActiv = LANRITRA.Properties.Resources.PageTrigger_TransparentCyan;
             xImgPageHidden = LANRITRA.Properties.Resources.PageTrigger_TransparentGray;
+
+            ctrlExtTriggerSound.EventCfgWrite08 += CtrlEventCfgWrite08;
         }
 
         //Dieser Dialog ist für dieses Decoder-Memory zuständig
         public void xMemorySet(LANRITRA.Data.ZSysDataBase.enumLocoMemory _eMemory)
         {
+            ctrlExtTriggerSound.xMemorySelect(_eMemory);
         }
 
         //Decoderdaten setzen
         public void xLocoSet(LANRITRA.Data.clsZSysAppDataDecoder _tDecoder)
         {
+            ctrlExtTriggerSound.xDecoderSet(_tDecoder);
+        }
+
+        private void CtrlEventCfgWrite08(uint _u32CfgNum, ushort _u16CfgVal)
+        {
+            if (EventCfgWrite08 != null)
+                EventCfgWrite08(_u32CfgNum, _u16CfgVal);
         }
     }
 }

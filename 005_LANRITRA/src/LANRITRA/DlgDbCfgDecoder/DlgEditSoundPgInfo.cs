@@ -107,6 +107,7 @@ namespace LANRITRA.DlgDbCfgDecoder {
             fileDialog.Filter = "Pdf files (*.pdf)|*.pdf|Excel files (*.xls)|*.xls|All files (*.*)|*.*";
             fileDialog.RestoreDirectory = true;
             if (fileDialog.ShowDialog() == DialogResult.OK) {
+                FileName2Field(fileDialog.FileName);
                 FindSampleInfoFile(fileDialog.FileName);
                 DataShow();
             }

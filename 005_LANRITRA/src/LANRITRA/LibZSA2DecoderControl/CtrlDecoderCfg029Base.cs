@@ -135,9 +135,9 @@ namespace LANRITRA.LibZSA2DecoderControl {
             // Changes only bit 0 of the stored CV 29; the other bits keep their stored value.
             tDecoder.CfgBitSet( 29, 0, u16Val, true ); //Update Bit
 
-            //Write CV to decoder
+            //Write the whole CV 29 to decoder
             if (EventCfgWrite08 != null) {
-                EventCfgWrite08( 29, u16Val );
+                EventCfgWrite08( 29, tDecoder.CfgValueGet( 29 ) );
             }//if
         }//Event END
 
@@ -155,9 +155,9 @@ namespace LANRITRA.LibZSA2DecoderControl {
             }//if
             tDecoder.CfgBitSet( 29, 2, u16Val, true ); //Update Bit
 
-            //Write CV to decoder
+            //Write the whole CV 29 to decoder
             if (EventCfgWrite08 != null) {
-                EventCfgWrite08( 29, u16Val );
+                EventCfgWrite08( 29, tDecoder.CfgValueGet( 29 ) );
             }//if
         }//Event END
 
@@ -175,9 +175,9 @@ namespace LANRITRA.LibZSA2DecoderControl {
             }//if
             tDecoder.CfgBitSet( 29, 1, u16Val, true ); //Update Bit
 
-            //Write CV to decoder
+            //Write the whole CV 29 to decoder
             if (EventCfgWrite08 != null) {
-                EventCfgWrite08( 29, u16Val );
+                EventCfgWrite08( 29, tDecoder.CfgValueGet( 29 ) );
             }//if
         }//Event END
 

@@ -81,6 +81,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 			// The lock set above makes the number field's ValueChanged handler return at once, so
 			// mirroring the slider does not loop back here.
 			fldCfg056Tens.xValueSet(uwHi);
+			EventCfgWrite08?.Invoke(56, uwValue);
 			xLockEdit = false;
 			}
 		//-----------------------------------------
@@ -93,6 +94,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 			ushort uwLo = (ushort)fldCfg056Ones.xInt32U;
 			uwValue = (ushort)((uwHi * 10) + uwLo);
 			fldCfg056Tens.xValueSet(uwHi);
+			EventCfgWrite08?.Invoke(56, uwValue);
 			xLockEdit = false;
 			}
 		//-----------------------------------------
@@ -105,6 +107,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 			ushort uwLo = (ushort)sldCfg056Ones.Value;
 			uwValue = (ushort)((uwHi * 10) + uwLo);
 			fldCfg056Ones.xValueSet(uwLo);
+			EventCfgWrite08?.Invoke(56, uwValue);
 			xLockEdit = false;
 			}
 		//-----------------------------------------
@@ -117,6 +120,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 			ushort uwLo = (ushort)fldCfg056Ones.xInt32U;
 			uwValue = (ushort)((uwHi * 10) + uwLo);
 			fldCfg056Ones.xValueSet(uwLo);
+			EventCfgWrite08?.Invoke(56, uwValue);
 			xLockEdit = false;
 			}
 		//-----------------------------------------

@@ -175,6 +175,10 @@ namespace LANRITRA.DlgDb.Loco
       fldServoPos3.xValueSet(u16Value);
       sldServoPos3.Value = u16Value;
 
+      tDecoder.CfgValueGet(u32Time, out u16Value);
+      fldServoTime.xValueSet(u16Value);
+      sldServoTime.Value = u16Value;
+
       tDecoder.CfgValueGet(u32Mode, out u16Value);
       // The stored mode value is the item id given in CreateFldFxCmd, not the list index.
       fldFxCmd.xRecIdSet(u16Value);
@@ -191,6 +195,8 @@ namespace LANRITRA.DlgDb.Loco
       if (xLockEdit) return;
       xLockEdit = true;
 
+      EventCfgWrite08?.Invoke(u32Mode, (ushort)fldFxCmd.xRecIdGet());
+
       xLockEdit = false;
     }
 
@@ -201,6 +207,7 @@ namespace LANRITRA.DlgDb.Loco
       xLockEdit = true;
 
       fldServoPos1.xValueSet((int)sldServoPos1.Value);
+      EventCfgWrite08?.Invoke(u32Pos1, (ushort)fldServoPos1.xInt32U);
 
       xLockEdit = false;
     }
@@ -212,6 +219,7 @@ namespace LANRITRA.DlgDb.Loco
       xLockEdit = true;
 
       sldServoPos1.Value = fldServoPos1.xInt32S;
+      EventCfgWrite08?.Invoke(u32Pos1, (ushort)fldServoPos1.xInt32U);
 
       xLockEdit = false;
     }
@@ -222,6 +230,7 @@ namespace LANRITRA.DlgDb.Loco
       xLockEdit = true;
 
       fldServoPos2.xValueSet((int)sldServoPos2.Value);
+      EventCfgWrite08?.Invoke(u32Pos2, (ushort)fldServoPos2.xInt32U);
 
       xLockEdit = false;
     }
@@ -232,6 +241,7 @@ namespace LANRITRA.DlgDb.Loco
       xLockEdit = true;
 
       sldServoPos2.Value = fldServoPos2.xInt32S;
+      EventCfgWrite08?.Invoke(u32Pos2, (ushort)fldServoPos2.xInt32U);
 
       xLockEdit = false;
     }
@@ -242,6 +252,7 @@ namespace LANRITRA.DlgDb.Loco
       xLockEdit = true;
 
       fldServoPos3.xValueSet((int)sldServoPos3.Value);
+      EventCfgWrite08?.Invoke(u32Pos3, (ushort)fldServoPos3.xInt32U);
 
       xLockEdit = false;
     }
@@ -252,6 +263,7 @@ namespace LANRITRA.DlgDb.Loco
       xLockEdit = true;
 
       sldServoPos3.Value = fldServoPos3.xInt32S;
+      EventCfgWrite08?.Invoke(u32Pos3, (ushort)fldServoPos3.xInt32U);
 
       xLockEdit = false;
     }
@@ -262,6 +274,7 @@ namespace LANRITRA.DlgDb.Loco
       xLockEdit = true;
 
       fldServoTime.xValueSet((int)sldServoTime.Value);
+      EventCfgWrite08?.Invoke(u32Time, (ushort)fldServoTime.xInt32U);
 
       xLockEdit = false;
     }
@@ -272,6 +285,7 @@ namespace LANRITRA.DlgDb.Loco
       xLockEdit = true;
 
       sldServoTime.Value = fldServoTime.xInt32S;
+      EventCfgWrite08?.Invoke(u32Time, (ushort)fldServoTime.xInt32U);
 
       xLockEdit = false;
     }

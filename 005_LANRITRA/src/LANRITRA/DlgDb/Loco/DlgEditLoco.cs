@@ -186,9 +186,7 @@ namespace LANRITRA.DlgDb.Loco
             if (clsZSysAppDataGlobal.gConfig.UserRightGet(clsZSysAppDataConfig.enumUserRight.DbDecoderMotor))
             {
                 pgMotorCfg = new DlgEditDecoderPgMotorConfig((MainForm)this.xFrmMaster);
-                // The motor page reports through EventConfigUpd, which only refreshes the CV list
-                // and sends nothing to the track.
-                pgMotorCfg.EventCfgWrite08 += new delegateDecoderConfig(EventConfigUpd);
+                pgMotorCfg.EventCfgWrite08 += new delegateCfgWrite08(DecoderWrite08);
                 ctrlPage.xPageAdd((int)enumEditGroup.Decoder, (int)enumEditPage.DecoderMotor, pgMotorCfg);
             }
         }
@@ -217,9 +215,11 @@ namespace LANRITRA.DlgDb.Loco
             ctrlPage.xPageAdd((int)enumEditGroup.Function, (int)enumEditPage.DecoderEffects1, pgFxEffects1);
 
             pgFxEffects2 = new DlgEditDecoderPgFxEffects2((MainForm)this.xFrmMaster);
+            pgFxEffects2.EventCfgWrite08 += new delegateCfgWrite08(DecoderWrite08);
             ctrlPage.xPageAdd((int)enumEditGroup.Function, (int)enumEditPage.DecoderEffects2, pgFxEffects2);
 
             pgFxServoPanto = new ZSysAppDlgLocoEditPgFxServoPanto();
+            pgFxServoPanto.EventCfgWrite08 += new delegateCfgWrite08(DecoderWrite08);
             ctrlPage.xPageAdd((int)enumEditGroup.Function, (int)enumEditPage.DecoderServoPanto, pgFxServoPanto, pgFxServoPanto.Text, LANRITRA.Properties.Resources.PageServo_TransparentCyan, LANRITRA.Properties.Resources.PageServo_TransparentGray);
         }
 
@@ -237,6 +237,7 @@ namespace LANRITRA.DlgDb.Loco
             ctrlPage.xPageAdd((int)enumEditGroup.Sound, (int)enumEditPage.SoundInfo, pgSoundInfo);
 
             pgSound01 = new DlgEditLocoPg31Sound01();
+            pgSound01.EventCfgWrite08 += new DlgEditLocoPg31Sound01.delegateConfigUpdate(DecoderWrite08);
             ctrlPage.xPageAdd((int)enumEditGroup.Sound, (int)enumEditPage.SoundBasic, pgSound01);
 
             pgSoundFx = new DlgEditSoundPgFunction();
@@ -247,6 +248,7 @@ namespace LANRITRA.DlgDb.Loco
             ctrlPage.xPageAdd((int)enumEditGroup.Sound, (int)enumEditPage.SoundRandom, pgSoundRnd);
 
             pgSound02RndTrigger = new DlgEditLocoPg32SoundRndTrigger();
+            pgSound02RndTrigger.EventCfgWrite08 += new delegateCfgWrite08(DecoderWrite08);
             ctrlPage.xPageAdd((int)enumEditGroup.Sound, (int)enumEditPage.SoundTrigger, pgSound02RndTrigger);
 
             }
@@ -274,7 +276,7 @@ namespace LANRITRA.DlgDb.Loco
                 case enumEditGroup.LocoGUI:
                     break;
 
-                case enumEditGroup.Decoder:
+                case enumEditGroup.CfgList:
                     if ((_iActivPage == (int)enumEditPage.DecoderCfgLst) & _bBringFront)
                     {
                         // Only this page is handed the active loco when brought to the front; the
@@ -617,6 +619,11 @@ namespace LANRITRA.DlgDb.Loco
             if (pgSound01 != null)
             {
                 pgSound01.xLocoSet(tActivLoco);
+            }
+
+            if (pgSound02RndTrigger != null)
+            {
+                pgSound02RndTrigger.xLocoSet(tActivLoco == null ? null : tActivLoco.tDecoder);
             }
 
         }
@@ -1141,27 +1148,6 @@ namespace LANRITRA.DlgDb.Loco
             tActivLoco.FxSymbolSet(true, _u16FxNum, _u16IconNum);
             pgLocoGUI1.xDataShow(tActivLoco);
             xUpdateData = false;
-        }
-
-        /// <summary>
-        /// _u32CfgNum is not used; the CV list reloads the whole loco.
-        /// </summary>
-        private void EventConfigUpd(uint _u32CfgNum)
-        {
-            if (tActivLoco == null)
-            {
-                return;
-            }
-
-            if (xUpdateData)
-            {
-                return;
-            }
-
-            // No null check on pgDecoderList here. This handler is attached only to the motor
-            // page, which exists only under the DbDecoderCfg right, and that same right creates
-            // the CV list page in CreatePagesConfigList.
-            pgDecoderList.xLocoSet(tActivLoco);
         }
 
         private void DecoderWrite08(UInt32 _u32CfgNum, UInt16 _u16CfgVal)

@@ -29,6 +29,8 @@ namespace LANRITRA.DlgDb.Loco {
 
 			ctrlSoundCfgBase.AssignToolTips();
 			ctrlGeneratorBreak.AssignToolTips();
+			ctrlSoundCfgBase.EventCfgWrite08 += CtrlEventCfgWrite08;
+			ctrlGeneratorBreak.EventCfgWrite08 += CtrlEventCfgWrite08;
 			}
 
 		public void xMemorySet(ZSysDataBase.enumLocoMemory _eMemory) {

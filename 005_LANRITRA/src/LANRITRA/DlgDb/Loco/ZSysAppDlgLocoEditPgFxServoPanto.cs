@@ -12,6 +12,8 @@ namespace LANRITRA.DlgDb.Loco
     {
         internal clsZSysAppDataDecoder tDecoder;
 
+        public delegateCfgWrite08 EventCfgWrite08;
+
         /// <summary>
         /// Starts true so ShowNull and ShowData do nothing until the constructor has filled the
         /// drop-downs. Both also hold it while writing, so a nested call returns at once.
@@ -30,6 +32,10 @@ namespace LANRITRA.DlgDb.Loco
             ctrlServo3.AssignToolTips();
             ctrlServo4.xServoNum = 4;
             ctrlServo4.AssignToolTips();
+            ctrlServo1.EventCfgWrite08 += CtrlEventCfgWrite08;
+            ctrlServo2.EventCfgWrite08 += CtrlEventCfgWrite08;
+            ctrlServo3.EventCfgWrite08 += CtrlEventCfgWrite08;
+            ctrlServo4.EventCfgWrite08 += CtrlEventCfgWrite08;
 
             CreateDropDnCfg161();
             CreateDropDnCfg185();
@@ -67,6 +73,12 @@ namespace LANRITRA.DlgDb.Loco
             fldLiveSteam.xAddItem(3, "S1 Fahrregler, S2 Richtung, S2 in Nullstellung");
         }
         #endregion
+
+        private void CtrlEventCfgWrite08(uint _u32CfgNum, ushort _u16CfgVal)
+        {
+            if (EventCfgWrite08 != null)
+                EventCfgWrite08(_u32CfgNum, _u16CfgVal);
+        }
 
         #region SelectData
         public void xMemorySet(ZSysDataBase.enumLocoMemory _eMemory)
