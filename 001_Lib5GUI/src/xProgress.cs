@@ -28,8 +28,9 @@ public class xProgress : ProgressBar
         Rectangle rect = ClientRectangle;
         Graphics g = e.Graphics;
 
-        // For Disable Colour
-        ProgressBarRenderer.DrawHorizontalBar(g, rect);
+        // For Disable Colour; without visual styles (Mono) the renderer throws, so a plain bar is drawn
+        if (ProgressBarRenderer.IsSupported) ProgressBarRenderer.DrawHorizontalBar(g, rect);
+        else ControlPaint.DrawBorder3D(g, rect, Border3DStyle.SunkenOuter);
 
         // For Foreground Colour
         rect.Inflate(-3, -3);
@@ -38,7 +39,8 @@ public class xProgress : ProgressBar
             // The filled width scales with Value over Maximum; e.g. Value 25, Maximum 100 and 200
             // pixels inside give 50 pixels.
             Rectangle clip = new(rect.X, rect.Y, (int)Math.Round(((float)Value / Maximum) * rect.Width), rect.Height);
-            ProgressBarRenderer.DrawHorizontalChunks(g, clip);
+            if (ProgressBarRenderer.IsSupported) ProgressBarRenderer.DrawHorizontalChunks(g, clip);
+            else g.FillRectangle(SystemBrushes.Highlight, clip);
         }
 
         // Set the Display text (Progress value as Percentage or a Custom text)

@@ -93,13 +93,15 @@ namespace LANRITRA.Tests
                 using var dlg = new LANRITRA.DlgDbCfgDecoder.DlgDecoderCfgWrX(3, "BR 01", tDecoder);
                 void Set(string _strFld, int _iVal) => ((Lib5GUI.xEditUpDn)typeof(LANRITRA.DlgDbCfgDecoder.DlgDecoderCfgWrX)
                     .GetField(_strFld, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(dlg)).xValueSet(_iVal);
-                Set("fldPage31", 8); Set("fldPage32", 2); Set("fldCfgNum", 5); Set("fldCfgVal", 7);
+                Set("fldPage31", 8); Set("fldPage32", 2); Set("fldCfgNum", 300); Set("fldCfgVal", 7);
                 typeof(LANRITRA.DlgDbCfgDecoder.DlgDecoderCfgWrX).GetMethod("btnWrite_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                     .Invoke(dlg, new object[] { null, EventArgs.Empty });
 
-                for (int i = 0; i < 40 && tStation.dicObj[3].Val("Cv", 5) != 7; i++) Thread.Sleep(50);
-                Assert.Equal((8u, 2u, 7u), (tStation.dicObj[3].Val("Cv", 31), tStation.dicObj[3].Val("Cv", 32), tStation.dicObj[3].Val("Cv", 5)));
-                Assert.Equal((ushort)7, tDecoder.CfgValueGet(5u));
+                // CV 300 lies in the paged range: the stand-in keys it by the page CV31/CV32.
+                uint u32Key = (8u << 24) | (2u << 16) | 300u;
+                for (int i = 0; i < 40 && tStation.dicObj[3].Val("Cv", u32Key) != 7; i++) Thread.Sleep(50);
+                Assert.Equal((8u, 2u, 7u), (tStation.dicObj[3].Val("Cv", 31), tStation.dicObj[3].Val("Cv", 32), tStation.dicObj[3].Val("Cv", u32Key)));
+                Assert.Equal((ushort)7, tDecoder.CfgValueGet(300u));
             }
             finally
             {

@@ -51,6 +51,10 @@ namespace LANRITRA.Tests
         [InlineData("pgSound02RndTrigger", "ctrlExtTriggerSound", "fldCfg739", 50, 739u, 50)]
         public void DecoderPages_CvEditedThroughTheControl_IsStoredAndSent(string _strPage, string _strCtrl, string _strFld, int _iInput, uint _u32Cv, int _iCv)
         {
+            var tLoco = new ZSysDataTypeLoco(3);
+            // CV 29 holds bit 2; bit 1 is added and the whole value sent.
+            tLoco.tDecoder.CfgValueSet(29, 4, false);
+            object oFld = Field(Field(Field(LocoPage(tLoco), _strPage), _strCtrl), _strFld);
             int FreePort() { using var udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)); return ((IPEndPoint)udp.Client.LocalEndPoint).Port; }
             int iPortTx = FreePort(), iPortRx = FreePort();
             var tStation = new CentralStation.Station(iPortTx, iPortRx, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "central.xml"));
@@ -60,10 +64,6 @@ namespace LANRITRA.Tests
                 xDoc.LoadXml("<ZSysApp2><Connect IP=\"127.0.0.1\" PortRx=\"" + iPortRx + "\" PortTx=\"" + iPortTx + "\" /></ZSysApp2>");
                 LibNetZ20.ConfigLoad(xDoc.DocumentElement);
                 Assert.True(LibNetZ20.ConnectOpen());
-                var tLoco = new ZSysDataTypeLoco(3);
-                // CV 29 holds bit 2; bit 1 is added and the whole value sent.
-                tLoco.tDecoder.CfgValueSet(29, 4, false);
-                object oFld = Field(Field(Field(LocoPage(tLoco), _strPage), _strCtrl), _strFld);
                 if (oFld is xCheckBox chk) chk.Checked = _iInput != 0;
                 else ((NumericUpDown)oFld).Value = _iInput;
 
@@ -113,7 +113,73 @@ namespace LANRITRA.Tests
             tData.lstData.Remove(tBack);
 
             Assert.Equal(Lib5Z20Enums.enumTrkFmt.MM2, tBack.eTrackFmt);
-            Assert.Single(System.Xml.Linq.XDocument.Load(file).Descendants("GUI-App"));
+            Assert.Single(System.Xml.Linq.XDocument.Load(file).Descendants("Loco").Single(l => (string)l.Attribute("Addr") == "3857").Elements("GUI-App"));
+        }
+        [Fact]
+        public void MxGuiExport_WritesItsFile_SaveKeepsFxMax12()
+        {
+            string file = TempFile("Loco.MxGUI");
+            var tLoco = new ZSysDataTypeLoco(0x0F13) { u08TrackFxMax = 12 };
+            tLoco.tLocoFx[1].u16Symbol = 741;
+            clsZSysAppDataGlobal.gZSysData.lstData.Add(tLoco);
+            string strPathOld = clsZSysAppDataGlobal.gConfig.PathFileGet(clsZSysAppDataConfig.enumPathFile.LocoDbZSX);
+            clsZSysAppDataGlobal.gConfig.PathFileSet(clsZSysAppDataConfig.enumPathFile.LocoDbZSX, TempFile("LocoDb.zsx"));
+            try
+            {
+                if (clsZSysAppDataGlobal.gSymbols.tGroup[0] == null) clsZSysAppDataGlobal.gSymbols.Init();
+                var frm = new LANRITRA.Dialogs.LocoXml2Zsb.LocoSettingsForm();
+                ((xDropDown)Field(frm, "fldAddrName")).xRecIdSet(0x0F13);
+                // The save dialog is answered from a timer tick inside its own message loop.
+                var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                    if (dlg == null) return;
+                    timer.Stop();
+                    dlg.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                    dlg.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                };
+                timer.Start();
+                ((ToolStripItem)Field(frm, "mnuDecoderMxGUI")).PerformClick();
+                timer.Dispose();
+                ((ToolStripItem)Field(frm, "mnuSave")).PerformClick();
+            }
+            finally
+            {
+                clsZSysAppDataGlobal.gZSysData.lstData.Remove(tLoco);
+                clsZSysAppDataGlobal.gConfig.PathFileSet(clsZSysAppDataConfig.enumPathFile.LocoDbZSX, strPathOld);
+            }
+            Assert.True(new FileInfo(file).Length > 0);
+            Assert.Equal(12, tLoco.u08TrackFxMax);
+        }
+
+        [Fact]
+        public void Throttle_SpeedReportWithDirectionBits_KeepsTheSliderOnTheSpeed()
+        {
+            // Forward commanded and acknowledged (bits 10 and 11), speed 384.
+            var tLoco = new ZSysDataTypeLoco(0x0F14);
+            typeof(ZSysDataTypeLoco).GetProperty("u16SpeedTSE").SetValue(tLoco, (ushort)0x0D80);
+            var dlg = new LANRITRA.DlgDrive.DlgDrive();
+            typeof(LANRITRA.DlgDrive.DlgDrive).GetField("tLoco", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(dlg, tLoco);
+
+            clsZSysAppDataGlobal.gZSysData.EventLocoSpeedChange(tLoco);
+            Assert.Equal(48, ((ColorSlider)Field(dlg, "sldSpeedBar")).xValueGet());
+        }
+
+        [Fact]
+        public void Lib5GUI_ProgressPaintsWithoutVisualStyles_PageButtonsScroll()
+        {
+            using (var bar = new xProgress { Width = 200, Height = 20, Maximum = 100, Value = 50 })
+            using (var bmp = new Bitmap(200, 20))
+                bar.DrawToBitmap(bmp, new Rectangle(0, 0, 200, 20));
+
+            var img = new Bitmap(8, 8);
+            var mp = new xMultiPage { Size = new Size(300, 400) };
+            for (int g = 0; g < 6; g++) mp.xGroupAdd(g, "G" + g, img, img);
+            mp.xPageActivate(0, 0);
+            var lp = (TableLayoutPanel)Field(mp, "layoutPageSelect");
+            _ = lp.Handle;
+            Assert.True(lp.DisplayRectangle.Height > lp.ClientSize.Height);
         }
     }
 }

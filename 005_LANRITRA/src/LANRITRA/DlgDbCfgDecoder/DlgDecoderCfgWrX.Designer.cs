@@ -186,7 +186,7 @@ namespace LANRITRA.DlgDbCfgDecoder
             // 
             this.fldCfgNum.BackColor = System.Drawing.SystemColors.AppWorkspace;
             this.fldCfgNum.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.fldCfgNum.Maximum = new decimal(new int[] {256, 0, 0, 0});
+            this.fldCfgNum.Maximum = new decimal(new int[] {1023, 0, 0, 0});
             this.fldCfgNum.Minimum = new decimal(new int[] {1, 0, 0, 0});
             this.fldCfgNum.Name = "fldCfgNum";
             this.fldCfgNum.TabIndex = 10;

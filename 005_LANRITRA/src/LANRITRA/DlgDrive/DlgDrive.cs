@@ -296,8 +296,8 @@ namespace LANRITRA.DlgDrive
             }
 
             // Integer division drops the low three bits: a stored speed of 127 puts the slider on
-            // 15, the same as 120.
-            sldSpeedBar.xValueSet(tLoco.u16SpeedTSE /8);
+            // 15, the same as 120. The direction and stop bits are masked off first.
+            sldSpeedBar.xValueSet(tLoco.uSpeed /8);
         }
 
         //=====================================================================
@@ -630,11 +630,14 @@ namespace LANRITRA.DlgDrive
             if (tLoco == null) return;
             if (tLoco != _tLoco) return;
 
-            sldSpeedBar.xValueSet(_tLoco.u16SpeedTSE / 8);
+            // Only the 10-bit speed, without the direction and stop bits, sets the slider.
+            sldSpeedBar.xValueSet(_tLoco.uSpeed / 8);
 
+            // The state is what the next click sends (the click handler reads it before the button
+            // steps on): 1 reverse while the loco runs forward, 0 forward while it runs reverse.
             if (_tLoco.bDirAck == true)
                  btnDirection.xValueSet(1);
-            else btnDirection.xValueSet(2);
+            else btnDirection.xValueSet(0);
         }
 
         //=====================================================================

@@ -154,6 +154,14 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
 				return -2;
 			}
 			ZSysDataTypeLoco Data_Loco_it = (ZSysDataTypeLoco)Data_it;
+			// The key count choice follows the loco, so Dlg2Loco writes back the loaded count.
+			switch (Data_Loco_it.u08TrackFxMax)
+			{
+				case 12: radioMax12.Checked = true; break;
+				case 28: radioMax28.Checked = true; break;
+				case 30: radioMax30.Checked = true; break;
+				case 40: radioMax40.Checked = true; break;
+			}
 			fldAddr.xValueSet(_u16NId);
 			xGridInfoDataAdd("Addr:", _u16NId.ToString());
             fldName.xValueSet(Data_Loco_it.strName);

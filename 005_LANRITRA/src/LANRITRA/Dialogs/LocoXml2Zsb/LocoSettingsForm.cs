@@ -402,6 +402,8 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
             fldAddrName.Items.Clear();
             xGridInfoInitAddr();
             clsZSysAppDataGlobal.gZSysData.LoadZsx(dlgOpen.FileName, true);
+            // Refilled from the data, loaded or kept.
+            LocoDb2List();
         }
 
         private void mnuSave_Click(object sender, EventArgs e)
@@ -445,7 +447,8 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
 
                 if(FxButtons[i].Tag != null)
                 {
-                    u16Symbol = (UInt16)FxButtons[i].Tag;
+                    // The Tag holds an int, ushort or uint symbol number, so it is converted, not unboxed.
+                    u16Symbol = Convert.ToUInt16(FxButtons[i].Tag);
 
                     if((u16Symbol > 700) && (u16Symbol <= 999))
                     {
