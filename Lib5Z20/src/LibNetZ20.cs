@@ -224,13 +224,15 @@ namespace Lib5Z20
         /// <summary>
         /// Opens the socket and sends the open request; the central's answer arrives as
         /// EventRxNetOpenAck. False when no address is set or the receive port cannot be bound.
+        /// EventConnectChanged runs before the request goes out, so its handlers don't read the
+        /// data lists while the receiver adds the answering central to them.
         /// </summary>
         public static bool ConnectOpen()
         {
             if (!SocketOpen()) return false;
-            MsgTx(false, eNetCmd.NetOpen, MODE_REQ);
             bIsOpen = true;
             EventConnectChanged?.Invoke(true);
+            MsgTx(false, eNetCmd.NetOpen, MODE_REQ);
             return true;
         }
 
