@@ -17,17 +17,33 @@ namespace LANRITRA.Tests
     [Collection("LibNetZ20 alone")]
     public class CentralStationTests
     {
-        private static int FreePort()
+        internal static int FreePort()
         {
             using var udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
             return ((IPEndPoint)udp.Client.LocalEndPoint).Port;
         }
 
+        internal static void LinkConfig(int _iPortRx, int _iPortTx)
+        {
+            var xDoc = new XmlDocument();
+            xDoc.LoadXml("<ZSysApp2><Connect IP=\"127.0.0.1\" PortRx=\"" + _iPortRx + "\" PortTx=\"" + _iPortTx + "\" /></ZSysApp2>");
+            LibNetZ20.ConfigLoad(xDoc.DocumentElement);
+        }
+
+        /// <summary>
+        /// Starts the stand-in on two free ports and points the link's config at it.
+        /// </summary>
+        internal static CentralStation.Station StationStart()
+        {
+            int iPortTx = FreePort(), iPortRx = FreePort();
+            LinkConfig(iPortRx, iPortTx);
+            return new CentralStation.Station(iPortTx, iPortRx, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "central.xml"));
+        }
+
         [Fact]
         public void Link_OpenAndPingAnswered_LocoFunctionAndCvWriteChangeTheState()
         {
-            int iPortTx = FreePort(), iPortRx = FreePort();
-            var tStation = new CentralStation.Station(iPortTx, iPortRx, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "central.xml"));
+            var tStation = StationStart();
             var lstRx = new BlockingCollection<object>();
             LibNetZ20.delegateRxOpen dOpen = lstRx.Add;
             delegateRx<typeZ20MsgLocoFx> dFx = lstRx.Add;
@@ -44,9 +60,6 @@ namespace LANRITRA.Tests
             }
             try
             {
-                var xDoc = new XmlDocument();
-                xDoc.LoadXml("<ZSysApp2><Connect IP=\"127.0.0.1\" PortRx=\"" + iPortRx + "\" PortTx=\"" + iPortTx + "\" /></ZSysApp2>");
-                LibNetZ20.ConfigLoad(xDoc.DocumentElement);
                 Assert.True(LibNetZ20.ConnectTest());
                 Assert.True(LibNetZ20.ConnectOpen());
                 Assert.Equal("MX10 Stand-in", ((typeZ20MsgOpen)Next()).sSysName);
@@ -81,13 +94,9 @@ namespace LANRITRA.Tests
         [Fact]
         public void XPomWrite_ReachesTheStandInAndTheDecoderSet()
         {
-            int iPortTx = FreePort(), iPortRx = FreePort();
-            var tStation = new CentralStation.Station(iPortTx, iPortRx, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "central.xml"));
+            var tStation = StationStart();
             try
             {
-                var xDoc = new XmlDocument();
-                xDoc.LoadXml("<ZSysApp2><Connect IP=\"127.0.0.1\" PortRx=\"" + iPortRx + "\" PortTx=\"" + iPortTx + "\" /></ZSysApp2>");
-                LibNetZ20.ConfigLoad(xDoc.DocumentElement);
                 Assert.True(LibNetZ20.ConnectOpen());
                 var tDecoder = new LANRITRA.Data.clsZSysAppDataDecoder();
                 using var dlg = new LANRITRA.DlgDbCfgDecoder.DlgDecoderCfgWrX(3, "BR 01", tDecoder);

@@ -19,33 +19,18 @@ namespace LANRITRA.Tests
     [Collection("LibNetZ20 alone")]
     public class LiveSystemTests
     {
-        private static int FreePort()
-        {
-            using var udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
-            return ((IPEndPoint)udp.Client.LocalEndPoint).Port;
-        }
-
-        private static void LinkConfig(int _iPortRx, int _iPortTx)
-        {
-            var xDoc = new XmlDocument();
-            xDoc.LoadXml("<ZSysApp2><Connect IP=\"127.0.0.1\" PortRx=\"" + _iPortRx + "\" PortTx=\"" + _iPortTx + "\" /></ZSysApp2>");
-            LibNetZ20.ConfigLoad(xDoc.DocumentElement);
-        }
-
         private static object Field(object _obj, string _strName)
             => _obj.GetType().GetField(_strName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(_obj);
 
         [Fact]
         public void AccessoryPage_PinClick_SwitchesTheAccessoryOfTheStandIn()
         {
-            int iPortTx = FreePort(), iPortRx = FreePort();
-            var tStation = new CentralStation.Station(iPortTx, iPortRx, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "central.xml"));
+            var tStation = CentralStationTests.StationStart();
             // As the connect makes it from the central's accessory list.
             var tAcc = new typeZSysDataTrkAcc(0x3001);
             clsZSysAppDataGlobal.gZSysData.lstData.Add(tAcc);
             try
             {
-                LinkConfig(iPortRx, iPortTx);
                 Assert.True(LibNetZ20.ConnectOpen());
                 var pg = new DlgSystemStatePg10ObjAccBasic();
                 pg.xBringToFront(null);
@@ -79,7 +64,7 @@ namespace LANRITRA.Tests
         {
             using var udpCentral = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
             udpCentral.Client.ReceiveTimeout = 500;
-            LinkConfig(FreePort(), ((IPEndPoint)udpCentral.Client.LocalEndPoint).Port);
+            CentralStationTests.LinkConfig(CentralStationTests.FreePort(), ((IPEndPoint)udpCentral.Client.LocalEndPoint).Port);
             Assert.True(LibNetZ20.ConnectOpen());
             IPEndPoint ipFrom = null;
             try
@@ -99,12 +84,10 @@ namespace LANRITRA.Tests
         [Fact]
         public void ConnectTest_WithoutAnswer_FreesItsPort_TheNextTryOpensAnew()
         {
-            LinkConfig(FreePort(), FreePort());
+            CentralStationTests.LinkConfig(CentralStationTests.FreePort(), CentralStationTests.FreePort());
             Assert.False(LibNetZ20.ConnectTest());
             // The user mends the ports and tries again: the stand-in answers to the new receive port.
-            int iPortTx = FreePort(), iPortRx = FreePort();
-            var tStation = new CentralStation.Station(iPortTx, iPortRx, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "central.xml"));
-            LinkConfig(iPortRx, iPortTx);
+            var tStation = CentralStationTests.StationStart();
             try
             {
                 Assert.True(LibNetZ20.ConnectTest());

@@ -55,14 +55,9 @@ namespace LANRITRA.Tests
             // CV 29 holds bit 2; bit 1 is added and the whole value sent.
             tLoco.tDecoder.CfgValueSet(29, 4, false);
             object oFld = Field(Field(Field(LocoPage(tLoco), _strPage), _strCtrl), _strFld);
-            int FreePort() { using var udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)); return ((IPEndPoint)udp.Client.LocalEndPoint).Port; }
-            int iPortTx = FreePort(), iPortRx = FreePort();
-            var tStation = new CentralStation.Station(iPortTx, iPortRx, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "central.xml"));
+            var tStation = CentralStationTests.StationStart();
             try
             {
-                var xDoc = new XmlDocument();
-                xDoc.LoadXml("<ZSysApp2><Connect IP=\"127.0.0.1\" PortRx=\"" + iPortRx + "\" PortTx=\"" + iPortTx + "\" /></ZSysApp2>");
-                LibNetZ20.ConfigLoad(xDoc.DocumentElement);
                 Assert.True(LibNetZ20.ConnectOpen());
                 if (oFld is xCheckBox chk) chk.Checked = _iInput != 0;
                 else ((NumericUpDown)oFld).Value = _iInput;

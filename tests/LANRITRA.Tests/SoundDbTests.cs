@@ -81,14 +81,7 @@ namespace LANRITRA.Tests
         [Fact]
         public void LiveTest_F1SendsOnThenOff_OfflineSendsNothing()
         {
-            int[] iPort = new int[2];
-            for (int i = 0; i < 2; i++)
-                using (var udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
-                    iPort[i] = ((IPEndPoint)udp.Client.LocalEndPoint).Port;
-            var tStation = new CentralStation.Station(iPort[0], iPort[1], Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "central.xml"));
-            var xDoc = new XmlDocument();
-            xDoc.LoadXml("<ZSysApp2><Connect IP=\"127.0.0.1\" PortRx=\"" + iPort[1] + "\" PortTx=\"" + iPort[0] + "\" /></ZSysApp2>");
-            LibNetZ20.ConfigLoad(xDoc.DocumentElement);
+            var tStation = CentralStationTests.StationStart();
             var tProject = new ZSysDataSoundProject("BR 01") { u16AddrDefault = 3 };
             tProject.FunctionSetIcon(1, 701);
             var page = new SoundDbPage();
