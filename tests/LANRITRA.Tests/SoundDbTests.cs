@@ -1,7 +1,4 @@
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
-using System.Xml;
 using Lib5GUI;
 using Lib5Z20;
 using LANRITRA.Data;
