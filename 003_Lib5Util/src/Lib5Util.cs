@@ -368,8 +368,12 @@ namespace Lib5Util
 public bool ParseCountry(string _sLine, int _iSize, out string _sCountry)
 {
     _sCountry = string.Empty;
+    // Country= is matched case-insensitively at the line start; the code is cut to _iSize chars.
     if (_sLine.IndexOf("Country=", StringComparison.OrdinalIgnoreCase) == 0)
     { 
+        _sCountry = _sLine.Substring(8);
+        if (_sCountry.Length > _iSize) { _sCountry = _sCountry.Substring(0, _iSize); }
+        return true;
     }
     return false;
 }

@@ -111,7 +111,7 @@ public class clsExportLocoImg2ZSC
 
             // Integer division keeps the upper part, so 53 (0x35) gives 3.
             wrImgTxt.WriteLine("Epoche=" + (tImg.uEpoche / 16).ToString());
-            wrImgTxt.WriteLine("Gauge=" + tImg.uEpoche.ToString());
+            wrImgTxt.WriteLine("Gauge=" + tImg.Gauge2CodeZSC());
             if(tImg.u32Country != 0)
             {   wrImgTxt.WriteLine("Country=" + tImg.CountryAlphaISOGet());
             }

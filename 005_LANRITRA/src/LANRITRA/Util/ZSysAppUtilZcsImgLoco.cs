@@ -174,14 +174,22 @@ namespace LANRITRA.Util
 
                 if (_sLine.IndexOf("Engine=", StringComparison.OrdinalIgnoreCase) == 0)
                 {
-                    // The ParseEngine result is cast straight to the enum.
-                    tParseImage.eEngine = (clsZSysDesignLocoImg.enumImgEngine)(_utilZSC.ParseEngine(_sLine));
+                    // ParseEngine gives 1, 2 and 3 for S, D and E; anything else leaves None.
+                    switch (_utilZSC.ParseEngine(_sLine))
+                    {
+                        case 1: tParseImage.eEngine = clsZSysDesignLocoImg.enumImgEngine.Steam; break;
+                        case 2: tParseImage.eEngine = clsZSysDesignLocoImg.enumImgEngine.Diesel; break;
+                        case 3: tParseImage.eEngine = clsZSysDesignLocoImg.enumImgEngine.Electric; break;
+                    }
                 }
 
 
                 if (_sLine.IndexOf("Country=", StringComparison.OrdinalIgnoreCase) == 0)
                 {
+                    // The reverse of CountryAlphaISOGet: the first country whose label code matches.
                     _utilZSC.ParseCountry(_sLine, 10, out sVal);
+                    ZSysDataTypeText tCountry = clsZSysAppDataGlobal.gTextLbl.lstText.Find(t => t.eTag0 == clsZSysDataTextLbl.enumBaseTag.eCountries && t.strCode == sVal);
+                    if (tCountry != null) { tParseImage.u32Country = tCountry.u32Num1; }
                 }
 
                 if (_sLine.IndexOf("Company=", StringComparison.OrdinalIgnoreCase) == 0)
@@ -191,12 +199,14 @@ namespace LANRITRA.Util
 
                 if (_sLine.IndexOf("Epoche=", StringComparison.OrdinalIgnoreCase) == 0)
                 {
-                    tParseImage.uEpoche = _utilZSC.ParseEpoche(_sLine);
+                    // Epochs are stored in steps of 16 (Epoch01 = 16).
+                    tParseImage.uEpoche = (ushort)(_utilZSC.ParseEpoche(_sLine) * 16);
                 }
 
 
                 if (_sLine.IndexOf("Gauge=", StringComparison.OrdinalIgnoreCase) == 0)
                 {
+                    tParseImage.eGauge = (clsZSysDesignLocoImg.enumImgGauge)_utilZSC.ParseGauge(_sLine);
                 }
 
 
