@@ -64,6 +64,8 @@ namespace LANRITRA.ConvertData {
       Microsoft.Office.Interop.Excel.Workbook pBook = pApp.Workbooks.Add(XlWBATemplate.xlWBATWorksheet);
 
       Microsoft.Office.Interop.Excel.Worksheet pSheet = ((dynamic)pBook.Worksheets[1]);
+      // The sheet name LoadXLS looks for, so an exported sheet can be imported again.
+      pSheet.Name = "TALROTO Rolling stock library";
       Microsoft.Office.Interop.Excel.Range pRange;
       int cy = 1;
                         pSheet.Cells[cy, iColCode1].Value = "Collection:";
@@ -204,7 +206,7 @@ namespace LANRITRA.ConvertData {
     }
 
     /// <summary>
-    /// Eras are stored in steps of 16, e.g. 48 gives "3" and 0x80 (128) gives "7". Any other value
+    /// Eras are stored in steps of 16, e.g. 48 gives "3" and 112 gives "7". Any other value
     /// prints as its number.
     /// </summary>
     private string Epoche2String(ushort _uEpoche)
@@ -219,7 +221,7 @@ namespace LANRITRA.ConvertData {
         case 64: strRet = "4"; break;
         case 80: strRet = "5"; break;
         case 96: strRet = "6"; break;
-        case (ushort)0x80: strRet = "7"; break;
+        case 112: strRet = "7"; break;
         default: strRet =_uEpoche.ToString(); break;
       }//case *
       return strRet;
@@ -397,7 +399,9 @@ namespace LANRITRA.ConvertData {
           {
             strBuffer = _xlCells[_iRow, iImportCols[iColEpoch - 2]].ToString();
             ushort.TryParse(strBuffer, out u16Buf);
-            // The parsed value is stored as it stands, and unparsable text stores 0.
+            // The reverse of Epoche2String: 1..7 are stored in steps of 16, any other number as it
+            // stands, and unparsable text ("-") stores 0.
+            if ((u16Buf >= 1) && (u16Buf <= 7)) { u16Buf *= 16; }
             tImg.uEpoche = u16Buf;
           }
         }
