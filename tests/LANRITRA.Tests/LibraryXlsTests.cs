@@ -16,6 +16,14 @@ namespace LANRITRA.Tests
     {
         private static string TempXls() => Path.Combine(Path.GetTempPath(), "LibraryXlsTests_" + Guid.NewGuid().ToString("N") + ".xls");
 
+        /// <summary> A bitmap read from PNG, as the library's images are (a new Bitmap has no resolution under Mono). </summary>
+        private static Image Png(int _iWidth, int _iHeight)
+        {
+            MemoryStream ms = new MemoryStream();
+            new Bitmap(_iWidth, _iHeight).Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+            return Image.FromStream(ms);
+        }
+
         private static MainForm FrmMain()
         {
             MainForm frmMain = (MainForm)FormatterServices.GetUninitializedObject(typeof(MainForm));
@@ -78,6 +86,52 @@ namespace LANRITRA.Tests
 
             Assert.Equal(("Licht", ZSysDataTypeSymbols.enumMode.Dauer), (tLicht.strNameDeS, tLicht.eMode));
             Assert.Equal(("Pfeife", ZSysDataTypeSymbols.enumMode.Moment), (tPfeife.strNameDeS, tPfeife.eMode));
+        }
+
+        [Fact]
+        public void LocoImgXls_ExportedEpochsReadBackByTheImport()
+        {
+            string strPath = TempXls();
+            var tFirst = new ZSysTypeDesignLocoImg(4803) { uEpoche = 16, img280x092 = new Bitmap(279, 92) };
+            var tLast = new ZSysTypeDesignLocoImg(4804) { uEpoche = 112, img280x092 = new Bitmap(279, 92) };
+            clsZSysAppDataGlobal.gLocoImg.lstImg.AddRange(new[] { tFirst, tLast });
+            MainForm frmMain = FrmMain();
+
+            clsZSysAppDataGlobal.gLocoImg.SaveXls(strPath, frmMain);
+            tFirst.uEpoche = tLast.uEpoche = 0;
+            int iRet = new clsConvertLocoImg2XLS().LoadXLS(strPath, frmMain);
+            clsZSysAppDataGlobal.gLocoImg.lstImg.Remove(tFirst);
+            clsZSysAppDataGlobal.gLocoImg.lstImg.Remove(tLast);
+            File.Delete(strPath);
+
+            Assert.Equal(0, iRet);
+            Assert.Equal((16, 112), (tFirst.uEpoche, tLast.uEpoche));
+        }
+
+        [Fact]
+        public void LocoImgZsc_ExportedImageReadBackByTheConverter()
+        {
+            string strDir = Path.Combine(Path.GetTempPath(), "LibraryXlsTests_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(strDir);
+            var lstOld = clsZSysAppDataGlobal.gTextLbl.lstText.ToList();
+            clsZSysAppDataGlobal.gTextLbl.lstText.Add(new ZSysDataTypeText(clsZSysDataTextLbl.enumBaseTag.eCountries, 2, 0x4154) { strCode = "AT" });
+            var tLib = new clsZSysDesignLocoImg();
+            tLib.lstImg.Add(new ZSysTypeDesignLocoImg(2003)
+            {
+                eEngine = clsZSysDesignLocoImg.enumImgEngine.Electric, uEpoche = 112, u32Country = 2,
+                eGauge = clsZSysDesignLocoImg.enumImgGauge.Normal, img150x050 = Png(150, 50), img280x092 = Png(279, 92)
+            });
+
+            tLib.SaveZSC(FrmMain(), Path.Combine(strDir, "Loco.zsc"));
+            var tBack = new clsZSysDesignLocoImg();
+            new LANRITRA.Util.ZSysAppUtilZcsImgLoco().LoadZSC(Path.Combine(strDir, "Loco.zsc"), tBack);
+            clsZSysAppDataGlobal.gTextLbl.lstText.Clear();
+            clsZSysAppDataGlobal.gTextLbl.lstText.AddRange(lstOld);
+            Directory.Delete(strDir, true);
+
+            ZSysTypeDesignLocoImg tImg = Assert.Single(tBack.lstImg);
+            Assert.Equal((clsZSysDesignLocoImg.enumImgEngine.Electric, (ushort)112, 2u, clsZSysDesignLocoImg.enumImgGauge.Normal),
+                         (tImg.eEngine, tImg.uEpoche, tImg.u32Country, tImg.eGauge));
         }
     }
 }
