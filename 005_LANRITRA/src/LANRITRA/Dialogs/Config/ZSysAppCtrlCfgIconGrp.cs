@@ -43,8 +43,11 @@ public class ZSysAppCtrlCfgIconGrp : UserControl
     bool Result = false;
     if (clsZSysAppDataGlobal.gSymbols.tGroup[iNum].sNameDE != fldNameDe.Text)
     {
-      clsZSysAppDataGlobal.gSymbols.tGroup[iNum].sNameDE = fldNameDe.Text;
-      clsZSysAppDataGlobal.gSymbols.tGroup[iNum].u32Num = (uint)iNum;
+      var tGroup = clsZSysAppDataGlobal.gSymbols.tGroup;
+      // A renamed group keeps its number; a row that was empty gets its row number, or the next one no named group uses.
+      if (tGroup[iNum].sNameDE == string.Empty)
+        tGroup[iNum].u32Num = Enumerable.Range(iNum, tGroup.Length).Select(n => (uint)(n % tGroup.Length)).First(n => !Array.Exists(tGroup, o => o.sNameDE != string.Empty && o.u32Num == n));
+      tGroup[iNum].sNameDE = fldNameDe.Text;
       Result = true;
     }
     return Result;
