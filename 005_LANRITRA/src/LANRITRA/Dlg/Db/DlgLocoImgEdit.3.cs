@@ -430,7 +430,8 @@ namespace LANRITRA.Dlg.Db
                 case eFldTag.Country:
                     LANRITRA.LibLANRITRA.GUI.LibZSA2DlgCountry _dlgCountry = new LANRITRA.LibLANRITRA.GUI.LibZSA2DlgCountry();
                     _dlgCountry.ShowDialog();
-                    // The country list is reloaded whatever the dialog returned.
+                    // The country list is emptied and reloaded whatever the dialog returned.
+                    fldImgCountry.Items.Clear();
                     fldImgCountry.xInit(xDropDownCountry.enumShow.CodeName, clsZSysAppDataGlobal.gTextLbl);
                     break;
                 case eFldTag.Company:
@@ -442,7 +443,8 @@ namespace LANRITRA.Dlg.Db
                 case eFldTag.Engine:
                     LANRITRA.LibLANRITRA.GUI.LibZSA2DlgEngine _dlgEngine = new LANRITRA.LibLANRITRA.GUI.LibZSA2DlgEngine();
                     _dlgEngine.ShowDialog();
-                    // The engine list is reloaded whatever the dialog returned.
+                    // The engine list is emptied and reloaded whatever the dialog returned.
+                    fldImgEngine.Items.Clear();
                     fldImgEngine.xInit(xDropDownEngine.enumShow.Name, clsZSysAppDataGlobal.gTextLbl);
                     break;
                 case eFldTag.Gauge:
