@@ -6,7 +6,7 @@ using LANRITRA.Data;
 
 /// <summary>
 /// Converts the function-symbol library (the "Design") from the old ZSC catalogue into a ZSX
-/// file: the ZSC is loaded into gSymbols and gSymbols is saved as ZSX.
+/// file: the ZSC is loaded into a symbol library of its own, which is saved as ZSX.
 /// </summary>
 public partial class ZSysAppDlgDesignZSC2ZSX : Form
 {
@@ -51,17 +51,17 @@ public partial class ZSysAppDlgDesignZSC2ZSX : Form
 
     private void btnConvert_Click(object sender, EventArgs e)
     {
-        // A ZSC load adds to the symbols already held, so the list is emptied first and the ZSX
-        // holds what the ZSC holds.
-        clsZSysAppDataGlobal.gSymbols.lstImg.Clear();
-        clsZSysAppDataGlobal.gSymbols.Load(fldFileZSC.Text);
+        // The ZSC is converted in a symbol library of its own, so the open library stays as it is.
+        clsZSysAppDataSymbols tSymbols = new clsZSysAppDataSymbols();
+        tSymbols.Init();
+        tSymbols.Load(fldFileZSC.Text);
 
-        int iCount = clsZSysAppDataGlobal.gSymbols.lstImg.Count;
+        int iCount = tSymbols.lstImg.Count;
 
         // As SaveZsx() does, an empty list is not written, so a failed load leaves the ZSX file.
         if (iCount > 0)
         {
-            clsZSysAppDataGlobal.gSymbols.SaveZsx(fldFileZSX.Text);
+            tSymbols.SaveZsx(fldFileZSX.Text);
         }
 
         sBarInfo.Text = iCount.ToString() + " Symbols";

@@ -432,11 +432,11 @@ namespace LANRITRA.Data
                 }
             }
 
-            // This runs after all blocks are read and goes over the global symbol list. It
+            // This runs after all blocks are read and goes over the symbol list. It
             // overwrites frames 1 to 7 of every Tacho symbol with the fixed steps 30, 60, 100,
             // 160, 200, 250 and 500, so a per-frame Value=1 read above does not last for those
             // frames.
-            foreach(ZSysDataTypeSymbols tSym in clsZSysAppDataGlobal.gSymbols.lstImg)
+            foreach(ZSysDataTypeSymbols tSym in lstImg)
             {
                 if(tSym.eType == ZSysDataTypeSymbols.enumType.Tacho)
                 {
@@ -768,7 +768,7 @@ namespace LANRITRA.Data
             _ndRoot.AppendChild(_xDoc.CreateComment("Idx = '6': 250kmH"));
             _ndRoot.AppendChild(_xDoc.CreateComment("Idx = '7': 500kmH"));
 
-            foreach (ZSysDataTypeSymbols tSym in clsZSysAppDataGlobal.gSymbols.lstImg)
+            foreach (ZSysDataTypeSymbols tSym in lstImg)
             {
                 if (tSym.eType == ZSysDataTypeSymbols.enumType.Tacho)
                 {
@@ -813,7 +813,7 @@ namespace LANRITRA.Data
             _ndRoot.AppendChild(_xDoc.CreateComment("FUSYLANA\tInfo"));
             _ndRoot.AppendChild(_xDoc.CreateComment("FUSYLINKS\tLink"));
 
-            foreach (ZSysDataTypeSymbols tSym in clsZSysAppDataGlobal.gSymbols.lstImg)
+            foreach (ZSysDataTypeSymbols tSym in lstImg)
             {
                 if (tSym.eType == ZSysDataTypeSymbols.enumType.LocoFx)
                 {
