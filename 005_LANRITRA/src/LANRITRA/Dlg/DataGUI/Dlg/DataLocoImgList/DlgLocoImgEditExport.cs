@@ -7,8 +7,8 @@ using System.Windows.Forms;
 using System.IO;
 
 /// <summary>
-/// Export dialog that writes the library as a spreadsheet and as a MX32/MX33 file, each only when
-/// its checkbox is ticked.
+/// Export dialog that writes the library as a spreadsheet and as a MX32/MX33 file and uploads the
+/// library file over FTP, each only when its checkbox is ticked.
 /// </summary>
 public class DlgLocoImgEditExport : Form
 {
@@ -122,7 +122,7 @@ public class DlgLocoImgEditExport : Form
 
         if (chkExcel.Checked) ExportXLS();
         if (chkZs300.Checked) ExportZSC();
-        if (!chkUpLoadFTP.Checked) ExportFTP();
+        if (chkUpLoadFTP.Checked) ExportFTP();
 
         DialogResult = DialogResult.OK;
         Close();
@@ -165,9 +165,11 @@ public class DlgLocoImgEditExport : Form
     {
         if (!chkUpLoadFTP.Checked) return;
 
-        var strFile = "ftp://upload.example/SystemDaten/Test/" + Data.clsZSysAppDataGlobal.gLocoImg.strFile;
+        // The FTP root, user and password are those of App Config > Verbindung, as FTP-UpLoad takes them.
+        Data.clsZSysAppDataGlobal.gConfig.FtpAccessGet(out string strUser, out string strPass, out string strRoot);
+        var strFile = Path.Combine(strRoot, Data.clsZSysAppDataGlobal.gLocoImg.strFile);
         System.Net.WebClient webClient = new();
-        webClient.Credentials = new System.Net.NetworkCredential("<ftp-user>", "<ftp-password>");
+        webClient.Credentials = new System.Net.NetworkCredential(strUser, strPass);
         webClient.UploadFile(strFile, Data.clsZSysAppDataGlobal.gLocoImg.strPathFile);
 
         return;
