@@ -3,7 +3,9 @@ using System.Xml;
 using Lib5GUI;
 using LANRITRA.ConvertData;
 using LANRITRA.Data;
+using LANRITRA.Dialogs.Config;
 using LANRITRA.Dlg.DataGUI.Dlg.DataLanguage;
+using LANRITRA.Dlg.DataGUI.Dlg.DataLocoImgList;
 using LANRITRA.DlgDbCfgDecoder.DlgDb.Sound;
 using LANRITRA.DlgDbDraft;
 using Xunit;
@@ -49,15 +51,20 @@ namespace LANRITRA.Tests
                 "[Image]", "Id=702.1", "Type=LocoFx", "Name=Horn", "File=702.bmp", "[/Image]",
             });
             if (clsZSysAppDataGlobal.gSymbols.tGroup[0] == null) clsZSysAppDataGlobal.gSymbols.Init();
+            var lstOpen = clsZSysAppDataGlobal.gSymbols.lstImg.ToList();
 
             var dlg = new ZSysAppDlgDesignZSC2ZSX();
             Find<xEditField>(dlg, "fldFileZSC").Text = zsc;
             Find<xEditField>(dlg, "fldFileZSX").Text = Path.Combine(dir, "Design.zsx");
             Click(dlg, "btnConvert");
 
-            clsZSysAppDataGlobal.gSymbols.Load(Path.Combine(dir, "Design.zsx"));
-            Assert.Equal("Licht", clsZSysAppDataGlobal.gSymbols.DataGet(701, 0).strNameDeS);
-            Assert.Equal("Horn", clsZSysAppDataGlobal.gSymbols.DataGet(702, 0).strNameDeS);
+            // The open symbol library is left as it was.
+            Assert.Equal(lstOpen, clsZSysAppDataGlobal.gSymbols.lstImg);
+            var tBack = new clsZSysAppDataSymbols();
+            tBack.Init();
+            tBack.Load(Path.Combine(dir, "Design.zsx"));
+            Assert.Equal("Licht", tBack.DataGet(701, 0).strNameDeS);
+            Assert.Equal("Horn", tBack.DataGet(702, 0).strNameDeS);
         }
 
         [Fact]
@@ -157,6 +164,67 @@ namespace LANRITRA.Tests
             Assert.Equal(276u, tBack.u32Num1);
             Assert.Equal(0x4154u, tBack.u32Num2);
             Assert.Equal("AT", tBack.strCode);
+        }
+
+        /// <summary>
+        /// App Config > Icon Groups on a loaded library whose groups sort apart from their numbers:
+        /// a renamed group keeps its number (and so its icons), a name typed into an empty row takes
+        /// a number no named group uses, through the page's Save and the library's SaveZsx.
+        /// </summary>
+        [Fact]
+        public void IconGroups_RenameAndNewName_KeepEveryIconsGroup()
+        {
+            string file = Path.Combine(TempDir(), "Symbols.zsx");
+            File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?><ZSA02Data>"
+                + "<FileInfo Num=\"1\" Code=\"Icons\" Name=\"Test\" Date=\"2025.01.01\" Version=\"02.00.0001\" />"
+                + "<Group Num=\"5\" Sort=\"1\"><Name Lng=\"DE\" TextShort=\"Funktion\" /></Group>"
+                + "<Group Num=\"2\" Sort=\"2\"><Name Lng=\"DE\" TextShort=\"Licht\" /></Group>"
+                + "<Icon Num=\"700\" Group=\"2\" Type=\"FX\"><Name Lng=\"DE\" TextShort=\"Licht\" /></Icon>"
+                + "<Icon Num=\"701\" Group=\"5\" Type=\"FX\"><Name Lng=\"DE\" TextShort=\"Pfeife\" /></Icon>"
+                + "</ZSA02Data>");
+            if (clsZSysAppDataGlobal.gSymbols.tGroup[0] == null) clsZSysAppDataGlobal.gSymbols.Init();
+            clsZSysAppDataGlobal.gSymbols.Load(file);
+
+            var page = new ZSysAppPgCfgIconGrp();
+            Control[] fldNames = page.Controls.Find("fldNameDe", true);
+            fldNames[0].Text = "Funktionen";
+            fldNames[2].Text = "Rauch";
+            Assert.True(page.Save());
+            clsZSysAppDataGlobal.gSymbols.SaveZsx();
+
+            var tBack = new clsZSysAppDataSymbols();
+            tBack.Init();
+            tBack.Load(file);
+            Assert.Equal("Funktionen", tBack.GroupNameGet(tBack.DataGet(701, 0).iGroup));
+            Assert.Equal("Licht", tBack.GroupNameGet(tBack.DataGet(700, 0).iGroup));
+            Assert.DoesNotContain(tBack.tGroup.Single(obj => obj.sNameDE == "Rauch").u32Num, new[] { 2u, 5u });
+        }
+
+        /// <summary>
+        /// Loco image Export with only "Upload FTP" ticked puts the library file on the FTP root of
+        /// App Config (here a file:// folder, which WebClient writes as it does an FTP server).
+        /// </summary>
+        [Fact]
+        public void LocoImgExport_UploadFtp_PutsTheLibraryOnTheConfiguredRoot()
+        {
+            string dir = TempDir();
+            string strRootDir = TempDir();
+            string strPathOld = clsZSysAppDataGlobal.gLocoImg.strPathFile;
+            clsZSysAppDataGlobal.gLocoImg.strPathFile = Path.Combine(dir, "Rolling.zsx");
+            File.WriteAllText(clsZSysAppDataGlobal.gLocoImg.strPathFile, "<ZSA02Data />");
+            clsZSysAppDataGlobal.gConfig.FtpAccessGet(out string strUser, out string strCode, out string strRoot);
+            clsZSysAppDataGlobal.gConfig.FtpAccessSet("ftpuser", "ftppass", new Uri(strRootDir).AbsoluteUri);
+
+            var dlg = new DlgLocoImgEditExport();
+            Find<xCheckBox>(dlg, "chkExcel").Checked = false;
+            Find<xCheckBox>(dlg, "chkZs300").Checked = false;
+            Find<xEditField>(dlg, "fldXlsPath").Text = string.Empty;
+            Find<xEditField>(dlg, "fldZs3TxtPath").Text = string.Empty;
+            Click(dlg, "btnExport");
+            clsZSysAppDataGlobal.gConfig.FtpAccessSet(strUser, strCode, strRoot);
+            clsZSysAppDataGlobal.gLocoImg.strPathFile = strPathOld;
+
+            Assert.Equal("<ZSA02Data />", File.ReadAllText(Path.Combine(strRootDir, "Rolling.zsx")));
         }
     }
 }
