@@ -169,7 +169,8 @@ namespace LANRITRA.Tests
         /// <summary>
         /// App Config > Icon Groups on a loaded library whose groups sort apart from their numbers:
         /// a renamed group keeps its number (and so its icons), a name typed into an empty row takes
-        /// a number no named group uses, through the page's Save and the library's SaveZsx.
+        /// a number no named group uses and is listed behind the named groups, through the page's Save
+        /// and the library's SaveZsx.
         /// </summary>
         [Fact]
         public void IconGroups_RenameAndNewName_KeepEveryIconsGroup()
@@ -198,6 +199,7 @@ namespace LANRITRA.Tests
             Assert.Equal("Funktionen", tBack.GroupNameGet(tBack.DataGet(701, 0).iGroup));
             Assert.Equal("Licht", tBack.GroupNameGet(tBack.DataGet(700, 0).iGroup));
             Assert.DoesNotContain(tBack.tGroup.Single(obj => obj.sNameDE == "Rauch").u32Num, new[] { 2u, 5u });
+            Assert.Equal(2, Array.FindIndex(tBack.tGroup, obj => obj.sNameDE == "Rauch"));
         }
 
         /// <summary>

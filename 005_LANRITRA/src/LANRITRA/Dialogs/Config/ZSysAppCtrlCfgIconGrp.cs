@@ -44,9 +44,13 @@ public class ZSysAppCtrlCfgIconGrp : UserControl
     if (clsZSysAppDataGlobal.gSymbols.tGroup[iNum].sNameDE != fldNameDe.Text)
     {
       var tGroup = clsZSysAppDataGlobal.gSymbols.tGroup;
-      // A renamed group keeps its number; a row that was empty gets its row number, or the next one no named group uses.
+      // A renamed group keeps its number; a row that was empty gets its row number, or the next one no named group uses,
+      // and a sort key behind the named groups, so that it is listed among them after the next load.
       if (tGroup[iNum].sNameDE == string.Empty)
+      {
         tGroup[iNum].u32Num = Enumerable.Range(iNum, tGroup.Length).Select(n => (uint)(n % tGroup.Length)).First(n => !Array.Exists(tGroup, o => o.sNameDE != string.Empty && o.u32Num == n));
+        tGroup[iNum].iSort = tGroup.Max(o => o.sNameDE != string.Empty ? o.iSort : 0) + 1;
+      }
       tGroup[iNum].sNameDE = fldNameDe.Text;
       Result = true;
     }
