@@ -430,9 +430,10 @@ namespace LANRITRA.Dlg.Db
                 case eFldTag.Country:
                     LANRITRA.LibLANRITRA.GUI.LibZSA2DlgCountry _dlgCountry = new LANRITRA.LibLANRITRA.GUI.LibZSA2DlgCountry();
                     _dlgCountry.ShowDialog();
-                    // The country list is emptied and reloaded whatever the dialog returned.
+                    // The country list is emptied and reloaded whatever the dialog returned, and the entry shown again.
                     fldImgCountry.Items.Clear();
                     fldImgCountry.xInit(xDropDownCountry.enumShow.CodeName, clsZSysAppDataGlobal.gTextLbl);
+                    EditDataShow();
                     break;
                 case eFldTag.Company:
                     CompanyEditAdd();
@@ -443,9 +444,10 @@ namespace LANRITRA.Dlg.Db
                 case eFldTag.Engine:
                     LANRITRA.LibLANRITRA.GUI.LibZSA2DlgEngine _dlgEngine = new LANRITRA.LibLANRITRA.GUI.LibZSA2DlgEngine();
                     _dlgEngine.ShowDialog();
-                    // The engine list is emptied and reloaded whatever the dialog returned.
+                    // The engine list is emptied and reloaded whatever the dialog returned, and the entry shown again.
                     fldImgEngine.Items.Clear();
                     fldImgEngine.xInit(xDropDownEngine.enumShow.Name, clsZSysAppDataGlobal.gTextLbl);
+                    EditDataShow();
                     break;
                 case eFldTag.Gauge:
                     MessageBox.Show("Spurweiten");
