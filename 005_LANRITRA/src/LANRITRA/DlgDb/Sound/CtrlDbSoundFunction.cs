@@ -160,13 +160,13 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
     else
     {
       this.iFxNum = _iFxNum;
-      this.ShowData();
       // Loudness CV: function 0 uses 571, functions 1..19 use 514 + (n - 1), so fx 5 gives 518.
       // For 20 and above the value from the last call is kept.
       if (_iFxNum == 0)
         this.u16CfgLaudness = (ushort) 571;
       if (_iFxNum >= 1 && _iFxNum <= 19)
         this.u16CfgLaudness = (ushort) (514 + (_iFxNum - 1));
+      this.ShowData();
       int _u32Sound = 0;
       uint _u16Fx = (uint) (iFxNum + 700);
       if (iFxNum > 32)
@@ -225,6 +225,7 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
   /// </summary>
   private void InitSampleDropDown()
   {
+    this.fldSample.Items.Clear();
     this.fldSample.xAddItem(0, "-");
     foreach (ZSysTypeSoundSamples soundSampleFx in this.tActivSndProjetct.lstSamples)
     {
@@ -253,8 +254,10 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
     this.InitSampleDropDown();
     this.tActivSndProjetct.tDecoder.CfgValueGet(ZSysDataBase.enumLocoMemory.DataBase, (uint) this.u16CfgLaudness,
       out var _u16LaudValue);
+    this.xLockEdit = true;
     sldLoudnes.Value = _u16LaudValue;
     fldLoudnes.xValueSet((int) _u16LaudValue);
+    this.xLockEdit = false;
   }
 
   /// <summary>
@@ -455,16 +458,16 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
 
   private void sldLoudnes_Scroll(object sender, ScrollEventArgs e)
   {
-    // xLockEdit is true only while the number field is set from the slider.
-    this.xLockEdit = true;
     fldLoudnes.xValueSet((int) sldLoudnes.Value);
-    this.xLockEdit = false;
   }
 
   private void fldLoudnes_ValueChanged(object sender, EventArgs e)
   {
-    // Slider and number field both span 0..255.
+    // Slider and number field both span 0..255. The volume goes to the function's loudness CV,
+    // as on Sound 1, but not while ShowData fills the fields (xLockEdit); from 20 on there is none.
     sldLoudnes.Value = (decimal) fldLoudnes.Value;
+    if (!this.xLockEdit && this.u16CfgLaudness != 0)
+      this.tActivSndProjetct?.tDecoder.CfgValueSet(this.u16CfgLaudness, (ushort) fldLoudnes.Value, true);
   }
 
   protected override void Dispose(bool disposing)
