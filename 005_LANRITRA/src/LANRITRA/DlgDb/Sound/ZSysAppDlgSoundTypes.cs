@@ -114,8 +114,8 @@ namespace LANRITRA.DlgDb.Sound
                 // Reference comparison: the Tag holds the same object as the active entry.
                 if (itm.Tag == tSndTypeActiv)
                 {
-                    itm.SubItems[1].Text = tSndTypeActiv.sName;
-                    itm.SubItems[2].Text = tSndTypeActiv.uIcon.ToString();
+                    itm.SubItems[2].Text = tSndTypeActiv.sName;
+                    itm.SubItems[3].Text = tSndTypeActiv.uIcon.ToString();
                 }
             }
         }
