@@ -76,6 +76,51 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
+        public void Functionszuordnung_VolumeInItsCvSurvivesSwitchAndSave_ListHoldsOnlyTheProjectsSamples()
+        {
+            string file = Path.Combine(TempDir(), "Projects.zsx");
+            var tDb = new ZSysDataSoundDb();
+            tDb.lstProjects.Add(new ZSysDataSoundProject("BR 218") { strMD5Hash = "A1" });
+            tDb.lstProjects.Add(new ZSysDataSoundProject("Re 460") { strMD5Hash = "B2" });
+            tDb.lstProjects[0].lstSamples.Add(new ZSysTypeSoundSamples(1, "pfiff.wav"));
+            tDb.lstProjects[1].lstSamples.Add(new ZSysTypeSoundSamples(1, "horn.wav"));
+            CtrlDbSoundFunction Fx5(ZSysAppDlgDbSoundPgFx2Out _page) => ((CtrlDbSoundFunction[])typeof(ZSysAppDlgDbSoundPgFx2Out)
+                .GetField("ctrlFx2SndWav", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(_page))[5];
+            var page = new ZSysAppDlgDbSoundPgFx2Out(null);
+            page.xProjectSet(tDb.lstProjects[1]);
+            page.xProjectSet(tDb.lstProjects[0]);
+            Find<xEditUpDn>(Fx5(page), "fldLoudnes").xValueSet(40);
+            page.xProjectSet(tDb.lstProjects[1]);
+            Assert.Equal(new[] { "-", "horn" }, Find<xDropDown>(Fx5(page), "fldSample").Items.Cast<object>().Select(obj => obj.ToString()));
+            tDb.SaveProjectsZsx(file);
+
+            var tBack = new ZSysDataSoundDb();
+            tBack.LoadProjectsZsx(file);
+            var pageBack = new ZSysAppDlgDbSoundPgFx2Out(null);
+            pageBack.xProjectSet(tBack.lstProjects.Find(obj => obj.strName == "BR 218"));
+            Assert.Equal(40m, Find<xEditUpDn>(Fx5(pageBack), "fldLoudnes").Value);
+            Assert.Equal(0, tBack.lstProjects.Find(obj => obj.strName == "Re 460").tDecoder.lstCfg.Count);
+        }
+
+        [Fact]
+        public void SoundTypes_RenamedGroupShowsNumAndNameInTheirColumns()
+        {
+            var tOld = clsZSysAppDataGlobal.gSoundDb;
+            clsZSysAppDataGlobal.gSoundDb = new ZSysDataSoundDb();
+            clsZSysAppDataGlobal.gSoundDb.arGroup[3] = new ZSysDataTypeSoundGroup(3, "Pfiff", 705);
+            var dlg = new ZSysAppDlgSoundTypes(null);
+            clsZSysAppDataGlobal.gSoundDb = tOld;
+            ListView lstItems = Find<ListView>(dlg, "xListItems");
+            _ = lstItems.Handle;
+            ListViewItem lviGroup = Assert.Single(lstItems.Items.Cast<ListViewItem>());
+            lviGroup.Selected = true;
+            Find<xEditField>(dlg, "fldKeyWord").Text = "Horn";
+            typeof(ZSysAppDlgSoundTypes).GetMethod("fldKeyWord_Leave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, new object[] { null, EventArgs.Empty });
+
+            Assert.Equal(new[] { "3", "Horn", "705" }, lviGroup.SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(1).Select(obj => obj.Text));
+        }
+
+        [Fact]
         public void LiveTest_F1SendsOnThenOff_OfflineSendsNothing()
         {
             var tStation = CentralStationTests.StationStart();
