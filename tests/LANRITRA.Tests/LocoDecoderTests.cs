@@ -41,6 +41,8 @@ namespace LANRITRA.Tests
         /// </summary>
         [Theory]
         [InlineData("pgDecoder01", "ctrlCfgBase", "chkCfg029_1", 1, 29u, 6)]
+        [InlineData("pgDecoder01", "ctrlDecoderAddr", "fldAddrShort", 33, 1u, 33)]
+        [InlineData("pgDecoder01", "ctrlCfgRailCom", "chkCfg029_3", 1, 29u, 12)]
         [InlineData("pgMotorCfg", "ctrlMotorPI", "fldCfg056Tens", 3, 56u, 30)]
         [InlineData("pgFxEffects2", "ctrlSmokeFan", "fldCfg137", 30, 137u, 30)]
         [InlineData("pgFxServoPanto", "ctrlServo1", "fldServoPos1", 100, 162u, 100)]
@@ -57,6 +59,7 @@ namespace LANRITRA.Tests
             {
                 Assert.True(LibNetZ20.ConnectOpen());
                 if (oFld is xCheckBox chk) chk.Checked = _iInput != 0;
+                else if (oFld is xEditField fld) fld.Text = _iInput.ToString();
                 else ((NumericUpDown)oFld).Value = _iInput;
 
                 for (int i = 0; i < 40 && tStation.dicObj[3].Val("Cv", _u32Cv) != _iCv; i++) Thread.Sleep(50);

@@ -166,6 +166,8 @@ namespace LANRITRA.LibZSA2DecoderControl
 
             // Bit 5 of CV29 (tag #29.5); bits 0 to 3 belong to the CV29 and BiDi controls.
             tDecoder.CfgBitSet(29, 5, (UInt16)fldAddrActiv.xRecIdGet(), true);
+            // The whole CV goes to the decoder, here and in the handlers below.
+            if (EventCfgWrite08 != null) EventCfgWrite08(29, tDecoder.CfgValueGet(29));
         }
         //------------------------------------------------------
         private void fldAddrShort_TextChanged(object sender, EventArgs e)
@@ -174,6 +176,7 @@ namespace LANRITRA.LibZSA2DecoderControl
             if (xLockEdit == true) return;
 
             tDecoder.CfgValueSet(1, (UInt16)fldAddrShort.xInt32U, true);
+            if (EventCfgWrite08 != null) EventCfgWrite08(1, tDecoder.CfgValueGet(1));
         }
         //------------------------------------------------------
         private void fldAddrLong_TextChanged(object sender, EventArgs e)
@@ -183,6 +186,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 
             // CV17 holds the high byte with its top two bits set (0xC0), which DataShow masks off.
             tDecoder.CfgVal16Set(17, (UInt16)(0xC000 | fldAddrLong.xInt32U), true);
+            if (EventCfgWrite08 != null) { EventCfgWrite08(17, tDecoder.CfgValueGet(17)); EventCfgWrite08(18, tDecoder.CfgValueGet(18)); }
         }
         //------------------------------------------------------
         private void fldConsistAddr_TextChanged(object sender, EventArgs e)
@@ -192,6 +196,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 
             // CV19 holds the high byte, as for CV17, and keeps the direction in bit 7.
             tDecoder.CfgVal16Set(19, (UInt16)((uint)fldConsistDir.xRecIdGet() << 15 | fldConsistAddr.xInt32U), true);
+            if (EventCfgWrite08 != null) { EventCfgWrite08(19, tDecoder.CfgValueGet(19)); EventCfgWrite08(20, tDecoder.CfgValueGet(20)); }
         }
         //------------------------------------------------------
         private void fldConsistDir_SelectedIndexChanged(object sender, EventArgs e)
@@ -201,6 +206,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 
             // The direction is bit 7 of CV19, as DataShow and xCfgSet read it.
             tDecoder.CfgBitSet(19, 7, (UInt16)fldConsistDir.xRecIdGet(), true);
+            if (EventCfgWrite08 != null) EventCfgWrite08(19, tDecoder.CfgValueGet(19));
         }
         #endregion
 

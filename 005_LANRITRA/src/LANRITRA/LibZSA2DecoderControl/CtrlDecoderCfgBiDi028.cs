@@ -186,6 +186,10 @@ namespace LANRITRA.LibZSA2DecoderControl
             // CfgBitSet(28, 6, 0).
             ushort ushWert = (ushort)(_chk.Checked ? 1 : 0);
             tDecoder.CfgBitSet(_u32Num, _u16Bit, ushWert, true);
+
+            // Write the whole CV to the decoder
+            if (EventCfgWrite08 != null)
+                EventCfgWrite08(_u32Num, tDecoder.CfgValueGet(_u32Num));
         }
 
         /// <summary> 
