@@ -45,6 +45,7 @@ namespace LANRITRA.Tests
         [InlineData("pgDecoder01", "ctrlCfgRailCom", "chkCfg029_3", 1, 29u, 12)]
         [InlineData("pgMotorCfg", "ctrlMotorPI", "fldCfg056Tens", 3, 56u, 30)]
         [InlineData("pgFxEffects2", "ctrlSmokeFan", "fldCfg137", 30, 137u, 30)]
+        [InlineData("pgFxEffects2", "ctrlSmokeFan", "fldCfg133_1", 1, 133u, 2)]
         [InlineData("pgFxServoPanto", "ctrlServo1", "fldServoPos1", 100, 162u, 100)]
         [InlineData("pgSound01", "ctrlSoundCfgBase", "fldSoundCfg273", 12, 273u, 12)]
         [InlineData("pgSound02RndTrigger", "ctrlExtTriggerSound", "fldCfg739", 50, 739u, 50)]

@@ -26,6 +26,7 @@ namespace LANRITRA.DlgDbCfgDecoder
       ctrlSmokeFan.AssignToolTips ();
       ctrlDecoderCabLight.EventCfgWrite08 += CtrlEventCfgWrite08;
       ctrlSmokeFan.EventCfgWrite08 += CtrlEventCfgWrite08;
+      ctrlSmokeFan.EventCfgWriteBit += CtrlEventCfgWriteBit;
       ctrlDimmGroup.EventCfgWrite08 += CtrlEventCfgWrite08;
     }
 
@@ -71,6 +72,13 @@ namespace LANRITRA.DlgDbCfgDecoder
       // Skipped while no handler is assigned.
       if (EventCfgWrite08!=null)
         EventCfgWrite08 (_u32Num, _u16Val);
+    }
+
+    private void CtrlEventCfgWriteBit (uint _u32Num, ushort _u16Val, int _iBit)
+    {
+      // The bit is put into the loco's CV and the whole CV is written.
+      if (tLoco!=null)
+        CtrlEventCfgWrite08 (_u32Num, (ushort)(tLoco.tDecoder.CfgValueGet (_u32Num) & ~(1<<_iBit) | (_u16Val&1)<<_iBit));
     }
   }
 }
