@@ -67,6 +67,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 			// 
 			fldCfg056Ones.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
 			fldCfg056Ones.BackColor = System.Drawing.SystemColors.AppWorkspace;
+			fldCfg056Ones.Maximum = new decimal(new int[] { 9, 0, 0, 0 });
 			fldCfg056Ones.Location = new System.Drawing.Point(565, 107);
 			fldCfg056Ones.Name = "fldCfg056Ones";
 			fldCfg056Ones.Size = new System.Drawing.Size(73, 32);
@@ -86,7 +87,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 			sldCfg056Ones.ForeColor = System.Drawing.Color.White;
 			sldCfg056Ones.LargeChange = new decimal(new int[] { 5, 0, 0, 0 });
 			sldCfg056Ones.Location = new System.Drawing.Point(200, 107);
-			sldCfg056Ones.Maximum = new decimal(new int[] { 100, 0, 0, 0 });
+			sldCfg056Ones.Maximum = new decimal(new int[] { 9, 0, 0, 0 });
 			sldCfg056Ones.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
 			sldCfg056Ones.Name = "sldCfg056Ones";
 			sldCfg056Ones.Size = new System.Drawing.Size(359, 32);
@@ -109,7 +110,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 			sldCfg056Tens.ForeColor = System.Drawing.Color.White;
 			sldCfg056Tens.LargeChange = new decimal(new int[] { 5, 0, 0, 0 });
 			sldCfg056Tens.Location = new System.Drawing.Point(200, 69);
-			sldCfg056Tens.Maximum = new decimal(new int[] { 100, 0, 0, 0 });
+			sldCfg056Tens.Maximum = new decimal(new int[] { 9, 0, 0, 0 });
 			sldCfg056Tens.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
 			sldCfg056Tens.Name = "sldCfg056Tens";
 			sldCfg056Tens.Size = new System.Drawing.Size(359, 32);
@@ -144,6 +145,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 			// 
 			fldCfg056Tens.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
 			fldCfg056Tens.BackColor = System.Drawing.SystemColors.AppWorkspace;
+			fldCfg056Tens.Maximum = new decimal(new int[] { 9, 0, 0, 0 });
 			fldCfg056Tens.Location = new System.Drawing.Point(565, 69);
 			fldCfg056Tens.Name = "fldCfg056Tens";
 			fldCfg056Tens.Size = new System.Drawing.Size(73, 32);

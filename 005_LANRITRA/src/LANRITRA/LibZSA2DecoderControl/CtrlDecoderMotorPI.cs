@@ -75,8 +75,8 @@ namespace LANRITRA.LibZSA2DecoderControl
 			ushort uwValue;
 			ushort uwHi = (ushort)sldCfg056Tens.Value;
 			ushort uwLo = (ushort)sldCfg056Ones.Value;
-			// Tens and ones combine into one value, e.g. tens 3 and ones 5 give 35; with both
-			// sliders at their maximum of 100 the result is 1100.
+			// Tens and ones combine into one value, e.g. tens 3 and ones 5 give 35; sliders and
+			// fields run 0..9, so the value stays 0..99.
 			uwValue = (ushort)((uwHi * 10) + uwLo);
 			// The lock set above makes the number field's ValueChanged handler return at once, so
 			// mirroring the slider does not loop back here.
