@@ -177,5 +177,18 @@ namespace LANRITRA.Tests
             _ = lp.Handle;
             Assert.True(lp.DisplayRectangle.Height > lp.ClientSize.Height);
         }
+
+        [Fact]
+        public void Lib5GUI_MultiPage_PageTallerThanThePanelScrolls()
+        {
+            var mp = new xMultiPage { Size = new Size(600, 400) };
+            var pg = new xDialogPage { ClientSize = new Size(500, 1351) };
+            mp.xPageAdd(0, 0, pg, "Trigger", null, null);
+            mp.xPageActivate(0, 0);
+            var pnl = (Panel)Field(mp, "pnlDialog");
+            _ = pnl.Handle;
+            Assert.True(pnl.DisplayRectangle.Height > pnl.ClientSize.Height);
+            Assert.Equal(1351, pg.Height);
+        }
     }
 }
