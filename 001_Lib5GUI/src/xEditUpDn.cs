@@ -49,6 +49,17 @@ namespace Lib5GUI
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public ToolStripStatusLabel xStatusPnl { get; set; }
 
+        /// <summary>
+        /// Mono's EndInit writes "0" over "0", which raises no TextChanged and so leaves
+        /// ChangingText set: the next typed digit counted as a program write and Value kept 0.
+        /// As in .NET, ChangingText is cleared after every write.
+        /// </summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set { base.Text = value; ChangingText = false; }
+        }
+
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public int xInt32S
         {

@@ -190,5 +190,29 @@ namespace LANRITRA.Tests
             Assert.True(pnl.DisplayRectangle.Height > pnl.ClientSize.Height);
             Assert.Equal(1351, pg.Height);
         }
+
+        [Fact]
+        public void Wr16_TypedPageIndexDigits_ReachTheStandIn()
+        {
+            var tStation = CentralStationTests.StationStart();
+            try
+            {
+                Assert.True(LibNetZ20.ConnectOpen());
+                using var dlg = new LANRITRA.DlgDbCfgDecoder.DlgDecoderCfgWr16(3, new clsZSysAppDataDecoder());
+                ((xDropDown)Field(dlg, "fldCfgNum")).xRecIdSet(3132);
+                // Typed: the text box inside each field takes the digit.
+                ((Control)Field(dlg, "fldCfgValH")).Controls.OfType<TextBox>().Single().Text = "3";
+                ((Control)Field(dlg, "fldCfgValL")).Controls.OfType<TextBox>().Single().Text = "7";
+                typeof(LANRITRA.DlgDbCfgDecoder.DlgDecoderCfgWr16).GetMethod("btnWrite_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, new object[] { null, EventArgs.Empty });
+
+                for (int i = 0; i < 40 && tStation.dicObj[3].Val("Cv", 32) != 7; i++) Thread.Sleep(50);
+                Assert.Equal((3u, 7u), (tStation.dicObj[3].Val("Cv", 31), tStation.dicObj[3].Val("Cv", 32)));
+            }
+            finally
+            {
+                LibNetZ20.ConnectClose();
+                tStation.Close();
+            }
+        }
     }
 }
