@@ -142,19 +142,16 @@ public class xMultiPage : System.Windows.Forms.Panel
         }
 
         // update dialog page
-        int intPageHeight = 0;
         if (_pgDlg is not null)
         {
             // New pages start hidden; only ActivateDialog brings the selected one to the front.
             _pgDlg.Visible = false;
-            // The designed height is kept before docking fills the page to the panel.
-            intPageHeight = _pgDlg.Height;
             _pgDlg.Dock = DockStyle.Fill;
             pnlDialog.Controls.Add(_pgDlg);
         }
 
         // define new item
-        xMultiPageItem item1 = new(_intGroup, _intDetail, _pgDlg, _strPgName, _imgActiv, _imgHiden) { intPageHeight = intPageHeight };
+        xMultiPageItem item1 = new(_intGroup, _intDetail, _pgDlg, _strPgName, _imgActiv, _imgHiden);
         // A negative detail index marks a group button, which switches groups; others select a
         // detail page.
         if (_intDetail < 0)
@@ -241,9 +238,9 @@ public class xMultiPage : System.Windows.Forms.Panel
                 {
                     if (item.dlgPage is not null)
                     {
-                        // The panel scrolls down to the page's designed height (Mono's panel does
-                        // not count a filled page itself).
-                        pnlDialog.AutoScrollMinSize = new Size(0, item.intPageHeight);
+                        // The panel scrolls down to the height the page's content needs (Mono's
+                        // panel does not count a filled page itself).
+                        pnlDialog.AutoScrollMinSize = new Size(0, item.dlgPage.Controls.Cast<Control>().Select(c => c.PreferredSize.Height).DefaultIfEmpty(0).Max());
                         item.dlgPage.xBringToFront(item);
                         bBf = true;
                         EventPageChanged?.Invoke(item.intGrp, item.intPage, bBf);
@@ -350,7 +347,6 @@ public class xMultiPageItem
     internal Image imgPageHiden = null!;
     internal int intGrp = -1;
     internal int intPage = -1;
-    internal int intPageHeight = 0;
     internal string strName = string.Empty;
 
     public xMultiPageItem()

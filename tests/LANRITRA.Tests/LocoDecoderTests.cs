@@ -182,7 +182,11 @@ namespace LANRITRA.Tests
         public void Lib5GUI_MultiPage_PageTallerThanThePanelScrolls()
         {
             var mp = new xMultiPage { Size = new Size(600, 400) };
-            var pg = new xDialogPage { ClientSize = new Size(500, 1351) };
+            // Built as the Trigger page: one filled table whose fixed rows need 1351 px.
+            var pg = new xDialogPage();
+            var tbl = new TableLayoutPanel { Dock = DockStyle.Fill, RowCount = 1 };
+            tbl.RowStyles.Add(new RowStyle(SizeType.Absolute, 1351));
+            pg.Controls.Add(tbl);
             mp.xPageAdd(0, 0, pg, "Trigger", null, null);
             mp.xPageActivate(0, 0);
             var pnl = (Panel)Field(mp, "pnlDialog");
