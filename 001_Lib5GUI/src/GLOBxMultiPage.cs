@@ -70,7 +70,9 @@ public class xMultiPage : System.Windows.Forms.Panel
 
         pnlDialog = new Panel{
             Dock = DockStyle.Fill,
-            BackColor = Color.FromArgb(64, 64, 64)
+            BackColor = Color.FromArgb(64, 64, 64),
+            // A page taller than the panel scrolls (see ActivateDialog).
+            AutoScroll = true
         };
         layoutPageDialog = new TableLayoutPanel
         {
@@ -236,6 +238,9 @@ public class xMultiPage : System.Windows.Forms.Panel
                 {
                     if (item.dlgPage is not null)
                     {
+                        // The panel scrolls down to the height the page's content needs (Mono's
+                        // panel does not count a filled page itself).
+                        pnlDialog.AutoScrollMinSize = new Size(0, item.dlgPage.Controls.Cast<Control>().Select(c => c.PreferredSize.Height).DefaultIfEmpty(0).Max());
                         item.dlgPage.xBringToFront(item);
                         bBf = true;
                         EventPageChanged?.Invoke(item.intGrp, item.intPage, bBf);

@@ -41,8 +41,11 @@ namespace LANRITRA.Tests
         /// </summary>
         [Theory]
         [InlineData("pgDecoder01", "ctrlCfgBase", "chkCfg029_1", 1, 29u, 6)]
+        [InlineData("pgDecoder01", "ctrlDecoderAddr", "fldAddrShort", 33, 1u, 33)]
+        [InlineData("pgDecoder01", "ctrlCfgRailCom", "chkCfg029_3", 1, 29u, 12)]
         [InlineData("pgMotorCfg", "ctrlMotorPI", "fldCfg056Tens", 3, 56u, 30)]
         [InlineData("pgFxEffects2", "ctrlSmokeFan", "fldCfg137", 30, 137u, 30)]
+        [InlineData("pgFxEffects2", "ctrlSmokeFan", "fldCfg133_1", 1, 133u, 2)]
         [InlineData("pgFxServoPanto", "ctrlServo1", "fldServoPos1", 100, 162u, 100)]
         [InlineData("pgSound01", "ctrlSoundCfgBase", "fldSoundCfg273", 12, 273u, 12)]
         [InlineData("pgSound02RndTrigger", "ctrlExtTriggerSound", "fldCfg739", 50, 739u, 50)]
@@ -57,6 +60,7 @@ namespace LANRITRA.Tests
             {
                 Assert.True(LibNetZ20.ConnectOpen());
                 if (oFld is xCheckBox chk) chk.Checked = _iInput != 0;
+                else if (oFld is xEditField fld) fld.Text = _iInput.ToString();
                 else ((NumericUpDown)oFld).Value = _iInput;
 
                 for (int i = 0; i < 40 && tStation.dicObj[3].Val("Cv", _u32Cv) != _iCv; i++) Thread.Sleep(50);
@@ -172,6 +176,47 @@ namespace LANRITRA.Tests
             var lp = (TableLayoutPanel)Field(mp, "layoutPageSelect");
             _ = lp.Handle;
             Assert.True(lp.DisplayRectangle.Height > lp.ClientSize.Height);
+        }
+
+        [Fact]
+        public void Lib5GUI_MultiPage_PageTallerThanThePanelScrolls()
+        {
+            var mp = new xMultiPage { Size = new Size(600, 400) };
+            // Built as the Trigger page: one filled table whose fixed rows need 1351 px.
+            var pg = new xDialogPage();
+            var tbl = new TableLayoutPanel { Dock = DockStyle.Fill, RowCount = 1 };
+            tbl.RowStyles.Add(new RowStyle(SizeType.Absolute, 1351));
+            pg.Controls.Add(tbl);
+            mp.xPageAdd(0, 0, pg, "Trigger", null, null);
+            mp.xPageActivate(0, 0);
+            var pnl = (Panel)Field(mp, "pnlDialog");
+            _ = pnl.Handle;
+            Assert.True(pnl.DisplayRectangle.Height > pnl.ClientSize.Height);
+            Assert.Equal(1351, pg.Height);
+        }
+
+        [Fact]
+        public void Wr16_TypedPageIndexDigits_ReachTheStandIn()
+        {
+            var tStation = CentralStationTests.StationStart();
+            try
+            {
+                Assert.True(LibNetZ20.ConnectOpen());
+                using var dlg = new LANRITRA.DlgDbCfgDecoder.DlgDecoderCfgWr16(3, new clsZSysAppDataDecoder());
+                ((xDropDown)Field(dlg, "fldCfgNum")).xRecIdSet(3132);
+                // Typed: the text box inside each field takes the digit.
+                ((Control)Field(dlg, "fldCfgValH")).Controls.OfType<TextBox>().Single().Text = "3";
+                ((Control)Field(dlg, "fldCfgValL")).Controls.OfType<TextBox>().Single().Text = "7";
+                typeof(LANRITRA.DlgDbCfgDecoder.DlgDecoderCfgWr16).GetMethod("btnWrite_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, new object[] { null, EventArgs.Empty });
+
+                for (int i = 0; i < 40 && tStation.dicObj[3].Val("Cv", 32) != 7; i++) Thread.Sleep(50);
+                Assert.Equal((3u, 7u), (tStation.dicObj[3].Val("Cv", 31), tStation.dicObj[3].Val("Cv", 32)));
+            }
+            finally
+            {
+                LibNetZ20.ConnectClose();
+                tStation.Close();
+            }
         }
     }
 }
