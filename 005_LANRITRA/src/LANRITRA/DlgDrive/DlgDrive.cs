@@ -573,12 +573,9 @@ namespace LANRITRA.DlgDrive
         {
             if (tLoco == null) return;
 
-            // State 0 sends forward (true) and state 1 sends reverse (false).
-            switch (btnDirection.xState)
-            {
-                case 0: tLoco.DirectionTx(true); break;
-                case 1: tLoco.DirectionTx(false); break;
-            }
+            // Each click sends the other direction than the one the loco acknowledged (bit 11).
+            // The button state only shows it: both its own click and EventLocoSpeed move it.
+            tLoco.DirectionTx(!tLoco.bDirAck);
         }
 
         //---------------------------------------------------------------------
@@ -633,8 +630,8 @@ namespace LANRITRA.DlgDrive
             // Only the 10-bit speed, without the direction and stop bits, sets the slider.
             sldSpeedBar.xValueSet(_tLoco.uSpeed / 8);
 
-            // The state is what the next click sends (the click handler reads it before the button
-            // steps on): 1 reverse while the loco runs forward, 0 forward while it runs reverse.
+            // The state follows the acknowledged direction: 1 while bit 11 is set, 0 while it is
+            // clear.
             if (_tLoco.bDirAck == true)
                  btnDirection.xValueSet(1);
             else btnDirection.xValueSet(0);
