@@ -152,13 +152,6 @@ namespace LANRITRA.DlgDrive
             LibNetZ20.objTrackRx.EventRxRCN218LogonUId += EventSelectRCN218LogonUId;
         }
 
-        ~DlgDriveSelectLoco()
-        {
-            ZSysData.clsZSysAppDataGlobal.gZSysData.EventLocoStateChange -= EventLocoState;
-            ZSysData.clsZSysAppDataGlobal.gZSysData.EventLocoSpeedChange -= EventLocoSpeed;
-            LibNetZ20.objTrackRx.EventRxTrackFindAck -= EventSelectTrackFind;
-        }
-
         private void DlgDriveSelectLoco_Activated(object sender, EventArgs e)
         {
             // Dialog einmaliges laden der G Konfiguration
@@ -179,6 +172,14 @@ namespace LANRITRA.DlgDrive
         {
             // Stores the position that the Activated handler reads back with DialogPosGet.
             ZSysData.clsZSysAppDataGlobal.gConfig.DialogPosSet(this);
+
+            // The handlers joined in the constructor leave with the dialog: a closed dialog has no
+            // window handle, so its Invoke would throw and stop the handlers joined after it.
+            ZSysData.clsZSysAppDataGlobal.gZSysData.EventLocoStateChange -= EventLocoState;
+            ZSysData.clsZSysAppDataGlobal.gZSysData.EventLocoSpeedChange -= EventLocoSpeed;
+            LibNetZ20.objTrackRx.EventRxTrackFindAck -= EventSelectTrackFind;
+            LibNetZ20.objTrackRx.EventRxRCN218CtrlAck -= EventSelectRCN218CtrlAck;
+            LibNetZ20.objTrackRx.EventRxRCN218LogonUId -= EventSelectRCN218LogonUId;
         }
 
 

@@ -201,7 +201,7 @@ namespace LANRITRA.DlgDb.Loco
 					}
 					if (bNew)
 						// add new loco
-						lstTrackFind.Add(new typeDlgTrackFind(_tTrackFind.u16LocoNId, _tTrackFind.u16Tick));
+						lstTrackFind.Add(new typeDlgTrackFind(_tTrackFind.u16LocoNId, _tTrackFind.u16Tick) { u16Mode = _tTrackFind.u16Mode });
 					UpdateSBarInfoFind("Loco=" + _tTrackFind.u16LocoNId.ToString());
 					clsZSysAppDataGlobal.gLog.AppLogWrite("NetEventRxTrackFind: L=" + _tTrackFind.u16LocoNId.ToString() + ", T=" + _tTrackFind.u16Tick.ToString());
 					break;
