@@ -207,6 +207,8 @@ namespace Lib5Z20
         /// <summary>
         /// Opens the socket and pings the central; true when any answer comes within one second.
         /// Without an answer the socket is closed again, so the port is free for the next try.
+        /// MsgRx counts a message after its handlers have run, so the answering central is in the
+        /// data lists before the caller goes on to ConnectOpen and its EventConnectChanged.
         /// </summary>
         public static bool ConnectTest()
         {
@@ -289,7 +291,7 @@ namespace Lib5Z20
 
         #region Messages
         /// <summary>
-        /// Decodes one datagram, counts it and raises EventRxMsg and the event of its command.
+        /// Decodes one datagram, raises EventRxMsg and the event of its command, then counts it.
         /// </summary>
         internal static void MsgRx(byte[] _u08Bfr)
         {
@@ -301,7 +303,6 @@ namespace Lib5Z20
                 Interlocked.Increment(ref iCntRxErr);
                 return;
             }
-            Interlocked.Increment(ref iCntRxMsg);
             EventRxMsg?.Invoke(tMsg);
 
             switch (tMsg)
@@ -324,6 +325,7 @@ namespace Lib5Z20
                     }
                     break;
             }
+            Interlocked.Increment(ref iCntRxMsg);
         }
 
         /// <summary>

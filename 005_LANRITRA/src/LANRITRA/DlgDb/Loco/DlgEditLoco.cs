@@ -435,16 +435,17 @@ namespace LANRITRA.DlgDb.Loco
         public override void xBringToFront(Object _Tag)
         {
             // Header lists are filled only on the first show, because running InitHeader again
-            // would add every item a second time. The connection state below is refreshed on every
-            // show.
+            // would add every item a second time. The loco list and the connection state below
+            // are refreshed on every show, so locos that arrived from the central while the page
+            // was hidden (Connect with "Fahrzeugliste") are listed.
             if (!xInitDone)
             {
                 ShowDataBaseName();
                 InitHeader();
                 ctrlPage.xPageActivate((int)DlgEditLoco.enumEditGroup.LocoGUI, (int)DlgEditLoco.enumEditPage.GUI1);
-                ctrlLocoSelect.xShowData();
             }
 
+            ctrlLocoSelect.xShowData();
             UpdateConnected();
 
             xInitDone = true;
