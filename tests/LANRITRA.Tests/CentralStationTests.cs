@@ -118,5 +118,157 @@ namespace LANRITRA.Tests
                 tStation.Close();
             }
         }
+
+        /// <summary>
+        /// Each click on the throttle's direction button sends the other direction: three clicks
+        /// reach the stand-in as three direction changes of loco 3.
+        /// </summary>
+        [Fact]
+        public void Throttle_ThreeDirectionClicks_ThreeDirectionChangesAtTheStandIn()
+        {
+            var tStation = StationStart();
+            // First in the data list, so the speed answers for loco 3 update this loco.
+            var tLoco = new LANRITRA.Data.ZSysDataTypeLoco(3);
+            LANRITRA.Data.clsZSysAppDataGlobal.gZSysData.lstData.Insert(0, tLoco);
+            var lstDir = new List<uint>();
+            try
+            {
+                Assert.True(LibNetZ20.ConnectOpen());
+                var dlg = new LANRITRA.DlgDrive.DlgDrive();
+                typeof(LANRITRA.DlgDrive.DlgDrive).GetField("tLoco", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(dlg, tLoco);
+                object oBtn = typeof(LANRITRA.DlgDrive.DlgDrive).GetField("btnDirection", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(dlg);
+                for (int iClick = 0; iClick < 3; iClick++)
+                {
+                    bool bAckOld = tLoco.bDirAck;
+                    typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(oBtn, new object[] { EventArgs.Empty });
+                    // The next click waits for the loco's answer, as a user does.
+                    for (int i = 0; i < 40 && tLoco.bDirAck == bAckOld; i++) { Application.DoEvents(); Thread.Sleep(50); }
+                    lstDir.Add((tStation.dicObj[3].Val("Speed") >> 11) & 1);
+                }
+            }
+            finally
+            {
+                LANRITRA.Data.clsZSysAppDataGlobal.gZSysData.lstData.Remove(tLoco);
+                LibNetZ20.ConnectClose();
+                tStation.Close();
+            }
+            Assert.Equal(new uint[] { 1, 0, 1 }, lstDir);
+        }
+
+        /// <summary>
+        /// After the throttle's loco selection was opened and closed, Fahrzeug Suche (Aufgleissuche
+        /// only) lists the locos the stand-in reports, each with its mode from the first search.
+        /// </summary>
+        [Fact]
+        public void TrackSearch_AfterTheThrottlesLocoSelection_ListsTheStandInsLocosWithTheirMode()
+        {
+            var eTalroto = LANRITRA.Data.clsZSysAppDataConfig.enumAppOption.eLocoFindTALROTO;
+            var eRcn218 = LANRITRA.Data.clsZSysAppDataConfig.enumAppOption.eLocoFindRCN218;
+            var tConfig = LANRITRA.Data.clsZSysAppDataGlobal.gConfig;
+            bool bTalroto = tConfig.OptionGet(eTalroto, out int iOldTalroto);
+            bool bRcn218 = tConfig.OptionGet(eRcn218, out int iOldRcn218);
+            var tStation = StationStart();
+            // A loco for the selection's list.
+            var tLoco = new LANRITRA.Data.ZSysDataTypeLoco(3);
+            LANRITRA.Data.clsZSysAppDataGlobal.gZSysData.lstData.Insert(0, tLoco);
+            var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            List<(string, string)> lstRows;
+            try
+            {
+                Assert.True(LibNetZ20.ConnectOpen());
+                // A double click on the throttle's loco panel opens the selection; Drive closes it.
+                var dlgDrive = new LANRITRA.DlgDrive.DlgDrive();
+                var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    Form dlgSel = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                    if (dlgSel == null) return;
+                    timer.Stop();
+                    ((Button)dlgSel.Controls.Find("btnDrive", true)[0]).PerformClick();
+                };
+                timer.Start();
+                typeof(LANRITRA.DlgDrive.DlgDrive).GetMethod("pnlLocoData_DoubleClick", flags).Invoke(dlgDrive, new object[] { null, EventArgs.Empty });
+                timer.Dispose();
+
+                var dlgFind = new LANRITRA.DlgDb.Loco.ZSysAppDlgLocoEdit_TrkFind();
+                object Fld(string _strName) => typeof(LANRITRA.DlgDb.Loco.ZSysAppDlgLocoEdit_TrkFind).GetField(_strName, flags).GetValue(dlgFind);
+                ((Lib5GUI.xCheckBox)Fld("fldPwrOnFind")).xCheckSet(1);
+                ((Lib5GUI.xCheckBox)Fld("fldFind218")).xCheckSet(0);
+                typeof(Control).GetMethod("OnClick", flags).Invoke(Fld("btnFind"), new object[] { EventArgs.Empty });
+                lstRows = ((ListView)Fld("viewFoundLocos")).Items.Cast<ListViewItem>().Select(r => (r.SubItems[2].Text, r.SubItems[3].Text)).ToList();
+            }
+            finally
+            {
+                LANRITRA.Data.clsZSysAppDataGlobal.gZSysData.lstData.Remove(tLoco);
+                // The search stores both check boxes as options; put back what was there.
+                tConfig.lstOptions.RemoveAll(o => o.eOption == eTalroto || o.eOption == eRcn218);
+                if (bTalroto) tConfig.OptionSet(eTalroto, iOldTalroto);
+                if (bRcn218) tConfig.OptionSet(eRcn218, iOldRcn218);
+                LibNetZ20.ConnectClose();
+                tStation.Close();
+            }
+            // Mode 0x1100 (found on the track) shows as "Aufg.".
+            Assert.Equal(new List<(string, string)> { ("Aufg.", "3"), ("Aufg.", "5"), ("Aufg.", "1234") }, lstRows);
+        }
+
+        /// <summary>
+        /// The loco page, shown before the connect, lists the loco that the central's loco list
+        /// (Connect with "Fahrzeugliste") brought when it is shown again, without a Sort.
+        /// </summary>
+        [Fact]
+        public void LocoPage_ShownAgainAfterTheCentralsLocoList_ListsTheCentralsLoco()
+        {
+            var tData = LANRITRA.Data.clsZSysAppDataGlobal.gZSysData;
+            tData.lstData.RemoveAll(t => t.u16NetId == 1234);
+            if (LANRITRA.Data.clsZSysAppDataGlobal.gSymbols.tGroup[0] == null) LANRITRA.Data.clsZSysAppDataGlobal.gSymbols.Init();
+            var page = new LANRITRA.DlgDb.Loco.DlgEditLoco(null);
+            var tStation = StationStart();
+            List<string> lstAddr;
+            try
+            {
+                page.xBringToFront(null);
+                Assert.True(LibNetZ20.ConnectOpen());
+                // The connect's loco list asks the central by index; 1234 is its third loco.
+                for (ushort u16Idx = 1; u16Idx <= 3; u16Idx++) LibNetZ20.objDataTx.ObjByIdxReq(false, 0xC000, 0x0000, u16Idx);
+                for (int i = 0; i < 40 && tData.ItemFind(1234) == null; i++) Thread.Sleep(50);
+                page.xBringToFront(null);
+                var ctrlSelect = typeof(LANRITRA.DlgDb.Loco.DlgEditLoco).GetField("ctrlLocoSelect", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(page);
+                var grid = (ListView)ctrlSelect.GetType().GetField("gridData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(ctrlSelect);
+                lstAddr = grid.Items.Cast<ListViewItem>().Select(r => r.SubItems[2].Text).ToList();
+            }
+            finally
+            {
+                tData.lstData.RemoveAll(t => t.u16NetId == 1234);
+                LibNetZ20.ConnectClose();
+                tStation.Close();
+            }
+            Assert.Contains("1234", lstAddr);
+        }
+
+        /// <summary>
+        /// ConnectTest returns once the ping answer has been handled, so the loco page that
+        /// EventConnectChanged refreshes next doesn't read the data list while the receiver adds
+        /// the answering central to it.
+        /// </summary>
+        [Fact]
+        public void ConnectTest_ReturnsOnceThePingAnswerIsHandled()
+        {
+            var tStation = StationStart();
+            bool bHandled = false;
+            // A handler slower than the poll of ConnectTest.
+            LibNetZ20.delegateRxPing dPing = _tPing => { Thread.Sleep(300); bHandled = true; };
+            LibNetZ20.EventRxNetPingAck += dPing;
+            try
+            {
+                Assert.True(LibNetZ20.ConnectTest());
+                Assert.True(bHandled);
+            }
+            finally
+            {
+                LibNetZ20.EventRxNetPingAck -= dPing;
+                LibNetZ20.ConnectClose();
+                tStation.Close();
+            }
+        }
     }
 }
