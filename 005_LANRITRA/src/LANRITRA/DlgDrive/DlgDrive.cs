@@ -61,17 +61,6 @@ namespace LANRITRA.DlgDrive
 
         //---------------------------------------------------------------------
 
-        ~DlgDrive()
-        {
-            // Delegates compare equal by target and method, so these new instances remove the
-            // handlers added in the constructor.
-            Data.clsZSysAppDataGlobal.gZSysData.EventLocoStateChange -= new Data.ZSysDataBase.delegateLocoStateChange(EventLocoState);
-            Data.clsZSysAppDataGlobal.gZSysData.EventLocoSpeedChange -= new Data.ZSysDataBase.delegateLocoSpeedChange(EventLocoSpeed);
-            Data.clsZSysAppDataGlobal.gZSysData.EventLocoBiDiSpeedChange -= new Data.ZSysDataBase.delegateLocoBiDiSpeedChange(EventBiDiSpeed);
-        }
-
-        //---------------------------------------------------------------------
-
         private void DlgDrive_Activated(object sender, EventArgs e)
         {
             // Activated fires each time the form regains focus. This check keeps the setup below
@@ -221,6 +210,13 @@ namespace LANRITRA.DlgDrive
             // Pairs with DialogPosGet in DlgDrive_Activated, so the next open restores this
             // position.
             Data.clsZSysAppDataGlobal.gConfig.DialogPosSet(this);
+
+            // The handlers added in the constructor leave with the window (delegates compare equal
+            // by target and method): a closed window's Invoke would throw and stop the handlers
+            // added after it.
+            Data.clsZSysAppDataGlobal.gZSysData.EventLocoStateChange -= new Data.ZSysDataBase.delegateLocoStateChange(EventLocoState);
+            Data.clsZSysAppDataGlobal.gZSysData.EventLocoSpeedChange -= new Data.ZSysDataBase.delegateLocoSpeedChange(EventLocoSpeed);
+            Data.clsZSysAppDataGlobal.gZSysData.EventLocoBiDiSpeedChange -= new Data.ZSysDataBase.delegateLocoBiDiSpeedChange(EventBiDiSpeed);
         }
 
         #region Function I am Using
