@@ -192,10 +192,11 @@ namespace LANRITRA.Dlg.ZSys100
         /// <param name="_eTag">Welcher Wert?</param>
         public void xDataShow(ZSysDataTypeCentral.enumCfgTag _eTag)
             {
-            // Any of the listed DCC tags redraws the whole panel. Other tags are ignored, so the
-            // panel can receive every central config change.
+            // Any of the listed DCC tags, or None (the page's full refresh), redraws the whole
+            // panel. Other tags are ignored, so the panel can receive every central config change.
             switch (_eTag)
                 {
+                case ZSysDataTypeCentral.enumCfgTag.None:
                 case ZSysDataTypeCentral.enumCfgTag.TSE_DCC_Enable:
                 case ZSysDataTypeCentral.enumCfgTag.TSE_DCC_PreAmbel:
                 case ZSysDataTypeCentral.enumCfgTag.TSE_DCC_Bit0T:
@@ -276,16 +277,9 @@ namespace LANRITRA.Dlg.ZSys100
 
         private void fldSignalDCC_SelectedIndexChanged(object sender, EventArgs e)
             {
-            // Sends only once a data source has been set with xDataSet.
-            if (this.tSystem != null)
-                {
-                this.xLockEdit = true;
-
+            if (this.xLockEdit == false)
                 LibNetZ20.objInfoTx.InfoValueCmd(true, LibNetZ20.u16ZsNId,
-                  20971536u, (ushort)this.fldSignalDCC.xRecIdGet());
-
-                this.xLockEdit = false;
-                }
+                    20971536u, (ushort)this.fldSignalDCC.xRecIdGet());
             }
 
 
