@@ -115,6 +115,8 @@ namespace App.Dialogs.Keyboard
             ctrlCfgPinOut2.xDataSet(tSystem);
             ctrlCfgPinOut3.xDataSet(tSystem);
             ctrlCfgPinOut4.xDataSet(tSystem);
+            ctrlCfgPinOut5.xDataSet(tSystem);
+            ctrlCfgPinOut6.xDataSet(tSystem);
             //
             DataShow();
 
@@ -133,6 +135,8 @@ namespace App.Dialogs.Keyboard
             ctrlCfgPinOut2.xDataShow(_eTag);
             ctrlCfgPinOut3.xDataShow(_eTag);
             ctrlCfgPinOut4.xDataShow(_eTag);
+            ctrlCfgPinOut5.xDataShow(_eTag);
+            ctrlCfgPinOut6.xDataShow(_eTag);
         }
 
 

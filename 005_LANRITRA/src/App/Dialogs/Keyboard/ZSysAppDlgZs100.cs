@@ -69,7 +69,7 @@ namespace App.Dialogs.Keyboard
             GridInit();
             GridFill();
             // This must run before the xDataSet calls below, because FirstActivate creates
-            // dlgZs100Pg02 and dlgZs100Pg03; before the first activation they are null.
+            // dlgZs100Pg02 to dlgZs100Pg04; before the first activation they are null.
             FirstActivate();
 
             // A unit is picked only when none is selected yet; the first row is a central if any
@@ -88,6 +88,7 @@ namespace App.Dialogs.Keyboard
 
             dlgZs100Pg02.xDataSet(tZs100);
             dlgZs100Pg03.xDataSet(tZs100);
+            dlgZs100Pg04.xDataSet(tZs100);
 
 
             // Tick direct
