@@ -120,13 +120,15 @@ namespace LANRITRA.DlgSystemState
                 // Here the value equals iCtrlCols, so this only sets the check mark and returns
                 // before redrawing. DrawTrackControls below places the tiles.
                 CollumsSet(this.iCtrlCols);
-                DrawTrackControls();
-
-                // Pairs with the SuspendLayout in DrawTrackControls, so the panel lays out the
-                // tiles in one pass.
-                this.pnlDialog.ResumeLayout();
-                PerformLayout();
             }
+
+            // CalcCtrlPos emptied the panel, so the tiles are placed again on every show.
+            DrawTrackControls();
+
+            // Pairs with the SuspendLayout in DrawTrackControls, so the panel lays out the
+            // tiles in one pass.
+            this.pnlDialog.ResumeLayout();
+            PerformLayout();
 
             xInitDone = true;
         }
