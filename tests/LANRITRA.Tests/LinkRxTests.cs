@@ -38,7 +38,7 @@ namespace LANRITRA.Tests
             Assert.Equal("2.1.0007", tZs100.lstInfo[Lib5Z20Enums.eModulInfo.BuildVersion].ToString());
             Assert.Equal("21-03-24", tZs100.lstInfo[Lib5Z20Enums.eModulInfo.BuildDate].ToString());
             Assert.Equal("12:30:05", tZs100.lstInfo[Lib5Z20Enums.eModulInfo.BuildTime].ToString());
-            Assert.Equal("12:30:0005", tZs100.BuildTime2String());
+            Assert.Equal("12:30:05", tZs100.BuildTime2String());
         }
     }
 }

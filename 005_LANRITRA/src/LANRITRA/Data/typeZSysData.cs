@@ -373,7 +373,7 @@ public class typeZSysData
             uint x = (lstInfo[eModulInfo.LoadTime].u32Info >> 24) & 0xff;
             uint y = (lstInfo[eModulInfo.LoadTime].u32Info >> 16) & 0xff;
             uint z = (lstInfo[eModulInfo.LoadTime].u32Info >> 8) & 0xff;
-            strTime = x.ToString("D2") + ":" + y.ToString("D2") + ":" + z.ToString("D4");
+            strTime = x.ToString("D2") + ":" + y.ToString("D2") + ":" + z.ToString("D2");
         }
         return strTime;
     }
