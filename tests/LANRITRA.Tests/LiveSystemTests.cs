@@ -1,7 +1,9 @@
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Xml;
+using App.Dialogs.Keyboard;
 using LANRITRA.Data;
 using LANRITRA.Dlg.ZSys100;
 using LANRITRA.DlgSystemState;
@@ -79,6 +81,99 @@ namespace LANRITRA.Tests
             {
                 LibNetZ20.ConnectClose();
             }
+        }
+
+        [Fact]
+        public void DccSettings_EditWithTheCentralsValues_ShowsThemAndSendsThatSettingOnly()
+        {
+            using var udpCentral = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
+            udpCentral.Client.ReceiveTimeout = 500;
+            CentralStationTests.LinkConfig(CentralStationTests.FreePort(), ((IPEndPoint)udpCentral.Client.LocalEndPoint).Port);
+            Assert.True(LibNetZ20.ConnectOpen());
+            IPEndPoint ipFrom = null;
+            try
+            {
+                udpCentral.Receive(ref ipFrom); // the open request
+                // The central holds the DCC signal off (1, as in central.xml) and 20 preamble bits.
+                var tZs100 = new ZSysDataTypeCentral(0xC000);
+                tZs100.NetRxCfgVal((uint)ZSysDataTypeCentral.enumCfgTag.TSE_DCC_Enable, 1);
+                tZs100.NetRxCfgVal((uint)ZSysDataTypeCentral.enumCfgTag.TSE_DCC_PreAmbel, 20);
+                // As the MX 10 page hands its central to the settings page when it opens.
+                var pg = new PowerVoltagePage();
+                pg.xDataSet(tZs100);
+                object ctrl = Field(pg, "ctrlZs100CfgSignalDCC");
+                Assert.Equal(1, ((xDropDown)Field(ctrl, "fldSignalDCC")).xRecIdGet());
+
+                ((xDropDown)Field(ctrl, "fldDCC_PreAmbelBits")).xRecIdSet(28);
+                // The central's echo, as the MX 10 page passes it on.
+                tZs100.NetRxCfgVal((uint)ZSysDataTypeCentral.enumCfgTag.TSE_DCC_PreAmbel, 28);
+                pg.xDataShow(ZSysDataTypeCentral.enumCfgTag.TSE_DCC_PreAmbel);
+
+                // 08 config command: node, tag, value.
+                byte[] u08Tx = udpCentral.Receive(ref ipFrom);
+                Assert.Equal((0x01400020u, (ushort)28), (BitConverter.ToUInt32(u08Tx, 10), BitConverter.ToUInt16(u08Tx, 14)));
+                Assert.Throws<SocketException>(() => udpCentral.Receive(ref ipFrom));
+            }
+            finally
+            {
+                LibNetZ20.ConnectClose();
+            }
+        }
+
+        [Fact]
+        public void IoPage_OutputChanged_ShowsTheValueTheCentralHolds()
+        {
+            using var udpCentral = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
+            udpCentral.Client.ReceiveTimeout = 2000;
+            CentralStationTests.LinkConfig(CentralStationTests.FreePort(), ((IPEndPoint)udpCentral.Client.LocalEndPoint).Port);
+            Assert.True(LibNetZ20.ConnectOpen());
+            IPEndPoint ipFrom = null;
+            var tZs100 = new ZSysDataTypeCentral(0xC000);
+            clsZSysAppDataGlobal.gZSysData.lstData.Add(tZs100);
+            var frmMain = (MainForm)FormatterServices.GetUninitializedObject(typeof(MainForm));
+            GC.SuppressFinalize(frmMain);
+            ZSysAppDlgZs100 dlg = null;
+            try
+            {
+                udpCentral.Receive(ref ipFrom); // the open request
+                dlg = new ZSysAppDlgZs100(frmMain);
+                dlg.xBringToFront(null);
+                // In the program the main window is the page's master.
+                dlg.xFrmMaster = frmMain;
+
+                var fldOut2 = (xDropDown)Field(Field(Field(dlg, "dlgZs100Pg04"), "ctrlCfgPinOut2"), "fldOut01Mode");
+                fldOut2.xRecIdSet(2); // S88 Reset
+                // 08 config command for output 2 (a request has no value), among the page's polling requests.
+                byte[] u08Tx;
+                do u08Tx = udpCentral.Receive(ref ipFrom);
+                while (u08Tx.Length < 16 || BitConverter.ToUInt32(u08Tx, 10) != 0x01901010u);
+                Assert.Equal((ushort)2, BitConverter.ToUInt16(u08Tx, 14));
+
+                // The central's answer, through the handler the data layer joins to it.
+                typeof(ZSysDataBase).GetMethod("ZSysEventRxInfoCfg", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(clsZSysAppDataGlobal.gZSysData,
+                    new object[] { new typeZ20MsgInfoCfgValue { u16NId = 0xC000, u32Tag = 0x01901010u, u16Val = 2 } });
+                Assert.Equal(2, fldOut2.xRecIdGet());
+            }
+            finally
+            {
+                LibNetZ20.ConnectClose();
+                clsZSysAppDataGlobal.gZSysData.TickPriorityClr();
+                // Its finalizer leaves the data layer's events.
+                if (dlg != null) typeof(ZSysAppDlgZs100).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, null);
+                clsZSysAppDataGlobal.gZSysData.lstData.Remove(tZs100);
+            }
+        }
+
+        [Fact]
+        public void TrackInfo_LeftAndShownAgain_PlacesTheModuleTilesAgain()
+        {
+            var frmMain = (MainForm)FormatterServices.GetUninitializedObject(typeof(MainForm));
+            GC.SuppressFinalize(frmMain);
+            var pg = new DlgSystemStatePg20TrackInfo(frmMain) { Size = new Size(1700, 1200) };
+            pg.xBringToFront(null);
+            pg.xSendBack(null);
+            pg.xBringToFront(null);
+            Assert.NotEmpty(((Panel)Field(pg, "pnlDialog")).Controls);
         }
 
         [Fact]
