@@ -152,7 +152,11 @@ namespace App.Dialogs.Keyboard
 
         void DataShow()
         {
-            DataClear();
+            // Shows the central's values, or clears the inputs without a central.
+            for (int i = 0; i < ctrlCfgInput.Length; i++)
+            {
+                ctrlCfgInput[i].xDataSet(tSystem);
+            }
             //
             if (this.tSystem != null)
             {
