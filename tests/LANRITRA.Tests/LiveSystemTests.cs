@@ -121,14 +121,16 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
-        public void IoPage_OutputChanged_ShowsTheValueTheCentralHolds()
+        public void IoPage_OpenedAndChanged_ShowsTheValuesTheCentralHolds()
         {
             using var udpCentral = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
             udpCentral.Client.ReceiveTimeout = 2000;
             CentralStationTests.LinkConfig(CentralStationTests.FreePort(), ((IPEndPoint)udpCentral.Client.LocalEndPoint).Port);
             Assert.True(LibNetZ20.ConnectOpen());
             IPEndPoint ipFrom = null;
+            // The central holds output 5 as Wire Clock (3).
             var tZs100 = new ZSysDataTypeCentral(0xC000);
+            tZs100.NetRxCfgVal((uint)ZSysDataTypeCentral.enumCfgTag.Output05Mode, 3);
             clsZSysAppDataGlobal.gZSysData.lstData.Add(tZs100);
             var frmMain = (MainForm)FormatterServices.GetUninitializedObject(typeof(MainForm));
             GC.SuppressFinalize(frmMain);
@@ -140,19 +142,25 @@ namespace LANRITRA.Tests
                 dlg.xBringToFront(null);
                 // In the program the main window is the page's master.
                 dlg.xFrmMaster = frmMain;
+                var pg = (IoSettingsPage)Field(dlg, "dlgZs100Pg04");
+                pg.xBringToFront(null);
+                Assert.Equal(3, ((xDropDown)Field(Field(pg, "ctrlCfgPinOut5"), "fldOut01Mode")).xRecIdGet());
 
-                var fldOut2 = (xDropDown)Field(Field(Field(dlg, "dlgZs100Pg04"), "ctrlCfgPinOut2"), "fldOut01Mode");
-                fldOut2.xRecIdSet(2); // S88 Reset
-                // 08 config command for output 2 (a request has no value), among the page's polling requests.
+                var fldInp1Up = (xDropDown)Field(((ZSysAppCtrlZs100CfgPinInp[])Field(pg, "ctrlCfgInput"))[0], "fldInpCfgUp");
+                fldInp1Up.xRecIdSet(3); // S1: AUS
+                // 08 config command for input 1 (a request has no value), among the page's polling requests.
                 byte[] u08Tx;
                 do u08Tx = udpCentral.Receive(ref ipFrom);
-                while (u08Tx.Length < 16 || BitConverter.ToUInt32(u08Tx, 10) != 0x01901010u);
-                Assert.Equal((ushort)2, BitConverter.ToUInt16(u08Tx, 14));
+                while (u08Tx.Length < 16 || BitConverter.ToUInt32(u08Tx, 10) != 0x01800040u);
+                Assert.Equal((ushort)3, BitConverter.ToUInt16(u08Tx, 14));
 
                 // The central's answer, through the handler the data layer joins to it.
                 typeof(ZSysDataBase).GetMethod("ZSysEventRxInfoCfg", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(clsZSysAppDataGlobal.gZSysData,
-                    new object[] { new typeZ20MsgInfoCfgValue { u16NId = 0xC000, u32Tag = 0x01901010u, u16Val = 2 } });
-                Assert.Equal(2, fldOut2.xRecIdGet());
+                    new object[] { new typeZ20MsgInfoCfgValue { u16NId = 0xC000, u32Tag = 0x01800040u, u16Val = 3 } });
+                Assert.Equal(3, fldInp1Up.xRecIdGet());
+                // The user leaves the page and comes back to it.
+                pg.xBringToFront(null);
+                Assert.Equal(3, fldInp1Up.xRecIdGet());
             }
             finally
             {
