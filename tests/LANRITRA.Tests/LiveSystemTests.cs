@@ -128,7 +128,9 @@ namespace LANRITRA.Tests
             CentralStationTests.LinkConfig(CentralStationTests.FreePort(), ((IPEndPoint)udpCentral.Client.LocalEndPoint).Port);
             Assert.True(LibNetZ20.ConnectOpen());
             IPEndPoint ipFrom = null;
-            // The central holds output 5 as Wire Clock (3).
+            // The central, alone in the list, holds output 5 as Wire Clock (3).
+            var lstOld = clsZSysAppDataGlobal.gZSysData.lstData.ToList();
+            clsZSysAppDataGlobal.gZSysData.lstData.RemoveAll(tData => tData.u16NetId == 0xC000);
             var tZs100 = new ZSysDataTypeCentral(0xC000);
             tZs100.NetRxCfgVal((uint)ZSysDataTypeCentral.enumCfgTag.Output05Mode, 3);
             clsZSysAppDataGlobal.gZSysData.lstData.Add(tZs100);
@@ -168,7 +170,8 @@ namespace LANRITRA.Tests
                 clsZSysAppDataGlobal.gZSysData.TickPriorityClr();
                 // Its finalizer leaves the data layer's events.
                 if (dlg != null) typeof(ZSysAppDlgZs100).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, null);
-                clsZSysAppDataGlobal.gZSysData.lstData.Remove(tZs100);
+                clsZSysAppDataGlobal.gZSysData.lstData.Clear();
+                clsZSysAppDataGlobal.gZSysData.lstData.AddRange(lstOld);
             }
         }
 
