@@ -176,7 +176,7 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
-        public void TrackInfo_LeftAndShownAgain_PlacesTheModuleTilesAgain()
+        public void TrackInfo_LeftAndShownAgain_PlacesTheModuleTilesAgain_SevenColumnsGetTheirTiles()
         {
             var frmMain = (MainForm)FormatterServices.GetUninitializedObject(typeof(MainForm));
             GC.SuppressFinalize(frmMain);
@@ -184,7 +184,11 @@ namespace LANRITRA.Tests
             pg.xBringToFront(null);
             pg.xSendBack(null);
             pg.xBringToFront(null);
-            Assert.NotEmpty(((Panel)Field(pg, "pnlDialog")).Controls);
+            var pnl = (Panel)Field(pg, "pnlDialog");
+            Assert.NotEmpty(pnl.Controls);
+            // Ansicht > 7 Spalten: more tiles than the first show made.
+            ((ToolStripMenuItem)Field(pg, "tBarDialog7Col")).PerformClick();
+            Assert.Equal(7 * (int)Field(pg, "iCtrlRows"), pnl.Controls.Count);
         }
 
         [Fact]

@@ -184,7 +184,8 @@ namespace LANRITRA.DlgSystemState
         {
             AppStatusInfoUpd("Init Controls");
 
-            for (int i = 0; i < iCtrlMax; i++)
+            // Only the tiles missing up to iCtrlMax are made, so the pool can grow for more columns.
+            for (int i = lstCtrlTrack.Count; i < iCtrlMax; i++)
             {
                 // The tile index is 1-based and narrowed to ushort.
                 CtrlSystemTrack tObj = new CtrlSystemTrack(this.eLimitMode, (ushort)(i + 1));
@@ -208,6 +209,14 @@ namespace LANRITRA.DlgSystemState
             // row and becomes the scroll maximum.
             int iPosX = 3, iPosY = 3;
             int iX = 0;
+
+            // The pool was sized for the columns of the first show; 7 columns need more tiles.
+            if (lstCtrlTrack.Count < this.iCtrlCols * this.iCtrlRows)
+            {
+                this.iCtrlMax = this.iCtrlCols * this.iCtrlRows;
+                CreateControls();
+                BuildModulList();
+            }
 
             this.pnlDialog.SuspendLayout();
 
