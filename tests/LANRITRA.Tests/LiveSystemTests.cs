@@ -61,13 +61,22 @@ namespace LANRITRA.Tests
             Assert.Equal(("2026-12-13", "13:45:30"), (tZs100.ClockDateGet(), tZs100.ClockTimeGet()));
         }
 
+        /// <summary>
+        /// A socket in the central's place, with the link pointed at it and opened.
+        /// </summary>
+        private static UdpClient CentralSocketLinked(int _iTimeout)
+        {
+            var udpCentral = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
+            udpCentral.Client.ReceiveTimeout = _iTimeout;
+            CentralStationTests.LinkConfig(CentralStationTests.FreePort(), ((IPEndPoint)udpCentral.Client.LocalEndPoint).Port);
+            Assert.True(LibNetZ20.ConnectOpen());
+            return udpCentral;
+        }
+
         [Fact]
         public void DccSettings_OpenedAndShown_SendNothing()
         {
-            using var udpCentral = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
-            udpCentral.Client.ReceiveTimeout = 500;
-            CentralStationTests.LinkConfig(CentralStationTests.FreePort(), ((IPEndPoint)udpCentral.Client.LocalEndPoint).Port);
-            Assert.True(LibNetZ20.ConnectOpen());
+            using var udpCentral = CentralSocketLinked(500);
             IPEndPoint ipFrom = null;
             try
             {
@@ -86,10 +95,7 @@ namespace LANRITRA.Tests
         [Fact]
         public void DccSettings_EditWithTheCentralsValues_ShowsThemAndSendsThatSettingOnly()
         {
-            using var udpCentral = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
-            udpCentral.Client.ReceiveTimeout = 500;
-            CentralStationTests.LinkConfig(CentralStationTests.FreePort(), ((IPEndPoint)udpCentral.Client.LocalEndPoint).Port);
-            Assert.True(LibNetZ20.ConnectOpen());
+            using var udpCentral = CentralSocketLinked(500);
             IPEndPoint ipFrom = null;
             try
             {
@@ -123,10 +129,7 @@ namespace LANRITRA.Tests
         [Fact]
         public void IoPage_OpenedAndChanged_ShowsTheValuesTheCentralHolds()
         {
-            using var udpCentral = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
-            udpCentral.Client.ReceiveTimeout = 2000;
-            CentralStationTests.LinkConfig(CentralStationTests.FreePort(), ((IPEndPoint)udpCentral.Client.LocalEndPoint).Port);
-            Assert.True(LibNetZ20.ConnectOpen());
+            using var udpCentral = CentralSocketLinked(2000);
             IPEndPoint ipFrom = null;
             // The central, alone in the list, holds output 5 as Wire Clock (3).
             var lstOld = clsZSysAppDataGlobal.gZSysData.lstData.ToList();
