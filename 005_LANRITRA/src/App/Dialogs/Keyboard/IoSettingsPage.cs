@@ -106,18 +106,13 @@ namespace App.Dialogs.Keyboard
             //
             tSystem = _tSystem;
             //
-            for (int i = 0; i < ctrlCfgInput.Length; i++)
-            {
-                ctrlCfgInput[i].xDataSet(tSystem);
-            }
-            //
             ctrlCfgPinOut1.xDataSet(tSystem);
             ctrlCfgPinOut2.xDataSet(tSystem);
             ctrlCfgPinOut3.xDataSet(tSystem);
             ctrlCfgPinOut4.xDataSet(tSystem);
             ctrlCfgPinOut5.xDataSet(tSystem);
             ctrlCfgPinOut6.xDataSet(tSystem);
-            //
+            // The inputs get the central in DataShow.
             DataShow();
 
         }
@@ -141,14 +136,6 @@ namespace App.Dialogs.Keyboard
 
 
 
-
-        void DataClear()
-        {
-            for (int i = 0; i < ctrlCfgInput.Length; i++)
-            {
-                ctrlCfgInput[i].DataClear();
-            }
-        }
 
         void DataShow()
         {
