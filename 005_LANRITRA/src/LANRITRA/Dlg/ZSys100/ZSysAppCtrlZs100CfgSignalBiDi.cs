@@ -71,6 +71,21 @@ namespace LANRITRA.Dlg.ZSys100
         }
         public void xDataShow(LANRITRA.Data.ZSysDataTypeCentral.enumCfgTag _eTag)
         {
+            // None (the page's full refresh) or one of the block's own tags redraws the block.
+            switch (_eTag)
+            {
+                case ZSysDataTypeCentral.enumCfgTag.None:
+                case ZSysDataTypeCentral.enumCfgTag.TSE_BiDi_Enable:
+                case ZSysDataTypeCentral.enumCfgTag.TSE_BiDi_EastWest:
+                case ZSysDataTypeCentral.enumCfgTag.TSE_DCC_LogonAssign:
+                case ZSysDataTypeCentral.enumCfgTag.TSE_BiDi_Track1Noise:
+                case ZSysDataTypeCentral.enumCfgTag.TSE_BiDi_Track2Noise:
+                    this.DataShow();
+                    break;
+
+                default:
+                    break;
+            }
         }
 
         private void DataShow()
