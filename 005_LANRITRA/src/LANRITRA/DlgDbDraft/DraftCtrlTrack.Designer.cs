@@ -1257,6 +1257,7 @@ namespace LANRITRA.DlgDbDraft
          this.fldDetect1.xStatusPnl = null;
          this.fldDetect1.xStatusText = "";
          this.fldDetect1.xTabOnReturn = false;
+         this.fldDetect1.ValueChanged += new System.EventHandler(this.fldDetect1_ValueChanged);
          // 
          // lblDetect2
          // 
@@ -1292,6 +1293,7 @@ namespace LANRITRA.DlgDbDraft
          this.fldDetect2.xStatusPnl = null;
          this.fldDetect2.xStatusText = "";
          this.fldDetect2.xTabOnReturn = false;
+         this.fldDetect2.ValueChanged += new System.EventHandler(this.fldDetect2_ValueChanged);
          // 
          // lblDetect3
          // 
@@ -1328,6 +1330,7 @@ namespace LANRITRA.DlgDbDraft
          this.fldDetect3.xStatusPnl = null;
          this.fldDetect3.xStatusText = "";
          this.fldDetect3.xTabOnReturn = false;
+         this.fldDetect3.ValueChanged += new System.EventHandler(this.fldDetect3_ValueChanged);
          // 
          // tipCtrlTrack
          // 
