@@ -110,5 +110,30 @@ namespace LANRITRA.Tests
 
             Assert.Equal("Blocksignal", strShown);
         }
+
+        [Fact]
+        public void ObjectTemplates_TrackThresholdTyped_IsInTheSavedFile()
+        {
+            string strFile = Path.Combine(Path.GetTempPath(), "drafts_" + Guid.NewGuid().ToString("N") + ".zsx");
+            var lstOld = clsZSysAppDataGlobal.gModulDraft.lstDrafts.ToList();
+            clsZSysAppDataGlobal.gModulDraft.lstDrafts.Clear();
+            clsZSysAppDataGlobal.gModulDraft.lstDrafts.Add(new ZSysDataTypeDraftTrack { eType = ZSysDataTypeDraft.enumDraftType.Track, strName = "Bahnhof", iDetect1 = 7 });
+            var page = new ZSysAppDlgDbDraft(null);
+            var frm = new Form();
+            frm.Controls.Add(page);
+            _ = Find<ListView>(page, "xViewData").Handle;
+
+            page.xBringToFront(null);
+            // Schwelle Norm of the track template the page selects first.
+            Find<Lib5GUI.xEditUpDn>(HandlerJoinDataTests.Controls(page).OfType<DraftCtrlTrack>().First(), "fldDetect1").Value = 9;
+            Click(page, "tBarSelectFileSaveAs", Open(strFile));
+            frm.Dispose();
+            clsZSysAppDataGlobal.gModulDraft.lstDrafts.Clear();
+            clsZSysAppDataGlobal.gModulDraft.lstDrafts.AddRange(lstOld);
+            var tSaved = new clsZSysAppDataModulDraft();
+            tSaved.LoadZsx(strFile);
+
+            Assert.Equal(9, ((ZSysDataTypeDraftTrack)Assert.Single(tSaved.lstDrafts)).iDetect1);
+        }
     }
 }
