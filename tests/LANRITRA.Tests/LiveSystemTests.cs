@@ -127,13 +127,42 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
+        public void BiDiSettings_Opened_ShowTheCentralsRailComAndSendNothing()
+        {
+            using var udpCentral = CentralSocketLinked(500);
+            IPEndPoint ipFrom = null;
+            try
+            {
+                udpCentral.Receive(ref ipFrom); // the open request
+                // The central holds RailCom on (1).
+                var tZs100 = new ZSysDataTypeCentral(0xC000);
+                tZs100.NetRxCfgVal((uint)ZSysDataTypeCentral.enumCfgTag.TSE_BiDi_Enable, 1);
+                // As the MX 10 page hands its central to the settings page when it opens.
+                var pg = new PowerVoltagePage();
+                pg.xDataSet(tZs100);
+                var fldBiDi = (xDropDown)Field(Field(pg, "ctrlZs100CfgSignalBiDi"), "fldBiDi");
+                Assert.Equal(1, fldBiDi.xRecIdGet());
+
+                // A later answer, as the MX 10 page passes it on.
+                tZs100.NetRxCfgVal((uint)ZSysDataTypeCentral.enumCfgTag.TSE_BiDi_Enable, 2);
+                pg.xDataShow(ZSysDataTypeCentral.enumCfgTag.TSE_BiDi_Enable);
+                Assert.Equal(2, fldBiDi.xRecIdGet());
+                Assert.Throws<SocketException>(() => udpCentral.Receive(ref ipFrom));
+            }
+            finally
+            {
+                LibNetZ20.ConnectClose();
+            }
+        }
+
+        [Fact]
         public void IoPage_OpenedAndChanged_ShowsTheValuesTheCentralHolds()
         {
             using var udpCentral = CentralSocketLinked(2000);
             IPEndPoint ipFrom = null;
             // The central, alone in the list, holds output 5 as Wire Clock (3).
             var lstOld = clsZSysAppDataGlobal.gZSysData.lstData.ToList();
-            clsZSysAppDataGlobal.gZSysData.lstData.RemoveAll(tData => tData.u16NetId == 0xC000);
+            clsZSysAppDataGlobal.gZSysData.lstData.RemoveAll(tData => tData is ZSysDataTypeCentral);
             var tZs100 = new ZSysDataTypeCentral(0xC000);
             tZs100.NetRxCfgVal((uint)ZSysDataTypeCentral.enumCfgTag.Output05Mode, 3);
             clsZSysAppDataGlobal.gZSysData.lstData.Add(tZs100);
