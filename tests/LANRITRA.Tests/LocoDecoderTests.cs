@@ -2,6 +2,7 @@ using System.Reflection;
 using Lib5GUI;
 using Lib5Z20;
 using LANRITRA.Data;
+using LANRITRA.DlgDbCfgDecoder;
 using LANRITRA.DlgDb.Loco;
 using Xunit;
 
@@ -86,6 +87,36 @@ namespace LANRITRA.Tests
             Assert.Equal(7, tLoco.tDecoder.CfgValueGet(29u));
             ListViewItem lviRow = ((ListView)Field(pgList, "grdCfgList")).Items.Cast<ListViewItem>().Single(r => r.SubItems[2].Text == "29");
             Assert.Equal("7", lviRow.SubItems[5].Text);
+        }
+
+        /// <summary>
+        /// A selected loco's CV 56 shows as P/I digits in fields and sliders, CV 112 bit 0 and CV 133
+        /// bits 0/1 as Effekte 2 boxes, and nothing is written; a typed P digit moves its slider.
+        /// </summary>
+        [Fact]
+        public void MotorPiAndEffekte2_ShowTheSelectedLocosCvsWithoutWriting_TypedDigitMovesItsSlider()
+        {
+            var tLoco = new ZSysDataTypeLoco(3);
+            tLoco.tDecoder.CfgValueSet(56, 45, false);
+            tLoco.tDecoder.CfgValueSet(112, 1, false);
+            tLoco.tDecoder.CfgValueSet(133, 2, false);
+            DlgEditLoco page = LocoPage(new ZSysDataTypeLoco(4));
+            var lstWritten = new List<uint>();
+            var pgMotor = (DlgEditDecoderPgMotorConfig)Field(page, "pgMotorCfg");
+            var pgFx = (DlgEditDecoderPgFxEffects2)Field(page, "pgFxEffects2");
+            pgMotor.EventCfgWrite08 += (n, v) => lstWritten.Add(n);
+            pgFx.EventCfgWrite08 += (n, v) => lstWritten.Add(n);
+            typeof(DlgEditLoco).GetMethod("EventSelectLoco", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { tLoco });
+
+            object ctrlPI = Field(pgMotor, "ctrlMotorPI"), ctrlFx = Field(pgFx, "ctrlSmokeFan");
+            decimal Val(string _strName) { object o = Field(ctrlPI, _strName); return (decimal)o.GetType().GetProperty("Value").GetValue(o); }
+            Assert.Equal(new decimal[] { 4, 4, 5, 5 }, new[] { "fldCfg056Tens", "sldCfg056Tens", "fldCfg056Ones", "sldCfg056Ones" }.Select(Val));
+            Assert.Equal(new[] { true, false, true }, new[] { "fldCfg112_0", "fldCfg133_0", "fldCfg133_1" }.Select(n => ((CheckBox)Field(ctrlFx, n)).Checked));
+            Assert.Empty(lstWritten);
+
+            ((NumericUpDown)Field(ctrlPI, "fldCfg056Tens")).Value = 7;
+            Assert.Equal(7, Val("sldCfg056Tens"));
+            Assert.Equal(75, tLoco.tDecoder.CfgValueGet(56u));
         }
         private static string TempFile(string _strName)
         {

@@ -188,8 +188,10 @@ namespace LANRITRA.LibZSA2DecoderControl
 		private void DataShow()
 		{
 			// Both callers check tLoco for null first, so this method only runs when a locomotive
-			// record is set. Val is overwritten by each CfgValueGet call before it is shown.
+			// record is set. Val is overwritten by each CfgValueGet call before it is shown. The
+			// lock keeps the handlers from sending what is only shown.
 			ushort Val;
+			xLockEdit = true;
 
 
 			/*
@@ -225,9 +227,13 @@ namespace LANRITRA.LibZSA2DecoderControl
 
 
 			// Checkboxen
-			fldCfg112_0.xValueSet(0);
-			fldCfg133_0.xValueSet(0);
-			fldCfg133_1.xValueSet(0);
+			tLoco.tDecoder.CfgValueGet(112, out Val);
+			fldCfg112_0.xValueSet(Val);
+			tLoco.tDecoder.CfgValueGet(133, out Val);
+			fldCfg133_0.xValueSet(Val);
+			// The box has bit number 0 (its handler passes bit 1 on), so it gets bit 1 shifted down.
+			fldCfg133_1.xValueSet((uint)Val >> 1);
+			xLockEdit = false;
 		}
 
 		#endregion
@@ -434,6 +440,10 @@ namespace LANRITRA.LibZSA2DecoderControl
 		/// <param name="e">Aktion</param>
 		private void fldCfg112_0_CheckedChanged(object sender, EventArgs e)
 		{
+			// prüfen...
+			if(xLockEdit)
+				return;
+
 			// Ereignis weiterreichen
 			if(EventCfgWriteBit != null)
 				EventCfgWriteBit((uint)112, (ushort)fldCfg112_0.xValue, 0);
@@ -514,6 +524,10 @@ namespace LANRITRA.LibZSA2DecoderControl
 		/// </summary>
 		private void fldCfg133_0_CheckedChanged(object sender, EventArgs e)
 		{
+			// prüfen...
+			if(xLockEdit)
+				return;
+
 			// Ereignis weiterreichen
 			if(EventCfgWriteBit != null)
 				EventCfgWriteBit((uint)133, (ushort)fldCfg133_0.xValue, 0);
@@ -524,6 +538,10 @@ namespace LANRITRA.LibZSA2DecoderControl
 		/// </summary>
 		private void fldCfg133_1_CheckedChanged(object sender, EventArgs e)
 		{
+			// prüfen...
+			if(xLockEdit)
+				return;
+
 			// Ereignis weiterreichen
 			if(EventCfgWriteBit != null)
 				EventCfgWriteBit((uint)133, (ushort)fldCfg133_1.xValue, 1);

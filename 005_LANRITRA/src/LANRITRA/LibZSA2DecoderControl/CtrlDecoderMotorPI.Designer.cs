@@ -97,7 +97,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 			sldCfg056Ones.ThumbRoundRectSize = new System.Drawing.Size(16, 16);
 			sldCfg056Ones.ThumbSize = new System.Drawing.Size(12, 12);
 			sldCfg056Ones.TickStyle = System.Windows.Forms.TickStyle.BottomRight;
-			sldCfg056Ones.Value = new decimal(new int[] { 30, 0, 0, 0 });
+			sldCfg056Ones.Value = new decimal(new int[] { 0, 0, 0, 0 });
 			sldCfg056Ones.Scroll += sldCfg056Ones_Scroll;
 			// 
 			// sldCfg056Tens
@@ -120,7 +120,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 			sldCfg056Tens.ThumbRoundRectSize = new System.Drawing.Size(16, 16);
 			sldCfg056Tens.ThumbSize = new System.Drawing.Size(12, 12);
 			sldCfg056Tens.TickStyle = System.Windows.Forms.TickStyle.BottomRight;
-			sldCfg056Tens.Value = new decimal(new int[] { 30, 0, 0, 0 });
+			sldCfg056Tens.Value = new decimal(new int[] { 0, 0, 0, 0 });
 			sldCfg056Tens.Scroll += sldCfg056Tens_Scroll;
 			// 
 			// lblCfg056Tens

@@ -52,6 +52,12 @@ namespace LANRITRA.LibZSA2DecoderControl
 		void DataShow()
 			{
 			xLockEdit = true;
+			tDecoder.CfgValueGet(eMemory, 56, out ushort uwValue);
+			tDecoder.CfgValueGetOnesTens(uwValue, out ushort uwLo, out ushort uwHi);
+			sldCfg056Tens.Value = uwHi;
+			fldCfg056Tens.xValueSet(uwHi);
+			sldCfg056Ones.Value = uwLo;
+			fldCfg056Ones.xValueSet(uwLo);
 			xLockEdit = false;
 			}
 		//-----------------------------------------
@@ -93,7 +99,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 			ushort uwHi = (ushort)fldCfg056Tens.xInt32U;
 			ushort uwLo = (ushort)fldCfg056Ones.xInt32U;
 			uwValue = (ushort)((uwHi * 10) + uwLo);
-			fldCfg056Tens.xValueSet(uwHi);
+			sldCfg056Tens.Value = uwHi;
 			EventCfgWrite08?.Invoke(56, uwValue);
 			xLockEdit = false;
 			}
@@ -119,7 +125,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 			ushort uwHi = (ushort)fldCfg056Tens.xInt32U;
 			ushort uwLo = (ushort)fldCfg056Ones.xInt32U;
 			uwValue = (ushort)((uwHi * 10) + uwLo);
-			fldCfg056Ones.xValueSet(uwLo);
+			sldCfg056Ones.Value = uwLo;
 			EventCfgWrite08?.Invoke(56, uwValue);
 			xLockEdit = false;
 			}
