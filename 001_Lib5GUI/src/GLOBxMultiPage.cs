@@ -197,6 +197,8 @@ public class xMultiPage : System.Windows.Forms.Panel
             // The side bar is rebuilt only when the selection changes, but images and dialogs are
             // refreshed on every call.
             UpdateSideBar();
+            // A newly chosen page opens at its top, not where the previous page was scrolled to.
+            pnlDialog.AutoScrollPosition = new Point(0, 0);
         }
 
         // process groups

@@ -179,20 +179,32 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
-        public void Lib5GUI_MultiPage_PageTallerThanThePanelScrolls()
+        public void Lib5GUI_MultiPage_PageTallerThanThePanelScrolls_NextPageOpensAtItsTop()
         {
             var mp = new xMultiPage { Size = new Size(600, 400) };
-            // Built as the Trigger page: one filled table whose fixed rows need 1351 px.
-            var pg = new xDialogPage();
-            var tbl = new TableLayoutPanel { Dock = DockStyle.Fill, RowCount = 1 };
-            tbl.RowStyles.Add(new RowStyle(SizeType.Absolute, 1351));
-            pg.Controls.Add(tbl);
-            mp.xPageAdd(0, 0, pg, "Trigger", null, null);
+            // Built as the Trigger and Speed pages: one filled table each whose fixed rows need 1351 px.
+            var pg = new xDialogPage[2];
+            for (int i = 0; i < 2; i++)
+            {
+                pg[i] = new xDialogPage();
+                var tbl = new TableLayoutPanel { Dock = DockStyle.Fill, RowCount = 1 };
+                tbl.RowStyles.Add(new RowStyle(SizeType.Absolute, 1351));
+                pg[i].Controls.Add(tbl);
+                mp.xPageAdd(0, i, pg[i], "Page" + i, null, null);
+            }
+            // Shown, so the panel's scroll bar takes a scroll position.
+            using var frm = new Form { ClientSize = mp.Size };
+            frm.Controls.Add(mp);
+            frm.Show();
             mp.xPageActivate(0, 0);
             var pnl = (Panel)Field(mp, "pnlDialog");
-            _ = pnl.Handle;
             Assert.True(pnl.DisplayRectangle.Height > pnl.ClientSize.Height);
-            Assert.Equal(1351, pg.Height);
+            Assert.Equal(1351, pg[0].Height);
+
+            pnl.AutoScrollPosition = new Point(0, 500);
+            int iScrolled = pnl.AutoScrollPosition.Y;
+            mp.xPageActivate(0, 1);
+            Assert.Equal((-500, 0), (iScrolled, pnl.AutoScrollPosition.Y));
         }
 
         [Fact]
