@@ -63,6 +63,18 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
+        public void PanelEditor_InAFullHdWindow_KeyBlockScrollsToItsLowerKeys()
+        {
+            // The page's share of the main window at 1920x1080 (beside the tree, between menu and status bar).
+            var page = new ZSysAppDlgPanelEdit(null) { Size = new Size(1735, 987) };
+            var ctrlKeys = Find<CtrlDlgPanelSimulate>(page, "ctrlSimulate");
+            _ = ctrlKeys.Parent.Handle;
+
+            Assert.True(ctrlKeys.Bottom > ctrlKeys.Parent.ClientSize.Height);
+            Assert.True(ctrlKeys.Parent.DisplayRectangle.Height >= ctrlKeys.Bottom);
+        }
+
+        [Fact]
         public void Scripts_TaskOpen_ListsBothTasks_TaskListShowsTheChosenStep()
         {
             string strFile = Path.Combine(Path.GetTempPath(), "tasks_" + Guid.NewGuid().ToString("N") + ".zsx");

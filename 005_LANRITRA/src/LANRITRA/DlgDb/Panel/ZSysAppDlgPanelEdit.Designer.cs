@@ -250,6 +250,8 @@ namespace LANRITRA.DlgDb.Panel
             // layoutEdit
             // 
             this.layoutEdit.AllowDrop = true;
+            this.layoutEdit.AutoScroll = true;
+            this.layoutEdit.AutoScrollMinSize = new System.Drawing.Size(0, 1148);
             this.layoutEdit.ColumnCount = 2;
             this.layoutEdit.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 423F));
             this.layoutEdit.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
