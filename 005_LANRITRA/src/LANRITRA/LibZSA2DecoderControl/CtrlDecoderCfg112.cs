@@ -39,8 +39,8 @@ namespace LANRITRA.LibZSA2DecoderControl
 
             // These can only be set after InitializeComponent, because the boxes are null until it
             // creates them.
-            chkCfg112_1.xBitNum = 0;
-            chkCfg112_2.xBitNum = 1;
+            chkCfg112_1.xBitNum = 1;
+            chkCfg112_2.xBitNum = 2;
             chkCfg112_3.xBitNum = 3;
             chkCfg112_4.xBitNum = 4;
             chkCfg112_6.xBitNum = 6;
