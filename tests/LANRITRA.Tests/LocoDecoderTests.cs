@@ -43,6 +43,9 @@ namespace LANRITRA.Tests
         [InlineData("pgDecoder01", "ctrlCfgBase", "chkCfg029_1", 1, 29u, 6)]
         [InlineData("pgDecoder01", "ctrlDecoderAddr", "fldAddrShort", 33, 1u, 33)]
         [InlineData("pgDecoder01", "ctrlCfgRailCom", "chkCfg029_3", 1, 29u, 12)]
+        [InlineData("pgDecoder01", "ctrlCfg112", "chkCfg112_1", 1, 112u, 3)]
+        [InlineData("pgDecoder01", "ctrlCfg144", "fldCfg144_4", 1, 144u, 16)]
+        [InlineData("pgDecoder01", "ctrlCfgSuSi", "fldCfg161_3", 1, 161u, 8)]
         [InlineData("pgMotorCfg", "ctrlMotorPI", "fldCfg056Tens", 3, 56u, 30)]
         [InlineData("pgFxEffects2", "ctrlSmokeFan", "fldCfg137", 30, 137u, 30)]
         [InlineData("pgFxEffects2", "ctrlSmokeFan", "fldCfg133_1", 1, 133u, 2)]
@@ -54,6 +57,8 @@ namespace LANRITRA.Tests
             var tLoco = new ZSysDataTypeLoco(3);
             // CV 29 holds bit 2; bit 1 is added and the whole value sent.
             tLoco.tDecoder.CfgValueSet(29, 4, false);
+            // CV 112 holds bit 0, which the box of bit 1 must not show; bit 1 is added and 3 sent.
+            tLoco.tDecoder.CfgValueSet(112, 1, false);
             object oFld = Field(Field(Field(LocoPage(tLoco), _strPage), _strCtrl), _strFld);
             var tStation = CentralStationTests.StationStart();
             try

@@ -204,15 +204,15 @@ namespace LANRITRA.LibZSA2DecoderControl
                 u16BitValue = 1;
             }
 
-            // The decoder is updated before the event is raised, so a listener already sees the
-            // new bit. Example: ticking chkCfg112_6 calls CfgBitSet(112, 6, 1, true) and then
-            // EventCfgWrite08(112, 1).
+            // The decoder is updated before the event is raised, so the whole CV with the new bit
+            // is sent. Example: ticking chkCfg112_6 calls CfgBitSet(112, 6, 1, true) and then
+            // EventCfgWrite08(112, CV 112).
             tDecoder.CfgBitSet(_u32Num, _u16Bit, u16BitValue, true);
 
             // The event is null when nobody has subscribed.
             if (EventCfgWrite08 != null)
             {
-                EventCfgWrite08(_u32Num, u16BitValue);
+                EventCfgWrite08(_u32Num, tDecoder.CfgValueGet(_u32Num));
             }
         }
         // -----------------------------------------------------------------------------------------

@@ -6,7 +6,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 {
     /// <summary>
     /// Panel for bits of CV 144. Each checkbox edit writes one bit to the decoder and raises
-    /// EventCfgWrite08.
+    /// EventCfgWrite08 with the whole CV.
     /// </summary>
     public class CtrlDecoderCfg144 : xCtrlBaseDecoder
     {
@@ -148,8 +148,8 @@ namespace LANRITRA.LibZSA2DecoderControl
             }
             // Writes only this single bit. u16Sel is 1 when checked, otherwise 0.
             tDecoder.CfgBitSet(_u32Num, _u16Bit, u16Sel, true);
-            // Listeners receive the CV number and the new bit state, not the full CV value.
-            EventCfgWrite08?.Invoke(_u32Num, u16Sel);
+            // Listeners receive the CV number and the whole CV value with the new bit.
+            EventCfgWrite08?.Invoke(_u32Num, tDecoder.CfgValueGet(_u32Num));
         }
 
         protected override void Dispose(bool disposing)

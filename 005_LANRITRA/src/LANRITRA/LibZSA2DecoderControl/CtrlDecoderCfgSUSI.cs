@@ -187,6 +187,9 @@ namespace LANRITRA.LibZSA2DecoderControl
 
             //Config setzen
             tDecoder.CfgBitSet(_u32Num, _u16Bit, u16sel, true);
+
+            //ganze Config senden
+            EventCfgWrite08?.Invoke(_u32Num, tDecoder.CfgValueGet(_u32Num));
         }//function
 
         #endregion
