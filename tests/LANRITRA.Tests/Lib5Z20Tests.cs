@@ -97,6 +97,8 @@ namespace LANRITRA.Tests
             Assert.Equal((ushort)3, tSpeed.u16NId);
             Assert.Equal((ushort)0x0C05, tSpeed.u16SpeedFlags);
             Assert.Equal((ushort)0xC000, tSpeed.u16HdrNId);
+            // The message is counted after its handlers ran, on the receiver's thread.
+            SpinWait.SpinUntil(() => LibNetZ20.iCntRxMsg > iRx, 1000);
             Assert.Equal(iRx + 1, LibNetZ20.iCntRxMsg);
         }
 
@@ -125,6 +127,7 @@ namespace LANRITRA.Tests
             Answer(0x0A, 0x07, 3, new byte[0]);
 
             Assert.Equal(Lib5Z20Enums.eNetCmd.NetClose, ((typeZ20Msg)Next()).eCmd);
+            SpinWait.SpinUntil(() => LibNetZ20.iCntRxMsg > iRx, 1000);
             Assert.Equal(iErr + 2, LibNetZ20.iCntRxErr);
             Assert.Equal(iRx + 1, LibNetZ20.iCntRxMsg);
         }
