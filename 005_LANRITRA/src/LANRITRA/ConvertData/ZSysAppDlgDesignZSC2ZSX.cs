@@ -51,7 +51,8 @@ public partial class ZSysAppDlgDesignZSC2ZSX : Form
 
     private void btnConvert_Click(object sender, EventArgs e)
     {
-        // The ZSC is converted in a symbol library of its own, so the open library stays as it is.
+        // The ZSC is converted in a symbol library of its own; the open library is loaded again
+        // only when the ZSX written is its file, so page, memory and file agree.
         clsZSysAppDataSymbols tSymbols = new clsZSysAppDataSymbols();
         tSymbols.Init();
         tSymbols.Load(fldFileZSC.Text);
@@ -62,6 +63,10 @@ public partial class ZSysAppDlgDesignZSC2ZSX : Form
         if (iCount > 0)
         {
             tSymbols.SaveZsx(fldFileZSX.Text);
+            if (fldFileZSX.Text == clsZSysAppDataGlobal.gSymbols.sPathFileZSX)
+            {
+                clsZSysAppDataGlobal.gSymbols.Load(fldFileZSX.Text);
+            }
         }
 
         sBarInfo.Text = iCount.ToString() + " Symbols";
