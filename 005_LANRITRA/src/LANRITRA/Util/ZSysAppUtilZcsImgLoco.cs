@@ -194,6 +194,12 @@ namespace LANRITRA.Util
 
                 if (_sLine.IndexOf("Company=", StringComparison.OrdinalIgnoreCase) == 0)
                 {
+                    // The reverse of SaveZscCompany and of the export: the first company whose
+                    // label code, else its name cut to 8, matches; the export writes ÖBB as OEBB.
+                    sVal = _sLine.Substring(8);
+                    if (sVal == "OEBB") { sVal = "ÖBB"; }
+                    ZSysDataTypeText tCompany = clsZSysAppDataGlobal.gTextLbl.lstText.Find(t => t.eTag0 == clsZSysDataTextLbl.enumBaseTag.eCompanies && string.Equals(clsZSysAppDataGlobal.gTextLbl.CompanyCodeGet(t.u32Num1, string.Empty), sVal, StringComparison.OrdinalIgnoreCase));
+                    if (tCompany != null) { tParseImage.u32Company = tCompany.u32Num1; }
                 }
 
 
