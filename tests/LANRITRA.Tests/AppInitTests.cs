@@ -54,7 +54,7 @@ namespace LANRITRA.Tests
       Assert.Equal(3, clsZSysAppDataGlobal.gZSysData.lstData.Count(obj => obj.TypeGet() == ZSysDataBase.enumType.Loco));
       Assert.Equal(2, clsZSysAppDataGlobal.gZSysData.lstData.Count(obj => obj.TypeGet() == ZSysDataBase.enumType.StEin3));
       Assert.Equal(3, clsZSysAppDataGlobal.gDlgText.lstDlgText.Count);
-      Assert.Equal(13, clsZSysAppDataGlobal.gTextLbl.lstText.Count);
+      Assert.Equal(16, clsZSysAppDataGlobal.gTextLbl.lstText.Count);
       Assert.Equal(3, clsZSysAppDataGlobal.gLocoImg.lstImg.Count);
       Assert.Equal(6, clsZSysAppDataGlobal.gSymbols.lstImg.Count);
       Assert.Equal(2, clsZSysAppDataGlobal.gSymbolsAcc.lstDesignAcc.Count);

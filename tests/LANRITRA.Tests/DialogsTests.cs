@@ -67,6 +67,38 @@ namespace LANRITRA.Tests
             Assert.Equal("Horn", tBack.DataGet(702, 0).strNameDeS);
         }
 
+        /// <summary>
+        /// ZSC Design 2 ZSX onto the open library's file (the default output): the open library is
+        /// loaded again, so it holds what the file holds.
+        /// </summary>
+        [Fact]
+        public void DesignZsc2Zsx_OntoTheOpenLibrary_LoadsItAgain()
+        {
+            string dir = TempDir();
+            string zsc = Path.Combine(dir, "Design.zsc");
+            File.WriteAllLines(zsc, new[]
+            {
+                "[FileInfo]", "Content=Image.Design.1", "[/FileInfo]",
+                "[Image]", "Id=701.1", "Type=LocoFx", "Name=Licht", "File=701.bmp", "[/Image]",
+            });
+            string zsx = Path.Combine(dir, "Open.zsx");
+            File.WriteAllText(zsx, "<?xml version=\"1.0\" encoding=\"utf-8\"?><ZSA02Data>"
+                + "<FileInfo Num=\"1\" Code=\"Icons\" Name=\"Test\" Date=\"2025.01.01\" Version=\"02.00.0001\" />"
+                + "<Icon Num=\"700\" Group=\"2\" Type=\"FX\"><Name Lng=\"DE\" TextShort=\"Alt\" /></Icon></ZSA02Data>");
+            clsZSysAppDataGlobal.gSymbols.Init();
+            clsZSysAppDataGlobal.gSymbols.Load(zsx);
+
+            var dlg = new ZSysAppDlgDesignZSC2ZSX();
+            Find<xEditField>(dlg, "fldFileZSC").Text = zsc;
+            Find<xEditField>(dlg, "fldFileZSX").Text = zsx;
+            Click(dlg, "btnConvert");
+
+            var tBack = new clsZSysAppDataSymbols();
+            tBack.Init();
+            tBack.Load(zsx);
+            Assert.Equal(tBack.lstImg.Select(obj => obj.strNameDeS), clsZSysAppDataGlobal.gSymbols.lstImg.Select(obj => obj.strNameDeS));
+        }
+
         [Fact]
         public void SoundProjectSaveGuiAndSaveAs_WriteOnlyTheFilteredBits_DbLoadsBack()
         {

@@ -114,11 +114,14 @@ namespace LANRITRA.Tests
             string strDir = Path.Combine(Path.GetTempPath(), "LibraryXlsTests_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(strDir);
             var lstOld = clsZSysAppDataGlobal.gTextLbl.lstText.ToList();
+            clsZSysAppDataGlobal.gTextLbl.lstText.Clear();
             clsZSysAppDataGlobal.gTextLbl.lstText.Add(new ZSysDataTypeText(clsZSysDataTextLbl.enumBaseTag.eCountries, 2, 0x4154) { strCode = "AT" });
+            clsZSysAppDataGlobal.gTextLbl.lstText.Add(new ZSysDataTypeText(clsZSysDataTextLbl.enumBaseTag.eCompanies, 1, 0) { strCode = "DB" });
+            clsZSysAppDataGlobal.gTextLbl.lstText.Add(new ZSysDataTypeText(clsZSysDataTextLbl.enumBaseTag.eCompanies, 3, 0) { strCode = "ÖBB" });
             var tLib = new clsZSysDesignLocoImg();
             tLib.lstImg.Add(new ZSysTypeDesignLocoImg(2003)
             {
-                eEngine = clsZSysDesignLocoImg.enumImgEngine.Electric, uEpoche = 112, u32Country = 2,
+                eEngine = clsZSysDesignLocoImg.enumImgEngine.Electric, uEpoche = 112, u32Country = 2, u32Company = 3,
                 eGauge = clsZSysDesignLocoImg.enumImgGauge.Normal, img150x050 = Png(150, 50), img280x092 = Png(279, 92)
             });
 
@@ -130,8 +133,8 @@ namespace LANRITRA.Tests
             Directory.Delete(strDir, true);
 
             ZSysTypeDesignLocoImg tImg = Assert.Single(tBack.lstImg);
-            Assert.Equal((clsZSysDesignLocoImg.enumImgEngine.Electric, (ushort)112, 2u, clsZSysDesignLocoImg.enumImgGauge.Normal),
-                         (tImg.eEngine, tImg.uEpoche, tImg.u32Country, tImg.eGauge));
+            Assert.Equal((clsZSysDesignLocoImg.enumImgEngine.Electric, (ushort)112, 2u, 3u, clsZSysDesignLocoImg.enumImgGauge.Normal),
+                         (tImg.eEngine, tImg.uEpoche, tImg.u32Country, tImg.u32Company, tImg.eGauge));
         }
     }
 }
