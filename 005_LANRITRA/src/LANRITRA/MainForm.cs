@@ -721,6 +721,8 @@ namespace LANRITRA
     {
       ZSysAppDlgDesignZSC2ZSX oDlg = new ZSysAppDlgDesignZSC2ZSX();
       oDlg.ShowDialog(this);
+      // A conversion onto the open library loads it again, so a Function Symbol page in front shows it anew.
+      if (dlgEditLocoIcon.Visible) dlgEditLocoIcon.xBringToFront(null);
     }
 
     private void mnuConvertZPR2ZSX_Click(object sender, EventArgs e)
