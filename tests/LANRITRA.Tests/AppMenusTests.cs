@@ -77,6 +77,7 @@ namespace LANRITRA.Tests
             string strDir = Path.Combine(Path.GetTempPath(), "ftproot_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(strDir);
             File.Copy(Path.Combine(SampleFtpDir(), "ZsUpd-Info.zsx"), Path.Combine(strDir, "ZsUpd-Info.zsx"));
+            string[] strZipsBefore = Directory.GetFiles(Path.GetTempPath(), "ZSA2Prog-*.zip");
             MainForm frmMain = (MainForm)FormatterServices.GetUninitializedObject(typeof(MainForm));
             GC.SuppressFinalize(frmMain);
 
@@ -92,7 +93,7 @@ namespace LANRITRA.Tests
             Assert.Equal(clsZSysAppDataGlobal.gConfig.dtBuild.ToString("yyyy.MM.dd"), http.lstUpdate[0].strDate);
             Assert.Equal("2025.01.01", http.lstUpdate[1].strDate);
             Directory.Delete(strDir, true);
-            foreach (string strZip in Directory.GetFiles(Path.GetTempPath(), "ZSA2Prog-*.zip")) File.Delete(strZip);
+            foreach (string strZip in Directory.GetFiles(Path.GetTempPath(), "ZSA2Prog-*.zip").Except(strZipsBefore)) File.Delete(strZip);
         }
 
         [Fact]
