@@ -124,7 +124,7 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
-        public void ObjectTemplates_TrackThresholdTyped_IsInTheSavedFile()
+        public void ObjectTemplates_TrackThresholdAndFixFunctionTyped_AreInTheSavedFile()
         {
             string strFile = Path.Combine(Path.GetTempPath(), "drafts_" + Guid.NewGuid().ToString("N") + ".zsx");
             var lstOld = clsZSysAppDataGlobal.gModulDraft.lstDrafts.ToList();
@@ -137,7 +137,9 @@ namespace LANRITRA.Tests
 
             page.xBringToFront(null);
             // Schwelle Norm of the track template the page selects first.
-            Find<Lib5GUI.xEditUpDn>(HandlerJoinDataTests.Controls(page).OfType<DraftCtrlTrack>().First(), "fldDetect1").Value = 9;
+            DraftCtrlTrack ctrlTrack = HandlerJoinDataTests.Controls(page).OfType<DraftCtrlTrack>().First();
+            Find<Lib5GUI.xEditUpDn>(ctrlTrack, "fldDetect1").Value = 9;
+            Find<Lib5GUI.xEditUpDn>(ctrlTrack, "fldFixFunction").Value = 5;
             Click(page, "tBarSelectFileSaveAs", Open(strFile));
             frm.Dispose();
             clsZSysAppDataGlobal.gModulDraft.lstDrafts.Clear();
@@ -145,7 +147,10 @@ namespace LANRITRA.Tests
             var tSaved = new clsZSysAppDataModulDraft();
             tSaved.LoadZsx(strFile);
 
-            Assert.Equal(9, ((ZSysDataTypeDraftTrack)Assert.Single(tSaved.lstDrafts)).iDetect1);
+            var tTrack = (ZSysDataTypeDraftTrack)Assert.Single(tSaved.lstDrafts);
+            File.Delete(strFile);
+
+            Assert.Equal(new[] { 9, 5 }, new[] { tTrack.iDetect1, tTrack.iFixFx });
         }
     }
 }

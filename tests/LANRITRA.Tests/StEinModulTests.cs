@@ -37,5 +37,26 @@ namespace LANRITRA.Tests
             var lstRows = ((ListView)Field(ctrlSelect, "lstModuls")).Items.Cast<ListViewItem>().Where(r => r.Tag == tNew).ToList();
             Assert.Equal(new[] { "", "1", "2", "3", "4", "5", "6", "7", "8" }, lstRows.Select(r => r.SubItems[4].Text));
         }
+
+        [Fact]
+        public void ModulTrack_Ansprechzeit_IsSavedAndLoadedBackByTheModuleDatabase()
+        {
+            string strFile = Path.Combine(Path.GetTempPath(), "modul_" + Guid.NewGuid().ToString("N") + ".zsx");
+            var lstOld = clsZSysAppDataGlobal.gZSysData.lstData.ToList();
+            clsZSysAppDataGlobal.gZSysData.lstData.Clear();
+            var tModul = new ZSysDataTypeModul(0xD0AC, ZSysDataBase.enumType.StEin3);
+            tModul.lstTrack[0].u16DetectWait = 33;
+            tModul.lstTrack[1].u16DetectWait = 40;
+            clsZSysAppDataGlobal.gZSysData.lstData.Add(tModul);
+            clsZSysAppDataGlobal.gZSysData.SaveModulZsx(strFile);
+            clsZSysAppDataGlobal.gZSysData.lstData.Clear();
+            clsZSysAppDataGlobal.gZSysData.LoadZsx(strFile, false);
+            var tLoaded = (ZSysDataTypeModul)clsZSysAppDataGlobal.gZSysData.ItemFind(0xD0AC);
+            clsZSysAppDataGlobal.gZSysData.lstData.Clear();
+            clsZSysAppDataGlobal.gZSysData.lstData.AddRange(lstOld);
+            File.Delete(strFile);
+
+            Assert.Equal(new ushort[] { 33, 40 }, new[] { tLoaded.lstTrack[0].u16DetectWait, tLoaded.lstTrack[1].u16DetectWait });
+        }
     }
 }

@@ -555,6 +555,10 @@ namespace LANRITRA.Data
             {
                 clsZSysAppDataGlobal.gLog.AppLogWrite("Data Thread Start");
 
+                // The full-list walk restarts at index 0 on every start.
+                bThreadWork = true;
+                iThreadIdx = 0;
+
                 // A thread is created only when none exists or the previous one has ended, so
                 // repeated starts do not run two pollers.
                 if (threadWork == null)
@@ -571,10 +575,6 @@ namespace LANRITRA.Data
                     threadWork.IsBackground = true;
                     threadWork.Start();
                 }
-
-                // The full-list walk restarts at index 0 on every start.
-                bThreadWork = true;
-                iThreadIdx = 0;
             }
             else
             {

@@ -192,7 +192,7 @@ namespace LANRITRA.Data
             LibXML.AttributeGetInt32U(_ndTrack, "DetectH", out u32Val);
             u16DetectH = (ushort)u32Val;
 
-            LibXML.AttributeGetInt32U(_ndTrack, "DetectDelay", out u32Val);
+            LibXML.AttributeGetInt32U(_ndTrack, "DetectWait", out u32Val);
             u16DetectWait = (ushort)u32Val;
 
             LibXML.AttributeGetInt32U(_ndTrack, "DetectHold", out u32Val);

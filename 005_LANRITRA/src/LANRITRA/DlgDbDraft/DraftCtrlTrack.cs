@@ -559,6 +559,14 @@ namespace LANRITRA.DlgDbDraft
 
          if (tTrack != null)
             {
+
+            if (tTrack.iFixFx != fldFixFunction.xInt32S)
+               {
+               tTrack.iFixFx = fldFixFunction.xInt32S;
+
+               if (EventDataChanged != null)
+                  EventDataChanged();
+               } // if..
             } // if(tTrack..
 
          } // fldFixFunction_ValueChanged

@@ -926,6 +926,7 @@ namespace LANRITRA.Dlg.DataGUI.Dlg.DataLanguage
             if(xLstLanguage.SelectedItems.Count > 0)
             {
                 tActivLbl = xLstLanguage.SelectedItems[0].Tag as ZSysDataTypeText ;
+                xLockEdit = true ;
                 ShowLabel() ;
             }
             xLockEdit = false ;
