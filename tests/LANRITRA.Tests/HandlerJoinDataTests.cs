@@ -156,6 +156,29 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
+        public void LanguageData_SelectingLabelsOneAfterAnother_LeavesTheirAppTextsAsTheyWere()
+        {
+            var lstOld = clsZSysAppDataGlobal.gTextLbl.lstText.ToList();
+            var tNoFr = new ZSysDataTypeText(clsZSysDataTextLbl.enumBaseTag.eCountries, 1, 0x4445) { strCode = "DE" };
+            var tOwnFr = new ZSysDataTypeText(clsZSysDataTextLbl.enumBaseTag.eCountries, 2, 0x4652) { strCode = "FR" };
+            tOwnFr.strNameSys[2] = "France";
+            tOwnFr.strNameApp[2] = "FR";
+            clsZSysAppDataGlobal.gTextLbl.lstText.Clear();
+            clsZSysAppDataGlobal.gTextLbl.lstText.AddRange(new[] { tNoFr, tOwnFr });
+            var page = new DlgLanguageData(null);
+            page.xBringToFront(null);
+            var lstLabels = Controls(page).OfType<ListView>().Single(c => c.Name == "xLstLanguage");
+            _ = lstLabels.Handle;
+
+            lstLabels.Items[0].Selected = true;
+            lstLabels.Items[1].Selected = true;
+            clsZSysAppDataGlobal.gTextLbl.lstText.Clear();
+            clsZSysAppDataGlobal.gTextLbl.lstText.AddRange(lstOld);
+
+            Assert.Equal("FR", tOwnFr.strNameApp[2]);
+        }
+
+        [Fact]
         public void LocoImages_CollectionNew_EmptiesTheLibrary()
         {
             var lstOld = clsZSysAppDataGlobal.gLocoImg.lstImg.ToList();
