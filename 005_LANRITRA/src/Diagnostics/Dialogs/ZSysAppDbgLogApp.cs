@@ -89,6 +89,8 @@ namespace Diagnostics.Dialogs
 
         private void EventAppLogChanged(int _iLogCount)
         {
+            if (!xIsVisible)
+                return;
             // Invoke runs the refill on the thread that owns the grid and waits until it finishes.
             this.Invoke(new Action(() => GridFill()));
         }
