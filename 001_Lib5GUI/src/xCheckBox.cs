@@ -31,21 +31,22 @@ namespace Lib5GUI
 
         [Category("LibGUI"),
              Description("Unchecked Color"),
-             DefaultValue(typeof(Color), "White")]
+             DefaultValue(typeof(Color), "")]
         public Color xColorUnChecked { get; set; }
 
         [Category("LibGUI"),
              Description("Checked Color"),
-             DefaultValue(typeof(Color), "White")]
+             DefaultValue(typeof(Color), "")]
         public Color xColorChecked { get; set; }
 
         /// <summary>
-        /// This is ForeColor itself, not a separate stored colour.
+        /// Stored separately from ForeColor, which paint sets to the colour of the current state.
         /// </summary>
         [Category("LibGUI"),
               Description("Unchecked Font Color"),
               DefaultValue(typeof(Color), "White")]
-            public Color xColorFontUnChecked { get => ForeColor; set => ForeColor = value; }
+            public Color xColorFontUnChecked { get => colorFontUnChecked; set => colorFontUnChecked = value; }
+        private Color colorFontUnChecked = Color.White;
         [Category("LibGUI"),
               Description("Checked Font Color"),
               DefaultValue(typeof(Color), "Lime")]
@@ -105,6 +106,7 @@ namespace Lib5GUI
             Padding = new Padding(0, 0, 4, 0);
             xColorFrameNormal = Color.White;
             xColorFrameChecked = Color.Lime;
+            xColorFontChecked = Color.Lime;
         }
 
         protected override void Dispose(bool disposing)
