@@ -149,6 +149,7 @@ namespace Lib5GUI
         public void xClearData(Control _ctrlBase)
         {
             // xUpdateData stays true while the fields are being reset.
+            bool bUpdateDataOld = xUpdateData;
             xUpdateData = true;
             foreach (Control item in _ctrlBase.Controls)
             {
@@ -186,7 +187,7 @@ namespace Lib5GUI
                 }
             }
 
-            xUpdateData = false;
+            xUpdateData = bUpdateDataOld;
         }
 
     }
