@@ -8,7 +8,7 @@ namespace Lib5GUI
 {
     public partial class xGroupBox : GroupBox
     {
-        private Color _ColorBorder;
+        private Color _ColorBorder = Color.White;
         private int _textIndent = 10;  //negative Werte = Text von rechts beginnend, positive von links beginnend
 
         [Category("xLibGUI")]
@@ -65,7 +65,7 @@ namespace Lib5GUI
             Brush textBrush = new SolidBrush(this.ForeColor);
             SizeF strSize = g.MeasureString(this.Text, this.Font);
             Brush borderBrush = new SolidBrush(_ColorBorder);
-            Pen borderPen = new Pen(borderBrush, 2);
+            Pen borderPen = new Pen(borderBrush, xBorderWidth);
             // The border starts half a text height down, so its top line runs through the middle
             // of the caption.
             Rectangle rect = new Rectangle(this.ClientRectangle.X, this.ClientRectangle.Y  + (int)(strSize.Height/2), this.ClientRectangle.Width - 1, this.ClientRectangle.Height - (int)(strSize.Height / 2) - 1);
