@@ -31,9 +31,9 @@ public class xPageTab : TabControl
         {
             for (int i = 0; i < TabCount; i++)
             {
-                // Compares the tag as a string; a page whose tag is another type makes the cast
-                // throw, and a null tag never matches.
-                if ((string)TabPages[i].Tag! == _strTag)
+                // Compares the tag as a string; a page whose tag is another type is treated as
+                // having no string tag.
+                if (TabPages[i].Tag as string == _strTag)
                 {
                     intRetVal = i;
                     break;
