@@ -89,6 +89,7 @@ namespace Lib5GUI
                 return;
 
             pnlControls.SuspendLayout();
+            pnlControls.Controls.Clear();
             ctrlScrollX.Visible = false;
             ctrlScrollY.Visible = true;
             // Turns off the control's own scrollbars so only the docked ones show.
@@ -117,14 +118,14 @@ namespace Lib5GUI
                     pnlControls.Controls.Add(ctrl);
                 }
 
-                // Brings the items placed in this pass above children left from earlier passes.
+                // Brings each item placed in this pass to the front.
                 ctrl.BringToFront();
                 y += ctrl.Height + xSpacingVertical;
                 n++;
             }
 
             if (iRows > 0)
-                ctrlScrollX.LargeChange = ListItems.Count / iRows;
+                ctrlScrollY.LargeChange = iRows;
 
             pnlControls.ResumeLayout();
         }
@@ -194,6 +195,7 @@ namespace Lib5GUI
         public void xRemove(Control Control)
         {
             DetachClickEvents(Control);
+            pnlControls.Controls.Remove(Control);
             ListItems.Remove(Control);
 
             if (comparer != null)
@@ -206,6 +208,7 @@ namespace Lib5GUI
         public void xRemoveAt(int Index)
         {
             DetachClickEvents(ListItems[Index]);
+            pnlControls.Controls.Remove(ListItems[Index]);
             ListItems.RemoveAt(Index);
 
             if (comparer != null)
