@@ -448,8 +448,8 @@ namespace Lib5Log
                 lstAppLog[iAppLogPush].dtTimeStamp = DateTime.Now;
                 lstAppLog[iAppLogPush].iItemNum = iAppLogCount;
                 lstAppLog[iAppLogPush].strText = _sInfo;
-                // The line written to the file takes its time from ToString, which formats the
-                // current time rather than dtTimeStamp.
+                // The line written to the file takes its time from ToString, which formats
+                // dtTimeStamp.
                 wrAppLog.WriteLine(lstAppLog[iAppLogPush].ToString());
                 // The handler runs on the caller's thread inside this try, so an exception thrown
                 // by a subscriber is swallowed along with write errors.

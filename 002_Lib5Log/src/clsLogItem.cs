@@ -58,7 +58,7 @@ namespace Lib5Log
         public clsLogItem(int _iItemNum, string _sText)
         {
             eType = enumLogType.Info;
-            // The creation time is recorded here, but ToString does not use it.
+            // The creation time is recorded here, and ToString uses it.
             dtTimeStamp = DateTime.Now;
             iItemNum = _iItemNum;
             strText = _sText;
@@ -69,10 +69,10 @@ namespace Lib5Log
         /// <returns>A string with the timestamp and the text content.</returns>
         public override string ToString()
         {
-            // The prefix uses the time of formatting, with colons between seconds and
+            // The prefix uses the stored creation time, with colons between seconds and
             // milliseconds, for example "14:03:07:042: text". A stored item formatted later shows
-            // the later time.
-            return DateTime.Now.ToString("HH:mm:ss:fff") + ": " + strText;
+            // its creation time.
+            return dtTimeStamp.ToString("HH:mm:ss:fff") + ": " + strText;
         }
     }
 }
