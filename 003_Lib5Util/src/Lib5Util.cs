@@ -539,14 +539,13 @@ public bool ParseCountry(string _sLine, int _iSize, out string _sCountry)
 						System.Diagnostics.Debug.WriteLine("UTF Escape: " + _sZCS);
 						uint ui = (uint)bC;
                         System.Diagnostics.Debug.WriteLine("Char1??: " + ui.ToString() + "->0x" + ui.ToString("X2"));
-                        bC = (byte)_sZCS[i+1];
-                        ui = (uint)bC;
+                        ui = (uint)(byte)_sZCS[i+1];
 						System.Diagnostics.Debug.WriteLine("Char2??: " + ui.ToString() + "->0x" + ui.ToString("X2"));
 						bDebug = true;
 					}
 				}
 
-                // Each listed Latin1 byte maps to itself except 252, which becomes 214. Unlisted
+                // Each listed Latin1 byte maps to itself. Unlisted
                 // bytes pass through unchanged.
                 switch (bC)
                 {
@@ -557,8 +556,10 @@ public bool ParseCountry(string _sLine, int _iSize, out string _sCountry)
                         bC = 228;			// ä
                         break;
                     case 214:    // Ö IDE
-                    case 252:    // Ü WIN
                         bC = 214;			// Ö
+                        break;
+                    case 252:    // Ü WIN
+                        bC = 252;			// ü
                         break;
                     case 246:     // ö IDE
                         bC = 246;			// ö
@@ -627,7 +628,7 @@ public bool ParseCountry(string _sLine, int _iSize, out string _sCountry)
             uint ulCRC32calced = 0;
             int iChunkSize = (int)4096;
             byte[] buffer;
-            FileStream fs = new FileStream(_sFileName, FileMode.Open);
+            FileStream fs = new FileStream(_sFileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
             ulFileSize = (uint)fs.Length;
             // Positioning past the end is allowed on a FileStream; the length clamp below then
             // makes the loop read nothing.
