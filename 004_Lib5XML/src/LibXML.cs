@@ -98,11 +98,11 @@ namespace Lib5XML
     /// <returns></returns>
     public static bool AttributeGetInt16U(XmlNode _Node, string _sAttribute, out UInt16 _u16Value)
     {
-      // Missing attributes are not passed on, so this always returns true. The cast keeps the low
+      // The result of AttributeGetInt is passed on, so a missing attribute returns false. The cast keeps the low
       // 16 bits, so 70000 becomes 4464.
-      AttributeGetInt(_Node, _sAttribute, out int iValue);
+      bool bFound = AttributeGetInt(_Node, _sAttribute, out int iValue);
       _u16Value = (UInt16)iValue;
-      return true;
+      return bFound;
     }
 
 
