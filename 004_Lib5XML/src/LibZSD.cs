@@ -353,15 +353,14 @@ namespace Lib5XML
       LibXML.AttributeSetInt32U(_xDoc, Nd, "Num", this.u32Num);
       LibXML.AttributeSetString(_xDoc, Nd, "Code", this.strCode);
       LibXML.AttributeSetString(_xDoc, Nd, "Name", this.strName);
-      // ToShortDateString follows the current culture. Load only parses "yyyy.MM.dd" or
-      // "dd.MM.yyyy", so other culture formats do not load back.
-      LibXML.AttributeSetString(_xDoc, Nd, "Date", this.dtCreate.ToShortDateString());
+      // Written as "yyyy.MM.dd" in the invariant culture, one of the two formats Load parses.
+      LibXML.AttributeSetString(_xDoc, Nd, "Date", this.dtCreate.ToString("yyyy.MM.dd", System.Globalization.CultureInfo.InvariantCulture));
       // Load splits this on '.' into three parts. For example "01.02.0030" reads back as 1.2.30.
       LibXML.AttributeSetString(_xDoc, Nd, "Version", this.u32Major.ToString("D2") + "." + this.u32Minor.ToString("D2") + "." + this.u32Build.ToString("D4"));
       // DateChanged is left out while unset, and Load then keeps dtChanged at its default.
       if (this.dtChanged != DateTime.MinValue)
       {
-        LibXML.AttributeSetString(_xDoc, Nd, "DateChanged", this.dtChanged.ToShortDateString());
+        LibXML.AttributeSetString(_xDoc, Nd, "DateChanged", this.dtChanged.ToString("yyyy.MM.dd", System.Globalization.CultureInfo.InvariantCulture));
       }
       LibXML.AttributeSetString(_xDoc, Nd, "StructType", this.u32StructMajor.ToString("D2") + "." + this.u32StructMinor.ToString("D2") + "." + this.u32StructBuild.ToString("D4"));
       ndRoot.AppendChild(Nd);
