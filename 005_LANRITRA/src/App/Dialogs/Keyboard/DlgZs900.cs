@@ -343,7 +343,7 @@ namespace App.Dialogs.Keyboard
             ctrlHdr.xDataSet(tModul!);
 
             // Out, Signal and Servo page visible only for StEin3
-            if (tModul!.eType == ZSysDataBase.enumType.StEin3)
+            if (tModul?.eType == ZSysDataBase.enumType.StEin3)
             {
                 ctrlPages.xPageVisible((int)enumEditGroup.Settings, (int)enumEditPage.CfgPinOut, true);
                 ctrlPages.xPageVisible((int)enumEditGroup.Settings, (int)enumEditPage.CfgSignal, true);
