@@ -259,6 +259,7 @@ namespace App.Dialogs.Keyboard
                FldInitTrackPowerUp();
                DataShow();
             }
+            DataEnableDisable( true );
             xLockEdit = false;
          }
          return;
@@ -346,6 +347,8 @@ namespace App.Dialogs.Keyboard
          fldCfgTrackPwrTolT.xRecIdSet( (int)tSystem.ConfigGet( eTagPulsT ) / 100 );
          // Spark mode is stored unscaled, as the record id 0 to 2 itself.
          fldCfgTrackSparkKill.xRecIdSet( (int)tSystem.ConfigGet( eTagSpark ) );
+         // Start mode is stored unscaled too, as the record id 0 or 1.
+         fldTrackStart.xRecIdSet( (int)tSystem.ConfigGet( eTagStart ) );
 
          xLockEdit = false;
       }
