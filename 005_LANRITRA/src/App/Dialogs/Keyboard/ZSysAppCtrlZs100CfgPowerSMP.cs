@@ -69,10 +69,12 @@ namespace App.Dialogs.Keyboard {
         /// </summary>
         public void xDataSet(LANRITRA.Data.ZSysDataTypeCentral _tSystem) {
             if (_tSystem == null) {
+                tSystem = null;
                 DataClear();
                 DataEnableDisable(false);
             } else if (tSystem != _tSystem) {
                 tSystem = _tSystem;
+                DataEnableDisable(true);
                 DataShow();
             }
         }
