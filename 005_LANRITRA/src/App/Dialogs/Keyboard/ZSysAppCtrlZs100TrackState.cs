@@ -178,6 +178,7 @@ namespace App.Dialogs.Keyboard
             if (_tCentral == null)
             {
                 grpTrackState.Text = strTackName + " [N.A.]";
+                tSystem = null;
                 DataClear();
                 return;
             }
