@@ -139,7 +139,7 @@ namespace App.Dialogs.Keyboard
       DateTime   dtClock = DateTime.Now;
       
       fldSysDate.Text = dtClock.ToString("yyyy.MM.dd");
-      fldSysTime.Text = dtClock.ToString("HH.mm.ss");
+      fldSysTime.Text = dtClock.ToString("HH:mm:ss");
 
       uint uiValue = oZ20.NetZ20Time2UInt32(DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second);
       LANRITRA.Data.clsZSysAppDataGlobal.gLog.Z20LogWrite("-------> Time2Sys: " + dtClock.ToString("HH.mm.ss") + " ==> " + uiValue.ToString("X8"));
@@ -149,12 +149,12 @@ namespace App.Dialogs.Keyboard
 
     private void btnDateTimeTx_Click(object sender, EventArgs e)
     {
-      // If a field does not parse under the current culture, the default DateTime is sent in its
-      // place. Date and time go out as two separate messages.
-      DateTime.TryParse( fldSysDate.Text, out DateTime dtDate );
+      // If a field does not parse under the current culture, nothing is sent.
+      // Date and time go out as two separate messages.
+      if( !DateTime.TryParse( fldSysDate.Text, out DateTime dtDate ) || !DateTime.TryParse(fldSysTime.Text, out DateTime dtTime) )
+        return;
       tSystem.SysInfoDateTx(dtDate);
 
-      DateTime.TryParse(fldSysTime.Text, out DateTime dtTime);
       tSystem.SysInfoTimeTx(dtTime);
     }
   }
