@@ -78,6 +78,10 @@ namespace LANRITRA.ConvertData
 		private void ImportV0Group(List<ZSysDataTypeText> _lstText, XmlNode _ndRoot, clsZSysDataTextLbl.enumBaseTag _eBaseTag, String _sListName, String _sItemName)
 		{
 			XmlNode ndList = _ndRoot.SelectSingleNode(_sListName);
+			if (ndList == null)
+			{
+				return;
+			}
 			XmlNodeList xndItems = ndList.SelectNodes(_sItemName);
 			foreach (XmlNode xndItem in xndItems)
 			{
