@@ -328,9 +328,9 @@ namespace LANRITRA.ConvertData
             // the file.
             string  strPathTemp =   Path.Combine(this.strTempPath, "ImgXls");
             int     iAspects    =   0;
-            // Only positions 0 to 7 are read, so at most seven aspects are counted and image
-            // columns 10 to 12 stay empty.
-            for (uint i =   0; i <= 7; i++)
+            // Positions 0 to 9 are read, so up to nine aspects are counted, one per image
+            // column.
+            for (uint i =   0; i <= 9; i++)
             {
                 System.Drawing.Image imgY   = _tSymbolAcc.ImgByPosAlign(7590, ZSysDataBase.enumLayoutFldAlign.Align04, i);
                 
