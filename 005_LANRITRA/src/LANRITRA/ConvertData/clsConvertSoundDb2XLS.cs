@@ -172,7 +172,7 @@ namespace LANRITRA.ConvertData
                             // there after this process exits.
                             System.Windows.Forms.Clipboard.SetDataObject(img, true);
 
-                            _xlSheet.Paste(xlRange, img);
+                            _xlSheet.Paste(xlRange, Type.Missing);
                             xlRange.RowHeight = 52;
                             bImageOk = true;
                         }
@@ -211,7 +211,7 @@ namespace LANRITRA.ConvertData
                         try
                         {
                             System.Windows.Forms.Clipboard.SetDataObject(img, true);
-                            _xlSheet.Paste(xlRange, img);
+                            _xlSheet.Paste(xlRange, Type.Missing);
 
                             // Only a row without a vehicle picture gets height 22, so the picture
                             // row's height of 52 is not shrunk.
