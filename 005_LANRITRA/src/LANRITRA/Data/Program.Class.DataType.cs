@@ -205,6 +205,10 @@ namespace LANRITRA.Data {
                 eAlign = eVTmp;
             }
 
+            //Get track code
+            LibXML.AttributeGetInt32U(_ndField, "TrackCode", out uiV);
+            iTrackCode = (int)uiV;
+
             //Get name of track
             LibXML.AttributeGetString(_ndField, "TrackName", out strV);
             strTrackName = strV;
@@ -230,6 +234,7 @@ namespace LANRITRA.Data {
         /// <param name="_ndStation">XML root node</param>
         public void Save(XmlDocument _xDoc, XmlNode _ndStation) {
             XmlNode? ndItem = _xDoc.CreateElement("Field");
+            LibXML.AttributeSetInt(_xDoc, ndItem, "Num", iNum);
             // Positions are written zero-padded to three digits, for example X=7 becomes "007";
             // values of 1000 or more simply get more digits.
             LibXML.AttributeSetString(_xDoc,ndItem, "X", iPosX.ToString("000"));
