@@ -206,7 +206,7 @@ namespace LANRITRA.Data
             UInt32 U32;
             string s = String.Empty;
 
-            LibXML.AttributeGetInt32U(_ndItem, "Aspect", out U32);u32Aspect= U32;
+            LibXML.AttributeGetInt32U(_ndItem, clsZSysAppDataGlobal.gsZsxNum, out U32);u32Aspect= U32;
             LibXML.AttributeGetInt32U(_ndItem, "PinActiv", out U32); u32PinSet1 = U32;
             LibXML.AttributeGetInt32U(_ndItem, "PinClear", out U32); u32PinSet0 = U32;
         }
