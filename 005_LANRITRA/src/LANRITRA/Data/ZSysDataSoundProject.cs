@@ -279,7 +279,7 @@ public class ZSysDataSoundProject
         }
 
         // Optional node. If it is absent, strWebText stays empty.
-        System.Xml.XmlNode ndWebTbl = _ndProject.SelectSingleNode("Info");
+        System.Xml.XmlNode ndWebTbl = _ndProject.SelectSingleNode("Web");
         if (ndWebTbl != null)
         {
             LibXML.AttributeGetString(ndWebTbl, "WebTxt", out strWebText);
@@ -338,6 +338,9 @@ public class ZSysDataSoundProject
                         case enumFileType.Template:
                             strPathFileLst[(Int32)enumFileType.Template] = strPath;
                             break;
+                        case enumFileType.Txt:
+                            strPathFileLst[(Int32)enumFileType.Txt] = strPath;
+                            break;
                         case enumFileType.PDF:
                             strPathFileLst[(Int32)enumFileType.PDF] = strPath;
                             break;
@@ -355,6 +358,9 @@ public class ZSysDataSoundProject
                             break;
                         case enumFileType.Img4:
                             strPathFileLst[(Int32)enumFileType.Img4] = strPath;
+                            break;
+                        case enumFileType.WiKi:
+                            strPathFileLst[(Int32)enumFileType.WiKi] = strPath;
                             break;
                     }
                 }
@@ -399,6 +405,10 @@ public class ZSysDataSoundProject
         LibXML.AttributeGetInt32U(ndGUI, "Engine", out u32GUI_Engine);
         LibXML.AttributeGetInt32U(ndGUI, "Epoche", out u32GUI_Epoche);
         LibXML.AttributeGetInt32U(ndGUI, "Country", out u32GUI_Country);
+        if (ndGUI == null)
+        {
+            return;
+        }
         // ZSX Functions
         System.Xml.XmlNodeList ndFxLst = ndGUI.SelectNodes("Fx");
         foreach (System.Xml.XmlNode ndFx in ndFxLst)
