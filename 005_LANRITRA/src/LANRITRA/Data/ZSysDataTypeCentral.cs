@@ -965,7 +965,7 @@ namespace LANRITRA.Data
             {
                 return false;
             }
-            if (_tPin6.u08Pin > 8)
+            if (_tPin6.u08Pin >= 8)
             {
                 return false;
             }
