@@ -62,7 +62,7 @@ namespace LANRITRA.Data
             // u16ValLast starts equal to the stored value, so the two differ only after later
             // changes.
             u16ValLast = u16;
-            LibXML.AttributeGetInt16U(_ndCfg, "CfgValRd", out u16);
+            bValRdLoaded = LibXML.AttributeGetInt16U(_ndCfg, "CfgValRd", out u16);
             u16ValRd = u16;
             Access = ZSysDataTypeDecoderConfig.enumRdWr.Local;
 
@@ -105,9 +105,9 @@ namespace LANRITRA.Data
             XmlNode ndCfg = _xDoc.CreateElement("Config");
             LibXML.AttributeSetInt32U(_xDoc, ndCfg, "CfgNum", u32Num);
             LibXML.AttributeSetInt32U(_xDoc, ndCfg, "CfgValDb", u16ValDb);
-            // CfgValRd is written only after a Read or Write access has stamped LastAccessTime.
-            // Loading from XML or calling InitConfig does not stamp it.
-            if (LastAccessTime != System.DateTime.MinValue)
+            // CfgValRd is written after a Read or Write access has stamped LastAccessTime, or when
+            // it was present in the loaded XML. Loading from XML or calling InitConfig does not stamp it.
+            if (LastAccessTime != System.DateTime.MinValue || bValRdLoaded)
                 LibXML.AttributeSetInt32U(_xDoc, ndCfg, "CfgValRd", u16ValRd);
             if (eRdWrSet1 != ZSysDataTypeDecoderConfig.enumRdWr.None)
                 LibXML.AttributeSetInt32U(_xDoc, ndCfg, "CfgSet1", u16ValSet1);
@@ -208,6 +208,7 @@ namespace LANRITRA.Data
             SndRnd1Config = 746,
         }
         
+        private bool bValRdLoaded = false;
         public uint u32Set { get; set; }
         public enumRdWr Access { get; set; }
         public uint u32Num { get; set; }
