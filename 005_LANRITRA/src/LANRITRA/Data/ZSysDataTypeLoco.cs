@@ -574,6 +574,7 @@ namespace LANRITRA.Data
                 tAppDlg.UpdateSBarInfo1("Cfg Read: " + this.u32TickCfgNum);
             }
             this.i64TickCfgReq = DateTime.Now.Ticks;
+            this.bTickCfgWait = true;
 
             if (clsZSysAppDataGlobal.gLog.bZ20LogCfgRd)
             {
@@ -663,13 +664,16 @@ namespace LANRITRA.Data
             this.strName = strValue;
 
             LibXML.AttributeGetString(_ndLoco, "Delete", out strValue);
-            if (strValue.ToLower() == "true")
+            if (strValue.ToLower() != "true")
+                LibXML.AttributeGetString(_ndLoco, "Deleted", out strValue);
+            // SaveZsxBase writes Deleted with AttributeSetBoolean, as "Yes" or "No".
+            if (strValue.ToLower() == "true" || strValue == "Yes")
             {
                 this.bDeleted = true;
             }
 
             LibXML.AttributeGetString(_ndLoco, "Favorit", out strValue);
-            if (strValue.ToLower() == "true")
+            if (strValue.ToLower() == "true" || strValue == "Yes")
             {
                 this.bFavorit = true;
             }
@@ -692,12 +696,15 @@ namespace LANRITRA.Data
             switch (strValue.ToLower())
             {
                 case "max0014":
+                case "steps14":
                     this.eTrackSteps = Lib5Z20.Lib5Z20Enums.enumTrkSteps.Steps14;
                     break;
                 case "max0027":
+                case "steps27":
                     this.eTrackSteps = Lib5Z20.Lib5Z20Enums.enumTrkSteps.Steps27;
                     break;
                 case "max0028":
+                case "steps28":
                     this.eTrackSteps = Lib5Z20.Lib5Z20Enums.enumTrkSteps.Steps28;
                     break;
                 default:
