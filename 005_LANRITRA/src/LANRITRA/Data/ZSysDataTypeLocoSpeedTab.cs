@@ -40,7 +40,7 @@ namespace LANRITRA.Data
   {
    ushort u16Idx, u16Step, u16Fwd;
 
-   XmlNodeList xList = _ndSpeed.SelectNodes("Fx");
+   XmlNodeList xList = _ndSpeed.SelectNodes("SpeedTab | Fx");
 
    foreach(XmlNode xDef in xList)
     {
