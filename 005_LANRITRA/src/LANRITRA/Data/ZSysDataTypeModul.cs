@@ -945,6 +945,7 @@ namespace LANRITRA.Data
                 switch (eType)
                 {
                     case ZSysDataBase.enumType.StEin1:
+                    case ZSysDataBase.enumType.StEin2:
                     case ZSysDataBase.enumType.StEin3:
                     case ZSysDataBase.enumType.AccTrkDCC:
                     case ZSysDataBase.enumType.AccTrkMM1:

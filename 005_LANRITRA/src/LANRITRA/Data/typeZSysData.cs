@@ -392,12 +392,13 @@ public class typeZSysData
         "  => " + _u32Data.ToString("X8"));
         switch (_eType)
         {
-            // The code is kept in u32Code and flagged by bRxCode; it never enters lstInfo.
+            // The code is kept in u32Code and flagged by bRxCode, and also enters lstInfo, where
+            // ZSysDataTypeModul.ReqBaseInfo looks for MOD_CODE.
             case eModulInfo.Code:
                 // Code eintragen
                 u32Code = _u32Data;
                 bRxCode = true;
-                break;
+                goto default;
             default:
                 try
                 {
