@@ -169,6 +169,8 @@ namespace LANRITRA.Data
 
         public ZSysDataTypeSymbols(XmlNode _ndLocoImg)
         {
+            u32Speed = new uint[16];
+            imgSymbol = new Image[16];
             Clear();
             LoadXML(_ndLocoImg);
         }
