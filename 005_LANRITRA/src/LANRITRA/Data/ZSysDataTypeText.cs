@@ -129,9 +129,9 @@ namespace LANRITRA.Data
 
             // The name arrays must exist before this call, because Load0 starts with Clear, which
             // writes all 16 slots of both arrays.
-            Load0(_eBaseTag, _ndText);
-
             strToolTip = string.Empty;
+
+            Load0(_eBaseTag, _ndText);
         }
 
         public void Clear()
@@ -240,9 +240,9 @@ namespace LANRITRA.Data
             {
                 if (strNameApp[0] == string.Empty)
                 {
-                    // This assigns the array reference, so both properties then share one array,
-                    // and writing any slot of one also changes the other.
-                    strNameApp = strNameSys;
+                    // This copies the system names, so both properties keep separate arrays,
+                    // and writing a slot of one does not change the other.
+                    strNameApp = (string[])strNameSys.Clone();
                 }
             }
             return true;
@@ -295,7 +295,7 @@ namespace LANRITRA.Data
             {
                 if (strNameApp[0] == string.Empty)
                 {
-                    strNameApp = strNameSys;
+                    strNameApp = (string[])strNameSys.Clone();
                 }
 
                 if (strToolTip == string.Empty)
@@ -359,7 +359,7 @@ namespace LANRITRA.Data
             {
                 if (strNameApp[0] == string.Empty)
                 {
-                    strNameApp = strNameSys;
+                    strNameApp = (string[])strNameSys.Clone();
                 }
 
                 byte[] u8Buf = Encoding.ASCII.GetBytes(strCode);
@@ -399,7 +399,7 @@ namespace LANRITRA.Data
             {
                 if (strNameApp[0] == string.Empty)
                 {
-                    strNameApp = strNameSys;
+                    strNameApp = (string[])strNameSys.Clone();
                 }
             }
             return true;
@@ -443,7 +443,7 @@ namespace LANRITRA.Data
             {
                 if (strNameApp[0] == string.Empty)
                 {
-                    strNameApp = strNameSys;
+                    strNameApp = (string[])strNameSys.Clone();
                 }
 
                 // ProgDef is read only for entries that passed the check above.
@@ -615,7 +615,7 @@ namespace LANRITRA.Data
             case clsZSysDataTextLbl.enumBaseTag.eCountries:
                 XmlNode ndCountry = _xDoc.CreateElement("Country");
                 Lib5XML.LibXML.AttributeSetInt32U(_xDoc, ndCountry, "Num", u32Tag1);
-                Lib5XML.LibXML.AttributeSetInt32U(_xDoc, ndCountry, "Group", u32Tag2);
+                Lib5XML.LibXML.AttributeSetInt32U(_xDoc, ndCountry, "Group", u32Tag3);
                 Lib5XML.LibXML.AttributeSetString(_xDoc, ndCountry, "ISO3166", strCode);
                 Lib5XML.LibXML.AttributeSetString(_xDoc, ndCountry, "NameSys", strNameSys[0]);
                 Lib5XML.LibXML.AttributeSetString(_xDoc, ndCountry, "NameApp", strNameApp[0]);
@@ -700,7 +700,7 @@ namespace LANRITRA.Data
             case clsZSysDataTextLbl.enumBaseTag.eCountries:
                 Lib5XML.LibXML.AttributeSetInt32U(_xDoc, ndLabel, "Tag1", u32Tag1, "X4");
                 Lib5XML.LibXML.AttributeSetInt32U(_xDoc, ndLabel, "Tag2", u32Tag2, "X8");
-                Lib5XML.LibXML.AttributeSetString(_xDoc, ndLabel, "Tag3", "xy");
+                Lib5XML.LibXML.AttributeSetInt32U(_xDoc, ndLabel, "Tag3", u32Tag3, "X4");
                 break;
 
             case clsZSysDataTextLbl.enumBaseTag.eDecoderCfg:
