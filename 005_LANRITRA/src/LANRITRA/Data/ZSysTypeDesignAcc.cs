@@ -309,6 +309,8 @@ namespace LANRITRA.Data
             strNameSys = strValue;
             LibXML.AttributeGetString(_ndItem, clsZSysAppDataGlobal.gsZsxNameApp, out strValue);
             strNameApp = strValue;
+            LibXML.AttributeGetInt32U(_ndItem, clsZSysAppDataGlobal.gsZsxSort, out u32Data);
+            u16Sort = (ushort)u32Data;
 
             // Numeric attributes are cut to 16 bits by the ushort casts below.
             LibXML.AttributeGetInt32U(_ndItem, "Zs900CfgFix", out u32Data);
