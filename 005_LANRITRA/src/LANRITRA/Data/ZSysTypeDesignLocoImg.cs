@@ -137,7 +137,7 @@ namespace LANRITRA.Data
             if (strImageData[(int)_eType].Length > 0)
             {
                 byte[] arrPngData = Convert.FromBase64String(strImageData[(int)_eType]);
-                using (MemoryStream stream = new MemoryStream(arrPngData))
+                MemoryStream stream = new MemoryStream(arrPngData);
                 {
                     Image imgResult = new Bitmap(stream);
                     switch (_eType)
@@ -154,13 +154,14 @@ namespace LANRITRA.Data
         public string EpochNameGet()
         {
             string s = string.Empty;
-            // Every eEpochs entry overwrites s, so the result is the name of the last such entry.
-            // The result is empty when the list has none.
+            // The result is the name of the eEpochs entry whose number times 16 is uEpoche, the id
+            // xDropDownEpoche gives it (Epoch III = 48). The result is empty when none matches.
             foreach (ZSysDataTypeText tTextSrc in clsZSysAppDataGlobal.gTextLbl.lstText)
             {
-                if (tTextSrc.eTag0 == clsZSysDataTextLbl.enumBaseTag.eEpochs)
+                if (tTextSrc.eTag0 == clsZSysDataTextLbl.enumBaseTag.eEpochs && tTextSrc.u32Num1 * 16 == uEpoche)
                 {
                     s = tTextSrc.strNameApp[0];
+                    break;
                 }
             }
             return s;
@@ -232,16 +233,31 @@ namespace LANRITRA.Data
         public void Copy(ZSysTypeDesignLocoImg _tSrc)
         {
             u32Num = _tSrc.u32Num;
-            // strNameS and strPartNum are assigned by reference, so source and target share these
+            // strNameS and strPartNum are cloned, so source and target do not share these
             // arrays afterwards. The image arrays and strInfo are copied element by element.
-            strNameS = _tSrc.strNameS;
+            strNameS = (string[])_tSrc.strNameS.Clone();
             strSource = _tSrc.strSource;
-            strPartNum = _tSrc.strPartNum;
+            strPartNum = (string[])_tSrc.strPartNum.Clone();
             eEngine = _tSrc.eEngine;
             u32Country = _tSrc.u32Country;
             u32Company = _tSrc.u32Company;
             eGauge = _tSrc.eGauge;
             uEpoche = _tSrc.uEpoche;
+            strCollection = _tSrc.strCollection;
+            MfxNumber = _tSrc.MfxNumber;
+            u32TN218Num = _tSrc.u32TN218Num;
+            uGroup = _tSrc.uGroup;
+            uSpeedFwd = _tSrc.uSpeedFwd;
+            u32Length = _tSrc.u32Length;
+            u32Weight = _tSrc.u32Weight;
+            Zs300Group = _tSrc.Zs300Group;
+            eDesign = _tSrc.eDesign;
+            eAlign = _tSrc.eAlign;
+            strTacho = _tSrc.strTacho;
+            dtCreated = _tSrc.dtCreated;
+            dtChanged = _tSrc.dtChanged;
+            img150x050 = _tSrc.img150x050;
+            img280x092 = _tSrc.img280x092;
             for (int i = 0; i < strImageFile.Length; i++)
             {
                 strImageFile[i] = _tSrc.strImageFile[i];
@@ -321,6 +337,8 @@ namespace LANRITRA.Data
             uSpeedFwd = (ushort)u32Dummy;
             LibXML.AttributeGetInt32U(_ndLocoImg, "ZsGrp", out u32Dummy);
             Zs300Group = u32Dummy;
+            LibXML.AttributeGetInt32U(_ndLocoImg, "Group", out u32Dummy);
+            uGroup = (ushort)u32Dummy;
 
             LoadZsxData(_ndLocoImg);
             LoadZsxInfo(_ndLocoImg);
@@ -350,7 +368,7 @@ namespace LANRITRA.Data
                                 try
                                 {
                                     byte[] arrPngData = Convert.FromBase64String(sBase64);
-                                    using (MemoryStream stream = new MemoryStream(arrPngData))
+                                    MemoryStream stream = new MemoryStream(arrPngData);
                                     {
                                         img150x050 = Image.FromStream(stream);
                                     }
@@ -368,7 +386,7 @@ namespace LANRITRA.Data
                                 try
                                 {
                                     byte[] arrPngData = Convert.FromBase64String(sBase64);
-                                    using (MemoryStream stream = new MemoryStream(arrPngData))
+                                    MemoryStream stream = new MemoryStream(arrPngData);
                                     {
                                         img280x092 = Image.FromStream(stream);
                                     }

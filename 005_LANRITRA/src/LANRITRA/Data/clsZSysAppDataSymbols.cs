@@ -667,7 +667,7 @@ namespace LANRITRA.Data
                         if (strImgB64.Length > 0)
                         {
                             byte[] aB64 = Convert.FromBase64String(strImgB64);
-                            using (var ms = new MemoryStream(aB64))
+                            var ms = new MemoryStream(aB64);
                             {
                                 Image image = new Bitmap(ms);
                                 _tSymbol.imgSymbol[u32Frame] = image;

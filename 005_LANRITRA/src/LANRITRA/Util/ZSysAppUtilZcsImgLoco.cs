@@ -116,8 +116,7 @@ namespace LANRITRA.Util
                                 }
                             }
                         }
-                        // A new parse image, so the next block starts empty: the copy shares the
-                        // name and part number arrays of this one.
+                        // A new parse image, so the next block starts empty.
                         tParseImage = new ZSysTypeDesignLocoImg();
                     }
                 }
