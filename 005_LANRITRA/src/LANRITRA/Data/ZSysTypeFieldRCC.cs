@@ -91,13 +91,13 @@ namespace LANRITRA.Data
         {
             string sRes = string.Empty;
 
-            // This returns the RCC file of the first slot with a matching alignment. Because Load
-            // sets column 0 to empty, that first match can return an empty name.
+            // This returns the RCC file of the first slot with a matching alignment and a
+            // non-empty RCC file name.
             for (int i = 0; i < eAlign.Length; i++)
             {
                 if (eAlign[i] == _eAlign)
                 {
-                    if (strBmpFile[i, 0] != null)
+                    if (!string.IsNullOrEmpty(strBmpFile[i, 0]))
                     {
                         return strBmpFile[i, 0];
                     }
