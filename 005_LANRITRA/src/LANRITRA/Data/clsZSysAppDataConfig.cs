@@ -518,7 +518,7 @@ namespace LANRITRA.Data
       {
         strSegment[1] = "TalrotoRailCenter";
       }
-      strAppPath = Path.Combine(strSegment[0], strSegment[1]);
+      strAppPath = Path.Combine(strSegment[0].EndsWith(Path.VolumeSeparatorChar.ToString()) ? strSegment[0] + Path.DirectorySeparatorChar : strSegment[0], strSegment[1]);
       // we check the access right first 
       strCfgPathFile = Path.Combine(strAppPath, @"LANRITRA\Cfg");
       if (!Directory.Exists(strCfgPathFile))
