@@ -76,10 +76,6 @@ namespace LANRITRA.Data
 			XmlDocument		xDoc;
 			XmlNode			ndRoot;
 
-			// The old file is deleted before the new document is built and written.
-			if (File.Exists(_strPathFile))
-				File.Delete(_strPathFile);
-
 			xDoc = new XmlDocument();
 
 			ZsxHeader.Save(xDoc, gsRootNode);
@@ -93,7 +89,15 @@ namespace LANRITRA.Data
 			}
 
 			xDoc.AppendChild(ndRoot);
-			xDoc.Save(_strPathFile);
+
+			// The new document is written to a temporary file first; the old file is only replaced once that succeeded.
+			string strPathTmp = _strPathFile + ".tmp";
+			xDoc.Save(strPathTmp);
+
+			if (File.Exists(_strPathFile))
+				File.Delete(_strPathFile);
+
+			File.Move(strPathTmp, _strPathFile);
 
 			return 0;
 		}
