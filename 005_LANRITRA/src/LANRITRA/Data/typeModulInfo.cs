@@ -117,13 +117,14 @@ namespace LANRITRA.Data {
                     // From one day upward it is shown as days plus hh:mm:ss, e.g. 90061 gives "1d
                     // 01:01:01".
                     if (u32Info >= 24*3600) {
-                        u32T1 = u32Info/(24*3600);
-                        u32Info = u32Info - (u32T1 * 24*3600);
-                        u32T2 = u32Info/3600;
-                        u32Info = u32Info - (u32T2 * 3600);
-                        u32T0 = u32Info/60;
-                        u32Info = u32Info - (u32T0 * 60);
-                        strBack = u32T1.ToString () + "d " + u32T2.ToString ("00") + ":" +  u32T0.ToString ("00") + ":" + u32Info.ToString ("00");;
+                        uint u32Rest = u32Info;
+                        u32T1 = u32Rest/(24*3600);
+                        u32Rest = u32Rest - (u32T1 * 24*3600);
+                        u32T2 = u32Rest/3600;
+                        u32Rest = u32Rest - (u32T2 * 3600);
+                        u32T0 = u32Rest/60;
+                        u32Rest = u32Rest - (u32T0 * 60);
+                        strBack = u32T1.ToString () + "d " + u32T2.ToString ("00") + ":" +  u32T0.ToString ("00") + ":" + u32Rest.ToString ("00");;
                     }
                 } break;
                 case Lib5Z20Enums.eModulInfo.WiFi_Ver1 : {
