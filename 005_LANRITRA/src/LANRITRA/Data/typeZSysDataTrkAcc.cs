@@ -119,7 +119,11 @@ namespace LANRITRA.Data
             u32OutputMax = u32Tmp;
             // Outputs initialisieren aus Anzahl, Pin Nummer ist UInt16
             uint u32PinCount = Math.Min(u32OutputMax, (uint)UInt16.MaxValue);
-            // These pins are appended to the 8 pins created in the constructor.
+            // These pins replace the 8 pins created in the constructor.
+            if (u32PinCount > 0)
+            {
+                lstPinOut.Clear();
+            }
             for (UInt16 i = 0; i < u32PinCount; i++)
             {
                 lstPinOut.Add(new ZSysDataTypeModulPinOut(i));
