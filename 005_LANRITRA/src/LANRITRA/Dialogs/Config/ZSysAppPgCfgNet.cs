@@ -105,6 +105,8 @@ public class ZSysAppPgCfgNet : xDialogPage{
         fldPwdFTP.xDisplayZero    = xEditField.enumShowZero.Show;
         fldPathFTP.xFieldType     = xEditField.eFieldType.String;
         fldPathFTP.xDisplayZero   = xEditField.enumShowZero.Show;
+        fldDownLoadFTP.xFieldType   = xEditField.eFieldType.String;
+        fldDownLoadFTP.xDisplayZero = xEditField.enumShowZero.Show;
     }
     
     private void CfgNetShowData(){
