@@ -113,16 +113,16 @@ namespace LANRITRA.Dialogs.Config
 				return;
 
 			//abändern nur wenn geändert wurde
-			if(OpenFileDialog.FileName != clsZSysAppDataGlobal.gConfig.PathFileGet(clsZSysAppDataConfig.enumPathFile.ImgLocoZSX))
+			if(OpenFileDialog.FileName != clsZSysAppDataGlobal.gConfig.PathFileGet(clsZSysAppDataConfig.enumPathFile.ImgIconZSX))
 			{
 				this.fldImageIconFileZSX.xValueSet(OpenFileDialog.FileName);
 
 				//set in global config
 				//(damit der Wechsel jetzt gleich greift und nach dem nächsten update auch noch)
-				clsZSysAppDataGlobal.gConfig.PathFileSet(	clsZSysAppDataConfig.enumPathFile.ImgLocoZSX, 
+				clsZSysAppDataGlobal.gConfig.PathFileSet(	clsZSysAppDataConfig.enumPathFile.ImgIconZSX, 
 					OpenFileDialog.FileName);
 				//...and reload image device
-				clsZSysAppDataGlobal.gLocoImg.Load();
+				clsZSysAppDataGlobal.gSymbols.Load(OpenFileDialog.FileName);
 			}
 		}
 
