@@ -243,7 +243,7 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
 					{
 						ushort u16Symbol_it = 0;
 						ushort.TryParse(FxButtons[i].Tag.ToString(), out u16Symbol_it);
-						if ((u16Symbol_it > 700) && (u16Symbol_it <= 999))
+						if ((u16Symbol_it >= 700) && (u16Symbol_it < 999))
 						{
 							Data_Loco_it.tLocoFx[i].u16Symbol = u16Symbol_it;
 						}

@@ -440,8 +440,8 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
             UInt16 u16Symbol = 0;
 
             // Only the first 40 function buttons are exported. A button's symbol replaces
-            // tLocoFx[i].u16Symbol only when its Tag is in 701..999: 700 is skipped and 701 is
-            // written. Buttons without a Tag keep the loco's stored symbol.
+            // tLocoFx[i].u16Symbol only when its Tag is in 700..998, the range the buttons show.
+            // Buttons without a Tag keep the loco's stored symbol.
             for (int i=00; i<40; i++)
             {
 
@@ -450,7 +450,7 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
                     // The Tag holds an int, ushort or uint symbol number, so it is converted, not unboxed.
                     u16Symbol = Convert.ToUInt16(FxButtons[i].Tag);
 
-                    if((u16Symbol > 700) && (u16Symbol <= 999))
+                    if((u16Symbol >= 700) && (u16Symbol < 999))
                     {
                         xLoco.tLocoFx[i].u16Symbol = u16Symbol;
                     }
