@@ -125,9 +125,11 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
             btnFx41.TabIndex = 59;
             btnFx41.UseVisualStyleBackColor = true;
 			btnFx41.xBitNum = 0;
-			btnFx41.xItemNum = 0;
+			btnFx41.xItemNum = 41;
 			btnFx41.xState = 0;
 			btnFx41.xItemAdd(0, Properties.Resources.New_Black2);
+			btnFx41.DragDrop += btnSimpelFx_DragDrop;
+            btnFx41.DragEnter += btnSimpelFx_DragEnter;
             // 
             // radioMax60
             // 
@@ -225,7 +227,7 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
             btnFx39.TabIndex = 51;
             btnFx39.UseVisualStyleBackColor = true;
 			btnFx39.xBitNum = 0;
-			btnFx39.xItemNum = 0;
+			btnFx39.xItemNum = 39;
 			btnFx39.xState = 0;
 			btnFx39.xItemAdd(0, Properties.Resources.New_Black2);
 			btnFx39.DragDrop += btnSimpelFx_DragDrop;
@@ -243,7 +245,7 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
             btnFx36.TabIndex = 48;
             btnFx36.UseVisualStyleBackColor = true;
 			btnFx36.xBitNum = 0;
-			btnFx36.xItemNum = 0;
+			btnFx36.xItemNum = 36;
 			btnFx36.xState = 0;
 			btnFx36.xItemAdd(0, Properties.Resources.New_Black2);
 			btnFx36.DragDrop += btnSimpelFx_DragDrop;
@@ -261,7 +263,7 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
             btnFx38.TabIndex = 50;
             btnFx38.UseVisualStyleBackColor = true;
 			btnFx38.xBitNum = 0;
-			btnFx38.xItemNum = 0;
+			btnFx38.xItemNum = 38;
 			btnFx38.xState = 0;
 			btnFx38.xItemAdd(0, Properties.Resources.New_Black2);
 			btnFx38.DragDrop += btnSimpelFx_DragDrop;
@@ -279,7 +281,7 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
             btnFx37.TabIndex = 49;
             btnFx37.UseVisualStyleBackColor = true;
 			btnFx37.xBitNum = 0;
-			btnFx37.xItemNum = 0;
+			btnFx37.xItemNum = 37;
 			btnFx37.xState = 0;
 			btnFx37.xItemAdd(0, Properties.Resources.New_Black2);
 			btnFx37.DragDrop += btnSimpelFx_DragDrop;
@@ -297,7 +299,7 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
             btnFx33.TabIndex = 45;
             btnFx33.UseVisualStyleBackColor = true;
 			btnFx33.xBitNum = 0;
-			btnFx33.xItemNum = 0;
+			btnFx33.xItemNum = 33;
 			btnFx33.xState = 0;
 			btnFx33.xItemAdd(0, Properties.Resources.New_Black2);
 			btnFx33.DragDrop += btnSimpelFx_DragDrop;
@@ -315,7 +317,7 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
             btnFx35.TabIndex = 47;
             btnFx35.UseVisualStyleBackColor = true;
 			btnFx35.xBitNum = 0;
-			btnFx35.xItemNum = 0;
+			btnFx35.xItemNum = 35;
 			btnFx35.xState = 0;
 			btnFx35.xItemAdd(0, Properties.Resources.New_Black2);
 			btnFx35.DragDrop += btnSimpelFx_DragDrop;
@@ -333,7 +335,7 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
             btnFx29.TabIndex = 36;
             btnFx29.UseVisualStyleBackColor = true;
 			btnFx29.xBitNum = 0;
-			btnFx29.xItemNum = 0;
+			btnFx29.xItemNum = 29;
 			btnFx29.xState = 0;
 			btnFx29.xItemAdd(0, Properties.Resources.New_Black2);
 			btnFx29.DragDrop += btnSimpelFx_DragDrop;
@@ -351,7 +353,7 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
             btnFx26.TabIndex = 33;
             btnFx26.UseVisualStyleBackColor = true;
 			btnFx26.xBitNum = 0;
-			btnFx26.xItemNum = 0;
+			btnFx26.xItemNum = 26;
 			btnFx26.xState = 0;
 			btnFx26.xItemAdd(0, Properties.Resources.New_Black2);
 			btnFx26.DragDrop += btnSimpelFx_DragDrop;
@@ -369,7 +371,7 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
             btnFx28.TabIndex = 35;
             btnFx28.UseVisualStyleBackColor = true;
 			btnFx28.xBitNum = 0;
-			btnFx28.xItemNum = 0;
+			btnFx28.xItemNum = 28;
 			btnFx28.xState = 0;
 			btnFx28.xItemAdd(0, Properties.Resources.New_Black2);
 			btnFx28.DragDrop += btnSimpelFx_DragDrop;
@@ -387,7 +389,7 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
             btnFx27.TabIndex = 34;
             btnFx27.UseVisualStyleBackColor = true;
 			btnFx27.xBitNum = 0;
-			btnFx27.xItemNum = 0;
+			btnFx27.xItemNum = 27;
 			btnFx27.xState = 0;
 			btnFx27.xItemAdd(0, Properties.Resources.New_Black2);
 			btnFx27.DragDrop += btnSimpelFx_DragDrop;
@@ -405,7 +407,7 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
             btnFx22.TabIndex = 29;
             btnFx22.UseVisualStyleBackColor = true;
 			btnFx22.xBitNum = 0;
-			btnFx22.xItemNum = 0;
+			btnFx22.xItemNum = 22;
 			btnFx22.xState = 0;
 			btnFx22.xItemAdd(0, Properties.Resources.New_Black2);
 			btnFx22.DragDrop += btnSimpelFx_DragDrop;
@@ -423,7 +425,7 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
             btnFx24.TabIndex = 31;
             btnFx24.UseVisualStyleBackColor = true;
 			btnFx24.xBitNum = 0;
-			btnFx24.xItemNum = 0;
+			btnFx24.xItemNum = 24;
 			btnFx24.xState = 0;
 			btnFx24.xItemAdd(0, Properties.Resources.New_Black2);
 			btnFx24.DragDrop += btnSimpelFx_DragDrop;
@@ -441,7 +443,7 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
             btnFx25.TabIndex = 32;
             btnFx25.UseVisualStyleBackColor = true;
 			btnFx25.xBitNum = 0;
-			btnFx25.xItemNum = 0;
+			btnFx25.xItemNum = 25;
 			btnFx25.xState = 0;
 			btnFx25.xItemAdd(0, Properties.Resources.New_Black2);
 			btnFx25.DragDrop += btnSimpelFx_DragDrop;
@@ -459,7 +461,7 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
             btnFx21.TabIndex = 28;
             btnFx21.UseVisualStyleBackColor = true;
 			btnFx21.xBitNum = 0;
-			btnFx21.xItemNum = 0;
+			btnFx21.xItemNum = 21;
 			btnFx21.xState = 0;
 			btnFx21.xItemAdd(0, Properties.Resources.New_Black2);
 			btnFx21.DragDrop += btnSimpelFx_DragDrop;
@@ -477,7 +479,7 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
             btnFx34.TabIndex = 46;
             btnFx34.UseVisualStyleBackColor = true;
 			btnFx34.xBitNum = 0;
-			btnFx34.xItemNum = 0;
+			btnFx34.xItemNum = 34;
 			btnFx34.xState = 0;
 			btnFx34.xItemAdd(0, Properties.Resources.New_Black2);
 			btnFx34.DragDrop += btnSimpelFx_DragDrop;
@@ -496,7 +498,7 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
             btnFx30.TabIndex = 42;
             btnFx30.UseVisualStyleBackColor = true;
 			btnFx30.xBitNum = 0;
-			btnFx30.xItemNum = 0;
+			btnFx30.xItemNum = 30;
 			btnFx30.xState = 0;
 			btnFx30.xItemAdd(0, Properties.Resources.New_Black2);
 			btnFx30.DragDrop += btnSimpelFx_DragDrop;
@@ -514,7 +516,7 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
             btnFx32.TabIndex = 44;
             btnFx32.UseVisualStyleBackColor = true;
 			btnFx32.xBitNum = 0;
-			btnFx32.xItemNum = 0;
+			btnFx32.xItemNum = 32;
 			btnFx32.xState = 0;
 			btnFx32.xItemAdd(0, Properties.Resources.New_Black2);
 			btnFx32.DragDrop += btnSimpelFx_DragDrop;
@@ -532,7 +534,7 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
             btnFx23.TabIndex = 30;
             btnFx23.UseVisualStyleBackColor = true;
 			btnFx23.xBitNum = 0;
-			btnFx23.xItemNum = 0;
+			btnFx23.xItemNum = 23;
 			btnFx23.xState = 0;
 			btnFx23.xItemAdd(0, Properties.Resources.New_Black2);
 			btnFx23.DragDrop += btnSimpelFx_DragDrop;
@@ -551,7 +553,7 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
             btnFx20.TabIndex = 27;
             btnFx20.UseVisualStyleBackColor = true;
 			btnFx20.xBitNum = 0;
-			btnFx20.xItemNum = 0;
+			btnFx20.xItemNum = 20;
 			btnFx20.xState = 0;
 			btnFx20.xItemAdd(0, Properties.Resources.New_Black2);
 			btnFx20.DragDrop += btnSimpelFx_DragDrop;
@@ -569,7 +571,7 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
             btnFx31.TabIndex = 43;
             btnFx31.UseVisualStyleBackColor = true;
 			btnFx31.xBitNum = 0;
-			btnFx31.xItemNum = 0;
+			btnFx31.xItemNum = 31;
 			btnFx31.xState = 0;
 			btnFx31.xItemAdd(0, Properties.Resources.New_Black2);
 			btnFx31.DragDrop += btnSimpelFx_DragDrop;
