@@ -555,11 +555,15 @@ namespace LANRITRA.Dlg.Connect
             while (u16RxNId < 0xFFFF)
             {
                 clsZSysAppDataGlobal.gLog.AppLogWrite("NIdReq:" + u16RxNId.ToString("X4"));
+                ushort u16ReqNId = u16RxNId;
                 LibNetZ20.objDataTx.ObjByNIdReq(true, LibNetZ20.u16ZsNId, u16RxNId);
 
                 if ((u16RxNId == 0x0000) || (u16RxNId == 0xFFFF)) break;
                 if(u16RxIdx != 0xFFFF) xGridConnectRowAdd(_sName, u16RxIdx.ToString().PadLeft(4) + "=" + u16RxNId.ToString("X4"));
                 DlgConnectWait();
+                Stopwatch tWaitNId = Stopwatch.StartNew();
+                while ((u16RxNId == u16ReqNId) && (tWaitNId.ElapsedMilliseconds < 500)) Application.DoEvents();
+                if (u16RxNId == u16ReqNId) break;
             }
             eReqStep = enumReqStep.None;
             xGridConnectRowAdd(_sName + " List", "Done");
@@ -778,8 +782,11 @@ namespace LANRITRA.Dlg.Connect
                     xGridConnectRowAdd("Schienen Zub", strData);
                     Application.DoEvents();
 
-                    tAcc.strName = "Weiche: 0x" + tAcc.u16NetId.ToString("X4");
-                    tAcc.Z20NameCmd();
+                    if (string.IsNullOrEmpty(tAcc.strName))
+                    {
+                        tAcc.strName = "Weiche: 0x" + tAcc.u16NetId.ToString("X4");
+                        tAcc.Z20NameCmd();
+                    }
 
                 }
 
