@@ -73,6 +73,8 @@ namespace LANRITRA.Dlg.DataGUI.Dlg.DataLanguage
             fldModul.xRecIdSet(0);
             fldGroup.xValueSet("");
             fldPin.xValueSet(0);
+            fldProperty.xValueSet("");
+            fldIndex.xValueSet("");
             fldUnit.xRecIdSet(0);
             fldMin.xValueSet("");
             fldMax.xValueSet("");
@@ -117,6 +119,8 @@ namespace LANRITRA.Dlg.DataGUI.Dlg.DataLanguage
             // programmatically.
             if(tActivLbl == null || xLockEdit == true)
                 return;
+
+            tActivLbl.u32Num1 = (uint)fldModul.xRecIdGet();
 
             //Gruppe aktualisieren
             if(EventTagUpdate != null)
@@ -199,6 +203,9 @@ namespace LANRITRA.Dlg.DataGUI.Dlg.DataLanguage
             //Gruppe aktualisieren
             xLockEdit = true;
 
+            tActivLbl.u32Num2 &= 0xFFFFFFF0;
+            tActivLbl.u32Num2 |= (fldIndex.xInt32U & 0x0F);
+
             if(EventTagUpdate != null)
                 EventTagUpdate();
 
@@ -218,10 +225,11 @@ namespace LANRITRA.Dlg.DataGUI.Dlg.DataLanguage
             tActivLbl.eUnit = (clsZSysDataTextLbl.enumTagUnit)fldUnit.xRecIdGet();
 
             //Maximale Anzahl der Listenelemente ermitteln
-            if(fldUnit.xRecIdGet() == (int)clsZSysDataTextLbl.enumTagUnit.Millivolt)
+            if(fldUnit.xRecIdGet() == (int)clsZSysDataTextLbl.enumTagUnit.eList)
             {
                 //Default
                 fldMin.xValueSet(1);
+                tActivLbl.u16MinVal = (ushort)fldMin.xInt32U;
 
                 // List entries are looked up at the codes that directly follow this label's own
                 // code.
@@ -238,6 +246,7 @@ namespace LANRITRA.Dlg.DataGUI.Dlg.DataLanguage
                     if(tSearchText == null)
                     {
                         fldMax.xValueSet(iPos);
+                        tActivLbl.u16MaxVal = (ushort)fldMax.xInt32U;
                         break;
                     }
                 }
