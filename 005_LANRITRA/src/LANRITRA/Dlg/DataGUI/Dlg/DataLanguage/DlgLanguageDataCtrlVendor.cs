@@ -35,6 +35,7 @@ namespace LANRITRA.Dlg.DataGUI.Dlg.DataLanguage
         private void DataClear()
         {
             fldVendorNum.xValueSet(0);
+            fldVendorNumHex.xValueSet("");
         }
 
         private void DataShow(ZSysDataTypeText _tActivLbl)
