@@ -466,6 +466,7 @@ namespace LANRITRA.Dlg.DataGUI.Dlg.DataLanguage
             clsZSysAppDataGlobal.gTextLbl.SortItems() ;
 
             xLstLanguage.BeginUpdate() ; 
+            xLstLanguage.Items.Clear() ;
 
             int lCnt = 1 ;
             foreach(ZSysDataTypeText lLbl in clsZSysAppDataGlobal.gTextLbl.lstText)

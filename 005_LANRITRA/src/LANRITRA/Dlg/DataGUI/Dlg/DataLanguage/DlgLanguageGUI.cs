@@ -95,6 +95,7 @@ public class DlgLanguageGUI : xDialogPage
 
     // BeginUpdate holds back redrawing until EndUpdate, so the whole list is drawn once.
     xLstLanguage.BeginUpdate();
+    xLstLanguage.Items.Clear();
     int iCnt = 1;
     foreach (ZSysDataTypeText v in clsZSysAppDataGlobal.gTextLbl.lstText)
     {
@@ -369,6 +370,7 @@ public class DlgLanguageGUI : xDialogPage
         int iRowAct = xLstLanguage.SelectedIndices.Count > 0 ? xLstLanguage.SelectedIndices[0] : -1;
         if (iRowAct > 0)
         {
+          _ = xLstLanguage.Focus();
           xLstLanguage.Items[iRowAct - 1].Selected = true;
           xLstLanguage.SelectedItems[0].EnsureVisible();
         }
@@ -377,6 +379,7 @@ public class DlgLanguageGUI : xDialogPage
         iRowAct = xLstLanguage.SelectedIndices.Count > 0 ? xLstLanguage.SelectedIndices[0] : -1;
         if (iRowAct >= 0 && iRowAct < xLstLanguage.Items.Count - 1)
         {
+          _ = xLstLanguage.Focus();
           xLstLanguage.Items[iRowAct + 1].Selected = true;
           xLstLanguage.SelectedItems[0].EnsureVisible();
         }
@@ -1278,6 +1281,7 @@ public class DlgLanguageGUI : xDialogPage
     this.mnuFileSave.Name = "mnuFileSave";
     this.mnuFileSave.Size = new System.Drawing.Size(197, 34);
     this.mnuFileSave.Text = "Speichern";
+    this.mnuFileSave.Click += new System.EventHandler(this.mnuFileSave_Click);
     //
     // mnuFileLoad
     //
