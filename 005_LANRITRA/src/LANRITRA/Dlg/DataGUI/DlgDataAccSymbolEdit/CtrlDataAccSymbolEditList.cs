@@ -220,7 +220,14 @@ namespace LANRITRA.Dlg.DataGUI.DlgDataAccSymbolEdit
                 // found. If no row holds it, nothing changes.
                 if( lviRow.Tag == _tSymbol )
                 {
-                    DataGridUpdRow( lviRow, _tSymbol );
+                    if( eListViewMode == enumAccSymbolViewMode.Icon )
+                    {
+                        lviRow.Text = _tSymbol.strNameSys;
+                    }
+                    else
+                    {
+                        DataGridUpdRow( lviRow, _tSymbol );
+                    }
                     break;
                 }
             }
