@@ -602,6 +602,10 @@ namespace LANRITRA.Dlg.DataGUI.DlgDataAccSymbolEdit
                         imgActiv22x22[iAspect, 1].Image = null;
                         imgActiv22x22[iAspect, 2].Image = null;
                         imgActiv22x22[iAspect, 3].Image = null;
+                        imgActiv64x40[iAspect, 0].Image = null;
+                        imgActiv64x40[iAspect, 1].Image = null;
+                        imgActiv64x40[iAspect, 2].Image = null;
+                        imgActiv64x40[iAspect, 3].Image = null;
                     }
                     imgActiv75x90[iAspect].Image = null;
                 }
@@ -618,6 +622,7 @@ namespace LANRITRA.Dlg.DataGUI.DlgDataAccSymbolEdit
 
                 fldAspectPins.xValueSet(tActivSymbol.u16PinMax);
                 fldAccIconNumRCN.xValueSet(tActivSymbol.u16CodeRCN);
+                fldAccIconRocoId.xValueSet(tActivSymbol.u16CodeRoco);
                 fldR10867Cfg.xValueSet(tActivSymbol.R10867Config);
 
                 fldZs900Fix.xRecIdSet(tActivSymbol.Zs900ConfigFix);
