@@ -138,13 +138,13 @@ namespace LANRITRA.Dlg.DataGUI.DlgDataSigBoxItemEdit
                 int t_posCount = 0;
                 // Length of a two-dimensional array is its total element count, so t_I can run
                 // past the first dimension; the empty catch absorbs that index error. A row counts
-                // when column 0 is not empty, and a null entry counts too.
+                // when column 0 is neither null nor empty.
                 for (int t_I = 0; t_I < _tSymbol.strBmpFile.Length; t_I++)
                 {
                     try
                     {
 
-                        if (_tSymbol.strBmpFile[t_I, 0] != string.Empty)
+                        if (!string.IsNullOrEmpty(_tSymbol.strBmpFile[t_I, 0]))
                             t_posCount++;
 
                     } catch { }
