@@ -505,7 +505,7 @@ namespace LANRITRA.Dlg.Db
             // The new number is the first gap above 1000, which assumes lstImg is ascending by
             // u32Num. Example: 1001, 1002, 1005 leaves uNumMax at 1002, then 1005 - 1002 = 3 > 1,
             // so the new image gets 1003. With no number above 1000 it gets 1001.
-            uint uNumMax = 1001;
+            uint uNumMax = 1000;
             foreach (ZSysTypeDesignLocoImg tImg in clsZSysAppDataGlobal.gLocoImg.lstImg)
             {
                 if (tImg.u32Num > 1000)
@@ -514,12 +514,12 @@ namespace LANRITRA.Dlg.Db
                     // value and also counts as a gap; only ascending order keeps this meaningful.
                     if ((tImg.u32Num - uNumMax) > 1)
                     {
-                        uNumMax++;
                         break;
                     }
                     uNumMax = tImg.u32Num;
                 }
             }
+            uNumMax++;
 
             tEditImg = new ZSysTypeDesignLocoImg(uNumMax);
             clsZSysAppDataGlobal.gLocoImg.lstImg.Add(tEditImg);
@@ -547,13 +547,13 @@ namespace LANRITRA.Dlg.Db
                 // scratch.
                 tEditImg.bDelete = true;
 
-                int iSelIx = xGridData.SelectedItems[0].Index;
+                int iSelIx = xGridData.SelectedItems.Count > 0 ? xGridData.SelectedItems[0].Index : -1;
                 xGridData.Items.Clear();
                 DataListShow();
 
                 // Selecting the same index again puts the selection on the row that followed the
                 // deleted one.
-                if (iSelIx < xGridData.Items.Count-1)
+                if (iSelIx >= 0 && iSelIx < xGridData.Items.Count-1)
                 {
                     xGridData.Items[iSelIx].Selected = true;
                     xGridData.Select();
