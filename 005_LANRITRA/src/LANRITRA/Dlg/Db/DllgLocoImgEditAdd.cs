@@ -236,6 +236,14 @@ namespace LANRITRA.Dlg.Db
       tImgDlg.ImageFile280x092Set(strPathFile280);
       tImgDlg.img280x092 = Image.FromFile(strPathFile280);
 
+      if (fldAddReplace.xRecIdGet() == 2)
+      {
+        ZSysTypeDesignLocoImg tOld = clsZSysAppDataGlobal.gLocoImg.FindImage(u32ImgNum);
+        if (tOld != null)
+        {
+          clsZSysAppDataGlobal.gLocoImg.lstImg.Remove(tOld);
+        }
+      }
       clsZSysAppDataGlobal.gLocoImg.lstImg.Add(tImgDlg);
       // Re-sorting after the append keeps lstImg ordered by number.
       clsZSysAppDataGlobal.gLocoImg.SortNum();
