@@ -155,6 +155,7 @@ namespace LANRITRA.Dlg.ZSys100
 				// While the device values are loaded, xLockEdit makes the change handlers return,
 				// so showing a value never sends it back to the station.
 				xLockEdit = true;
+				DataEnableDisable(true);
 				DataShowField(ZSysDataTypeCentral.enumCfgTag.Interface_CAN1Mode, fldCfgCan1, lblCfgCan1);
 				DataShowField(ZSysDataTypeCentral.enumCfgTag.Interface_CAN2Mode, fldCfgCan2, lblCfgCan2);
 				DataShowField(ZSysDataTypeCentral.enumCfgTag.Interface_XNet1Mode, fldCfgXNet1, lblCfgXNet1);
