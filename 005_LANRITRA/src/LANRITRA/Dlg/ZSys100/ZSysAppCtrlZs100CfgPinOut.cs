@@ -26,10 +26,13 @@ namespace LANRITRA.Dlg.ZSys100
       get { return ( iOutputNum ); }
       set
         {
-        // Setting the number only renames the group box. It does not reload the mode.
+        // Setting the number renames the group box, refills the mode list and shows the mode again.
         iOutputNum  = value;
 
         grpOutput.Text = "Ausgang: " + iOutputNum.ToString();
+
+        ModeListFill();
+        DataShow();
         } }
 
 
@@ -55,6 +58,12 @@ namespace LANRITRA.Dlg.ZSys100
       {
       InitializeComponent();
 
+      ModeListFill();
+      }
+
+
+    private void ModeListFill()
+      {
       if ( iOutputNum <= 6 )
         {
         // The ids are the mode values stored in the configuration. DataShow selects the entry
