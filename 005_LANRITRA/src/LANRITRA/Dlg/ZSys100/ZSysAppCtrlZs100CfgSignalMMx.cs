@@ -38,6 +38,7 @@ namespace LANRITRA.Dlg.ZSys100
       }
       else
       {
+        DataEnableDisable(true);
         // Passing the same system again skips the reload, so use xDataShow to refresh it.
         if (_tSystem!= tSystem)
         {
