@@ -83,7 +83,7 @@ namespace LANRITRA.Dlg.ZSys100
                 case ZSysDataTypeCentral.enumCfgTag.TrackSignal_InitTrkFx:
                 case ZSysDataTypeCentral.enumCfgTag.TrackSignal_InitTrkTrain:
                 case ZSysDataTypeCentral.enumCfgTag.TrackSignal_InitTrkAcc:
-                    DataShow();
+                    xDataShow();
                     break;
             }
         }
