@@ -86,6 +86,7 @@ namespace LANRITRA.Dlg.ZSys900
 
             // Data-Liste
             DataGridInit();
+            DataGridFill();
 
             // Edit - Field 
             EditShow();
