@@ -211,11 +211,17 @@ namespace LANRITRA.DlgDb.Loco
         {
             int iRemove = -1;
 
-            // Only a single selected row is removed. With none or several selected, nothing
+            // The row whose loco has the same u16NetId is removed. Without such a row, nothing
             // changes.
-            if (this.gridData.SelectedItems.Count == 1)
+            foreach (ListViewItem lvRow in this.gridData.Items)
             {
-                iRemove = this.gridData.Items.IndexOf(this.gridData.SelectedItems[0]);
+                ZSysDataTypeLoco tLoco = (ZSysDataTypeLoco)lvRow.Tag;
+
+                if ((tLoco != null) && (_tLoco != null) && (tLoco.u16NetId == _tLoco.u16NetId))
+                {
+                    iRemove = lvRow.Index;
+                    break;
+                }
             }
 
             if (iRemove < 0)
