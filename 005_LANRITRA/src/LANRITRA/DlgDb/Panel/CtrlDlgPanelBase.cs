@@ -51,7 +51,7 @@ namespace LANRITRA.DlgDb.Panel
             // The node id is shown as four uppercase hex digits, so 26 gives "Panel Config
             // [0x001A]".
             grpPanelConfig.Text = "Panel Config [" + "0x" + tPanel.NodeId.ToString("X4") + "]";
-            fldPnlGrp.xRecIdSet(0);
+            fldPnlGrp.xRecIdSet(tPanel.Group);
             fldPnlNum.xValueSet(tPanel.u32Num);
             fldPanelName.xValueSet(tPanel.strName);
         }
