@@ -30,6 +30,11 @@ public class CtrlDlgPanelItem : xControl
     /// </summary>
     uint _u32ItemIdx = 0;
 
+    /// <summary>
+    /// True while the fields are filled from code, so their change events are not reported.
+    /// </summary>
+    bool _bFieldsFilling = false;
+
     ZSysAppUtil cAppUtil = new();
 
 
@@ -101,6 +106,8 @@ public class CtrlDlgPanelItem : xControl
 
     internal void xDataClear()
     {
+        _bFieldsFilling = true;
+
         fldItemNum.xValueSet (0u);
         fldItemName.xValueSet (string.Empty);
 
@@ -116,13 +123,16 @@ public class CtrlDlgPanelItem : xControl
         fldItemType.xRecIdSet (0);
 
         lblPins.xValueSet (string.Empty);
+
+        _bFieldsFilling = false;
     }
 
     internal void xDataShow (ZSysDataTypePanelItem _tItem)
     {
-        // Set before the fields are filled, so any change events they raise carry this item's
-        // index and not the previous one's.
+        // Set before the fields are filled, so later edits carry this item's index and not the
+        // previous one's. The fill itself reports nothing back.
         _u32ItemIdx = _tItem.u32Idx;
+        _bFieldsFilling = true;
 
         fldItemNum.xValueSet (_tItem.u32Idx);
         fldItemName.xValueSet (_tItem.strName);
@@ -144,20 +154,25 @@ public class CtrlDlgPanelItem : xControl
         fldItemSysNId.xValueSet ((int)cAppUtil.Z20NId2Adress (_tItem.eType, (ushort)_tItem.NetworkId));
 
         lblPins.xValueSet (_tItem.PinListGet());
+
+        _bFieldsFilling = false;
     }
 
     private void fldItemName_TextChanged (object sender, EventArgs e)
     {
+        if (_bFieldsFilling) return;
         xEventUpdateName?.Invoke (_u32ItemIdx, fldItemName.Text);
     }
 
     private void fldItemAlignSys_SelectedIndexChanged (object sender, EventArgs e)
     {
+        if (_bFieldsFilling) return;
         xEventUpdateAlignSys?.Invoke (_u32ItemIdx, (ZSysDataBase.enumLayoutFldAlign)fldItemAlignSys.xRecIdGet());
     }
 
     private void fldItemAlignApp_SelectedIndexChanged (object sender, EventArgs e)
     {
+        if (_bFieldsFilling) return;
         xEventUpdateAlignApp?.Invoke (_u32ItemIdx, (ZSysDataBase.enumLayoutFldAlign)fldItemAlignApp.xRecIdGet());
     }
 
@@ -173,12 +188,14 @@ public class CtrlDlgPanelItem : xControl
 
     private void fldItemType_SelectedIndexChanged (object sender, EventArgs e)
     {
+        if (_bFieldsFilling) return;
         xEventUpdateObjType?.Invoke (_u32ItemIdx, (ushort)fldItemType.xRecIdGet());
     }
 
     private void fldItemSysNId_TextChanged (object sender, EventArgs e)
     {
         // The ushort cast wraps large entries, so 65536 is reported as 0.
+        if (_bFieldsFilling) return;
         xEventUpdateObjNId?.Invoke (_u32ItemIdx, (ushort)fldItemSysNId.xInt32U);
     }
 
