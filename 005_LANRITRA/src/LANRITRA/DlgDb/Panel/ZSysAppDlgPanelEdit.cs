@@ -247,7 +247,11 @@ namespace LANRITRA.DlgDb.Panel
 
         private void PanelItemShow(int _iBtnIdx)
             {
-            // Expects tEditPanel to be set, because ItemGet is called on it without a check.
+            // Returns when no panel is selected, because ItemGet is called on tEditPanel.
+            if (tEditPanel == null)
+                {
+                return;
+                }
             ZSysDataTypePanelItem tItem = tEditPanel.ItemGet((uint)_iBtnIdx);
             if (tItem == null)
                 {
@@ -295,7 +299,7 @@ namespace LANRITRA.DlgDb.Panel
                     {
                     if (_tSymbol != null)
                         {
-                        if (i < iMaxPins)
+                        if (i < iMaxPins && k < iMaxPinVal)
                                 picItemAspectPin[i, k].Visible = true;
                         else    picItemAspectPin[i, k].Visible = false;
                         // Every pin is reset to state 1 whenever an item is shown, so pin states
