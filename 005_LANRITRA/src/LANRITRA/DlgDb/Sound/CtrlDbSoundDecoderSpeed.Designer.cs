@@ -128,7 +128,7 @@ namespace LANRITRA.DlgDb.Sound
                 if (m <= 50)
                 {
                     s = s + ", 3-Punkt:" + n.ToString();
-                    MessageBox.Show("3-Punkt: " + n.ToString());
+                    System.Diagnostics.Debug.WriteLine("3-Punkt: " + n.ToString());
                     break;
                 }
                 
@@ -143,7 +143,7 @@ namespace LANRITRA.DlgDb.Sound
         /// <param name="e"></param>
         private void ZSysAppCtrlDbSoundDbDecoderSpeed_Paint(object sender, PaintEventArgs e)
         {
-            Graphics tGrp = this.CreateGraphics();
+            Graphics tGrp = e.Graphics;
             tGrp.Clear(Color.Black);
 
             if (tActivSndProjetct == null)
@@ -216,7 +216,7 @@ namespace LANRITRA.DlgDb.Sound
 
             for (int n = 0; n < 28; n++)
             {
-                tActivSndProjetct.tDecoder.CfgValueGet(Data.ZSysDataBase.enumLocoMemory.DataBase, (66 + (UInt32)n), out U16);
+                tActivSndProjetct.tDecoder.CfgValueGet(Data.ZSysDataBase.enumLocoMemory.DataBase, (67 + (UInt32)n), out U16);
 
                 tGrp.DrawLine(penGrid, fY1, 10, fY1, this.Height - 20);
 
