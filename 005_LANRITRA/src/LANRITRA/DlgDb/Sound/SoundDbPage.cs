@@ -210,6 +210,8 @@ namespace LANRITRA.DlgDb.Sound
       picLoco.AllowDrop = true;
       grpSimpelFx.AllowDrop = true;
       picSpeedoMeter.AllowDrop = true;
+      picSpeedoMeter.DragEnter += picSpeedoMeter_DragEnter;
+      picSpeedoMeter.DragDrop += picSpeedoMeter_DragDrop;
 
       // The enumFieldTag in Tag tells CopyField2Project which field the context menu was opened
       // on. Every control that gets ctxMnuData needs such a tag, because SourceControl.Tag is cast
@@ -506,6 +508,9 @@ namespace LANRITRA.DlgDb.Sound
 
       // Bereitstellen des Symbol-Dragi-Icons 
       e.Effect = DragDropEffects.Copy;
+
+      if (tActivSndProjetct is not null)
+        tActivSndProjetct.u32Gauge1Img = pData.u32Num;
     }
 
     /// <summary>
@@ -525,6 +530,7 @@ namespace LANRITRA.DlgDb.Sound
       if (pData.eType != ZSysDataTypeSymbols.enumType.Tacho)
         return;
 
+      e.Effect = DragDropEffects.Copy;
       picSpeedoMeter.Image = pData.ImageGet(0);
     }
 
