@@ -1369,6 +1369,9 @@ namespace LANRITRA.DlgDb.Sound
         private void fldDecoderType_TextUpdate(object sender, EventArgs e)
             {
             if (tActivSndProjetct == null) return;
+            // ShowData selects the project's type; an id the list lacks shows as >None< and is
+            // not written back.
+            if (xUpdateData) return;
             // The id is cast to ushort, so decoder ids must fit into 16 bits.
             if (tActivSndProjetct.tDecoder.u16Type != (ushort)fldDecoderType.xRecIdGet())
                 {
@@ -2787,7 +2790,7 @@ namespace LANRITRA.DlgDb.Sound
             fldDecoderType.Size             = new Size(171, 32);
             fldDecoderType.TabIndex         = 15;
             fldDecoderType.xColorBack       = Color.Empty;
-            fldDecoderType.TextUpdate += new EventHandler(fldDecoderType_TextUpdate);
+            fldDecoderType.SelectedIndexChanged += new EventHandler(fldDecoderType_TextUpdate);
 
             // lblBits
             lblBits.BackColor   = Color.FromArgb(64, 64, 64);
