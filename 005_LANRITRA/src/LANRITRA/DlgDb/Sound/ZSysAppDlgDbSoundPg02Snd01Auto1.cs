@@ -161,6 +161,7 @@ namespace LANRITRA.DlgDb.Sound
 
 			UInt16 u16CfgCurveFx = 308;
 			u16Temp = tActivSndProjetct.tDecoder.CfgValueGet(u16CfgCurveFx);
+			fldCurveSndFx.xRecIdSet((Int32) u16Temp);
 
 			UInt16 u16CfgCurveSndSample = 603;
 			u16Temp = tActivSndProjetct.tDecoder.CfgValueGet(u16CfgCurveSndSample);
