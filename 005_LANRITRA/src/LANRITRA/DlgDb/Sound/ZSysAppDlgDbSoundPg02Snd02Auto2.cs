@@ -223,25 +223,13 @@ namespace LANRITRA.DlgDb.Sound
             }            
         }
         /// <summary>
-        /// Appends entries for function numbers 0 to 28 to the key list. PadLeft(3) right-aligns
-        /// the number, e.g. 7 shows as "Funktion   7".
+        /// Appends entries for function numbers 1 to 28 to the key list, after its id-0 entry.
+        /// PadLeft(3) right-aligns the number, e.g. 7 shows as "Funktion   7".
         /// </summary>
         void InitDropDownsFx()
         {
-            for (int i = 0; i < 29; i++)
+            for (int i = 1; i < 29; i++)
             {
-                fldWateringSoundFx.xAddItem(i, "Funktion " + i.ToString().PadLeft(3));
-
-                if (i == 0)
-                {
-                    fldWateringSoundFx.xAddItem(i, "Immer Ein");
-                    fldWateringSoundFx.xAddItem(i, "Nicht Zugeordnet");
-                }
-                else
-                {
-                    fldWateringSoundFx.xAddItem(i, "Funktion " + i.ToString().PadLeft(3));
-                    fldWateringSoundFx.xAddItem(i, "Funktion " + i.ToString().PadLeft(3));
-                }
                 fldWateringSoundFx.xAddItem(i, "Funktion " + i.ToString().PadLeft(3));
             }
         }
