@@ -58,6 +58,7 @@ namespace LANRITRA.DlgDb.Sound
             ctrlConfigSpeed28.xDecoderSet(_tProject.tDecoder);
             ctrlSpeedHLU.xDecoderSet(_tProject.tDecoder);
             ctrlSpeedABC.xDecoderSet(_tProject.tDecoder);
+            ctrlSpeedAccDecModify.xDecoderSet(_tProject.tDecoder);
         }
 
         /// <summary>
