@@ -15,6 +15,7 @@ namespace LANRITRA.DlgDbCfgDecoder
         private ushort u16Addr = 0;
         private clsZSysAppDataDecoder tDecoder = null;
         private int iBtnMode = 0;
+        private bool bReadActive = false;
 
         public DlgDecoderCfgRd08(ushort _u16Addr, string _strLocoName, clsZSysAppDataDecoder _tDecoder)
         {
@@ -117,6 +118,10 @@ namespace LANRITRA.DlgDbCfgDecoder
                 Close();
                 return;
             }
+            if (bReadActive)
+            {
+                return;
+            }
 
             // A read needs an address of 1 to 10239, a decoder object and an open connection;
             // otherwise the click does nothing.
@@ -125,6 +130,7 @@ namespace LANRITRA.DlgDbCfgDecoder
                 return;
             }
 
+            bReadActive = true;
             iBtnMode = 1;
             btnRead.Text = "Reading ...";
 
@@ -163,6 +169,7 @@ namespace LANRITRA.DlgDbCfgDecoder
             }
 
             progressRead.Value = progressRead.Maximum;
+            bReadActive = false;
             iBtnMode = 2;
             btnRead.Text = "Done";
         }
