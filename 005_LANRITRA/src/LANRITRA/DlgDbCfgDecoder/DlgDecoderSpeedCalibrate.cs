@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Threading.Tasks;
 
 using LANRITRA.Data;
 
@@ -148,16 +149,17 @@ namespace LANRITRA.DlgDbCfgDecoder
 
 
 
-        private void btnCallibrate_Click(object sender, EventArgs e)
+        private async void btnCallibrate_Click(object sender, EventArgs e)
         {
             this.btnCallibrate.Text = "Running";
+            this.btnCallibrate.Enabled = false;
             this.progrssCalibrate.Minimum = 0;
             this.progrssCalibrate.Maximum = (256*4) - 16;
             this.progrssCalibrate.Value   = 0;
 
             // Speeds run 1, 33, …, 993 (32 steps) and stay below the bar's Maximum of 1008, and
-            // each step sleeps 5 s forward and 5 s reverse, so a full run takes about 320 s on the
-            // calling thread.
+            // each step waits 5 s forward and 5 s reverse, so a full run takes about 320 s without
+            // blocking the dialog; closing the dialog ends the run.
             for (int u16Speed = 1; u16Speed < (256*4) - 16; u16Speed += 32)
             {
                 this.progrssCalibrate.Value = u16Speed;
@@ -166,19 +168,25 @@ namespace LANRITRA.DlgDbCfgDecoder
 
                 tActivLoco.SpeedTx(true, (ushort)u16Speed);
 
-                System.Threading.Thread.Sleep(5000);
+                await Task.Delay(5000);
+                if (this.IsDisposed || !this.Visible) break;
 
                 this.lblState.xValueSet("Rev: " + (u16Speed / 8).ToString());
 
                 tActivLoco.SpeedTx(false, (ushort)u16Speed);
 
-                System.Threading.Thread.Sleep(5000);
+                await Task.Delay(5000);
+                if (this.IsDisposed || !this.Visible) break;
             }
 
             // Sends speed 0 after the last step so the locomotive is left standing.
             tActivLoco.SpeedTx(false, 0);
 
-            this.btnCallibrate.Text = "Calibrate";
+            if (!this.IsDisposed)
+            {
+                this.btnCallibrate.Text = "Calibrate";
+                this.btnCallibrate.Enabled = true;
+            }
         }
     }
 }
