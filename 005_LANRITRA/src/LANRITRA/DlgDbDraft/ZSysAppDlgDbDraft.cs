@@ -155,7 +155,7 @@ namespace LANRITRA.DlgDbDraft
             strColNamePoint[9, 0] = "Servo1";
             strColNamePoint[9, 1] = "SERVPOS1";
             strColNamePoint[10, 0] = "Servo2";
-            strColNamePoint[10, 1] = "SERVPOS1";
+            strColNamePoint[10, 1] = "SERVPOS2";
             strColNamePoint[11, 0] = "ServoT";
             strColNamePoint[11, 1] = "SERVUMLAU";
             strColNamePoint[12, 0] = "Herzp.";
@@ -546,7 +546,7 @@ namespace LANRITRA.DlgDbDraft
             _lviRow.SubItems[8].Text = _tPoint.iMotorMaxI.ToString();
             _lviRow.SubItems[9].Text = _tPoint.iMotorMaxT.ToString();
             _lviRow.SubItems[10].Text = _tPoint.iServoPos1.ToString();
-            _lviRow.SubItems[11].Text = _tPoint.iServoPos1.ToString();
+            _lviRow.SubItems[11].Text = _tPoint.iServoPos2.ToString();
             _lviRow.SubItems[12].Text = _tPoint.iServoTime.ToString();
             _lviRow.SubItems[13].Text = _tPoint.eHeartPol.ToString();
             _lviRow.SubItems[14].Text = _tPoint.strInfo;
