@@ -142,6 +142,7 @@ namespace LANRITRA.DlgSystem
             //
             // Clear Data
             //
+            this.fldCode.xValueSet("");
             this.fldSystemUId.xValueSet("");
             this.fldSystemNId.xValueSet("");
             this.fldName.xValueSet("");

@@ -79,8 +79,8 @@ namespace LANRITRA.DlgZSys900
     //------------------------------------------------------------------
     private void DataClear()
     {
-      // fldCode, the count fields and fldCfgFixSig are not reset here, so they keep their last
-      // values.
+      // The count fields and fldCfgFixSig are not reset here, so they keep their last values.
+      this.fldCode.xValueSet("");
       this.fldSystemUId.xValueSet("");
       this.fldSystemNId.xValueSet("");
       this.fldName.xValueSet("");
