@@ -118,9 +118,9 @@ partial class ZxModulCtrlItems
     this.layoutItems.Controls.Add(this.xLabel7, 2, 0);
     this.layoutItems.Controls.Add(this.xLabel6, 7, 0);
     this.layoutItems.Controls.Add(this.xEditUpDn20, 3, 4);
-    this.layoutItems.Controls.Add(this.xEditUpDn19, 5, 3);
-    this.layoutItems.Controls.Add(this.xEditUpDn18, 4, 3);
-    this.layoutItems.Controls.Add(this.xEditUpDn17, 3, 3);
+    this.layoutItems.Controls.Add(this.xEditUpDn19, 6, 3);
+    this.layoutItems.Controls.Add(this.xEditUpDn18, 5, 3);
+    this.layoutItems.Controls.Add(this.xEditUpDn17, 4, 3);
     this.layoutItems.Controls.Add(this.xEditUpDn16, 2, 3);
     this.layoutItems.Controls.Add(this.xEditUpDn15, 2, 4);
     this.layoutItems.Controls.Add(this.xEditUpDn14, 5, 4);
