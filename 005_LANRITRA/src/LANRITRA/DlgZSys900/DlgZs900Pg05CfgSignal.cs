@@ -208,6 +208,7 @@ namespace LANRITRA.DlgZSys900
         /// </summary>
         private void DataShowSignal()
         {
+            DataShowClear();
             int iRow = 0;
             // Never reset between images or signals, so it carries the highest pin index marked
             // Off, On or Blink1 so far. A None pin at or below it is drawn red, above it blue.
@@ -223,6 +224,14 @@ namespace LANRITRA.DlgZSys900
                 // First row of this signal; rows after it within the same signal hide the
                 // per-signal fields.
                 iRowFirstImage = iRow;
+                fldTemplate[iRow].Visible = true;
+                fldDayPWM[iRow].Visible = true;
+                fldNightPWM[iRow].Visible = true;
+                fldSignals[iRow].Visible = true;
+                fldUpTime[iRow].Visible = true;
+                fldUpWait[iRow].Visible = true;
+                fldDnTime[iRow].Visible = true;
+                fldDnWait[iRow].Visible = true;
                 tRowSignal[iRow] = tSignal;
                 fldSignals[iRow].Text = tSignal.strSysCode;
                 fldTemplate[iRow].xRecIdSet(tSignal.strTemplate);
@@ -508,7 +517,7 @@ namespace LANRITRA.DlgZSys900
 
             if (PinCoordinatesGet(sender, out iRow, out iCol))
             {
-                picPinImg[iRow, iCol].Image = Properties.Resources.sale;
+                picPinImg[iRow, iCol].Image = Properties.Resources.Bulb00;
                 tModul.lstSignal[0].lstImage[iRow].eMode[iCol] = ZSysDataTypeDraftSignalImage.enumPinMode.Off;
             }
         }
@@ -520,7 +529,7 @@ namespace LANRITRA.DlgZSys900
 
             if (PinCoordinatesGet(sender, out iRow, out iCol))
             {
-                picPinImg[iRow, iCol].Image = Properties.Resources.sale;
+                picPinImg[iRow, iCol].Image = Properties.Resources.Bulb10;
                 tModul.lstSignal[0].lstImage[iRow].eMode[iCol] = ZSysDataTypeDraftSignalImage.enumPinMode.On;
             }
         }
@@ -532,7 +541,7 @@ namespace LANRITRA.DlgZSys900
 
             if (PinCoordinatesGet(sender, out iRow, out iCol))
             {
-                picPinImg[iRow, iCol].Image = Properties.Resources.sale;
+                picPinImg[iRow, iCol].Image = Properties.Resources.FlashYellow;
                 tModul.lstSignal[0].lstImage[iRow].eMode[iCol] = ZSysDataTypeDraftSignalImage.enumPinMode.Blink1;
             }
         }
