@@ -285,6 +285,10 @@ namespace LANRITRA.DlgZSys900
             fldSwitchMaxI.xValueSet(0);
             fldSwitchMaxT.xValueSet(0);
 
+            fldTestPulsTime.xValueSet(0);
+            fldTestPulsPWM.xValueSet(0);
+            fldTestPause.xValueSet(0);
+
             fldServoPos1.xValueSet(0);
             fldServoPos2.xValueSet(0);
             fldServoTime.xValueSet(0);
@@ -318,6 +322,10 @@ namespace LANRITRA.DlgZSys900
 
             fldSwitchMaxI.xValueSet((int)tModul.lstPinOut[iP].u16PwrMaxI);
             fldSwitchMaxT.xValueSet((int)tModul.lstPinOut[iP].u16PwrMaxT);
+
+            fldTestPulsTime.xValueSet((int)tModul.lstPinOut[iP].u16TestTime);
+            fldTestPulsPWM.xValueSet((int)tModul.lstPinOut[iP].u16TestPWM);
+            fldTestPause.xValueSet((int)tModul.lstPinOut[iP].u16TestPause);
 
             fldServoPos1.xValueSet((int)tModul.lstPinOut[iP].u16ServoPos1);
             fldServoPos2.xValueSet((int)tModul.lstPinOut[iP].u16ServoPos2);
@@ -657,7 +665,7 @@ namespace LANRITRA.DlgZSys900
         //
         private void fldTestPulsTime_ValueChanged(object sender, System.EventArgs e)
         {
-            if (tModul == null)
+            if (tModul == null || xLockEdit)
             {
                 return;
             }
@@ -693,7 +701,7 @@ namespace LANRITRA.DlgZSys900
         //
         private void fldTestPause_ValueChanged(object sender, System.EventArgs e)
         {
-            if (tModul == null)
+            if (tModul == null || xLockEdit)
             {
                 return;
             }
