@@ -360,15 +360,14 @@ namespace LANRITRA.DlgZSys900
             // host as if the user had typed them. Every return path below must clear the lock
             // again.
             xLockEdit = true;
-            // The row count is capped twice. First it is capped at the 16 grid rows, and that
-            // value decides which rows FieldDisable hides. Then it is capped at the number of pin
-            // entries, so lstPinOut is never indexed past its end. For example, u32MaxOutput 20
-            // with 12 entries gives 16 for hiding and 12 for filling.
+            // The row count is capped twice. First it is capped at the 16 grid rows, then at the
+            // number of pin entries, so lstPinOut is never indexed past its end. That value
+            // decides which rows FieldDisable hides. For example, u32MaxOutput 20 with 12 entries
+            // gives 12 for hiding and filling.
             int iMaxPin = (int)tModul.u32MaxOutput;
             if (iMaxPin > fldSysCode.Length) iMaxPin = fldSysCode.Length;
-            FieldDisable(iMaxPin);
-
             if (iMaxPin >= tModul.lstPinOut.Count) iMaxPin = tModul.lstPinOut.Count;
+            FieldDisable(iMaxPin);
 
             // No rows to fill. Everything was already disabled, and rows at or above the capped
             // maximum were hidden, so only the lock needs releasing.
@@ -668,6 +667,7 @@ namespace LANRITRA.DlgZSys900
                     fldTestPWM[iPin].Visible = false;
                     break;
                 default:
+                    if (!fldSysCode[iPin].Enabled) break;
                     fldName[iPin].Visible = true;
                     fldSysCode[iPin].Visible = true;
                     fldTemplate[iPin].Visible = true;
