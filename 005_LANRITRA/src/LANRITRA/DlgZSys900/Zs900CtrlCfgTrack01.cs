@@ -174,6 +174,7 @@ namespace LANRITRA.DlgZSys900
 			// place.
 			if (tModul != _tModul && _tModul != null)
 			{
+				tModul = null;
 				fldSelectTrack.Items.Clear();
 				for (int iPin = 0; iPin < _tModul.u32MaxTrack; iPin++)
 				{
