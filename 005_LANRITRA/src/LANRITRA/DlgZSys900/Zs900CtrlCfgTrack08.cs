@@ -169,7 +169,9 @@ namespace LANRITRA.DlgZSys900
                 fldFastTime[iX] = FieldInit2Grid(iX, iY + 1, 10, HorizontalAlignment.Right);
                 fldFastTime[iX].TextChanged += new EventHandler(fldFastTime_TextChanged);
                 fldFastPause[iX] = FieldInit2Grid(iX, iY + 1, 11, HorizontalAlignment.Right);
+                fldFastPause[iX].TextChanged += new EventHandler(fldFastPause_TextChanged);
                 fldFastRetry[iX] = FieldInit2Grid(iX, iY + 1, 12, HorizontalAlignment.Right);
+                fldFastRetry[iX].TextChanged += new EventHandler(fldFastRetry_TextChanged);
 
                 // Input Connect
                 fldConnect01NId[iX] = FieldInit2Grid(iX, iY + 0, 13, HorizontalAlignment.Right);
@@ -504,6 +506,7 @@ namespace LANRITRA.DlgZSys900
             {
                 return;
             }
+            fldSysCode[_iTrack].xValueSet(tModul.lstTrack[_iTrack].strSysCode);
             // Values are written only for the four StEin types. For any other type these fields
             // keep whatever they last held, and FieldsVisible has hidden them.
             if (tModul.eType == ZSysDataBase.enumType.StEin1
@@ -851,7 +854,7 @@ namespace LANRITRA.DlgZSys900
             xEditField
                 FldEdit = (xEditField)sender;
             int iTrack = (int)FldEdit.Tag;
-            if ((iTrack >= 0) && (iTrack < fldName.Length))
+            if ((iTrack >= 0) && (iTrack < fldName.Length) && (iTrack < tModul.lstTrack.Count))
             {
                 // Run On Track ...
                 tModul.lstTrack[iTrack].u16DetectWait = (ushort)FldEdit.xInt32U;
@@ -871,7 +874,7 @@ namespace LANRITRA.DlgZSys900
             xEditField
                FldEdit = (xEditField)sender;
             int iTrack = (int)FldEdit.Tag;
-            if ((iTrack >= 0) && (iTrack < fldName.Length))
+            if ((iTrack >= 0) && (iTrack < fldName.Length) && (iTrack < tModul.lstTrack.Count))
             {
                 // Run On Track ...
                 tModul.lstTrack[iTrack].u16DetectHold = (ushort)FldEdit.xInt32U;
@@ -1112,7 +1115,7 @@ namespace LANRITRA.DlgZSys900
             // code is stored on the track, but no EventDataChanged is raised here.
             for (int iPin = 0; iPin < fldName.Length; iPin++)
             {
-                if (sender == fldSysCode[iPin])
+                if ((sender == fldSysCode[iPin]) && (iPin < tModul.lstTrack.Count))
                 {
                     // Run On Track ...
                     tModul.lstTrack[iPin].strSysCode = fldSysCode[iPin].Text;
