@@ -294,8 +294,8 @@ namespace LANRITRA.DlgZSys900
       this.fldCfgFixOut.xAddItem(42, "42: WEI-FE-DSN");
       this.fldCfgFixOut.xAddItem(43, "43: WEI-FE-MWA");
       this.fldCfgFixOut.xAddItem(44, "44: WEI-FE-MWN");
-      this.fldCfgFixOut.xAddItem(45, "46: WEI-FE-MWD");
-      this.fldCfgFixOut.xAddItem(46, "47: WEI-FE-EPN");
+      this.fldCfgFixOut.xAddItem(46, "46: WEI-FE-MWD");
+      this.fldCfgFixOut.xAddItem(47, "47: WEI-FE-EPN");
 
       // "None":
       this.fldCfgFixOut.xRecIdSet(0);
