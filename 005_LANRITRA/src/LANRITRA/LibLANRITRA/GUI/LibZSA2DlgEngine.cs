@@ -217,7 +217,7 @@ namespace LANRITRA.LibLANRITRA.GUI
             ZSysDataTypeText _Text = (ZSysDataTypeText)_Fld.Tag;
             if (_Fld.Tag != null)
             {
-                _Text.strNameSys[0] = _Fld.Text;
+                _Text.strNameApp[0] = _Fld.Text;
             }
         }
 
@@ -229,7 +229,7 @@ namespace LANRITRA.LibLANRITRA.GUI
             ZSysDataTypeText _Text = (ZSysDataTypeText)_Fld.Tag;
             if (_Fld.Tag != null)
             {
-                _Text.strNameSys[1] = _Fld.Text;
+                _Text.strNameApp[1] = _Fld.Text;
             }
         }
 
