@@ -107,6 +107,9 @@ namespace LANRITRA.LibZSA2DecoderControl
       ushort uVal = 0;
 
       this.tDecoder.CfgValueGet(117, out uVal);
+      this.sldCfg117Tens.Value = uVal / 10;
+      this.sldCfg117Ones.Value = uVal % 10;
+      this.lblCfg117.Text = uVal.ToString();
       this.tDecoder.CfgValueGet(64, out uVal);
       this.sldCfg64.Value = uVal & 0xF;
       this.fldDitchLightCmd.xRecIdSet((int)uVal >> 4);
@@ -263,7 +266,7 @@ namespace LANRITRA.LibZSA2DecoderControl
       this.sldCfg64.ForeColor = Color.White;
       this.sldCfg64.LargeChange = 5;
       this.sldCfg64.Location = new Point(245, 79);
-      this.sldCfg64.Maximum = 16;
+      this.sldCfg64.Maximum = 15;
       this.sldCfg64.Minimum = 0;
       this.sldCfg64.Name = "sldCfg64";
       this.sldCfg64.Size = new Size(390, 32);
