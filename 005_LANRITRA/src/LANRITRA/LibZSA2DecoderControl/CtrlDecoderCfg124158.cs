@@ -127,12 +127,12 @@ namespace LANRITRA.LibZSA2DecoderControl
 
             // The decoder is written before the event, so listeners see it already changed.
             // Example: ticking fldCfg124_5 calls CfgBitSet(124, 5, 1, true), then
-            // EventCfgWrite08(124, 1).
+            // EventCfgWrite08 with the whole 8-bit value of config 124.
             tDecoder.CfgBitSet(_u32Num, _u16Bit, u16BitValue, true);
 
             if (EventCfgWrite08 != null)
             {
-                EventCfgWrite08(_u32Num, u16BitValue);
+                EventCfgWrite08(_u32Num, tDecoder.CfgValueGet(_u32Num));
             }
         }
         // -----------------------------------------------------------------------------------------
