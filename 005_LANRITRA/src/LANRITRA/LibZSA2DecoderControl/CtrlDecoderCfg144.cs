@@ -28,6 +28,7 @@ namespace LANRITRA.LibZSA2DecoderControl
             fldCfg144_4.xBitNum = 4;
             fldCfg144_5.xBitNum = 5;
             fldCfg144_6.xBitNum = 6;
+            fldCfg144_7.xBitNum = 7;
         }
 
         public void xAllowEdit(bool _bAllow)
@@ -36,6 +37,7 @@ namespace LANRITRA.LibZSA2DecoderControl
             fldCfg144_4.Enabled = _bAllow;
             fldCfg144_5.Enabled = _bAllow;
             fldCfg144_6.Enabled = _bAllow;
+            fldCfg144_7.Enabled = _bAllow;
         }
 
         public override void xMemorySelect(ZSysDataBase.enumLocoMemory _eMemory)
@@ -74,6 +76,7 @@ namespace LANRITRA.LibZSA2DecoderControl
             fldCfg144_4.xValueSet(0);
             fldCfg144_5.xValueSet(0);
             fldCfg144_6.xValueSet(0);
+            fldCfg144_7.xValueSet(0);
             xLockEdit = false;
         }
 
@@ -86,6 +89,7 @@ namespace LANRITRA.LibZSA2DecoderControl
             fldCfg144_4.xValueSet(u16Val);
             fldCfg144_5.xValueSet(u16Val);
             fldCfg144_6.xValueSet(u16Val);
+            fldCfg144_7.xValueSet(u16Val);
 
             xLockEdit = false;
         }
@@ -103,6 +107,7 @@ namespace LANRITRA.LibZSA2DecoderControl
                         fldCfg144_4.xValueSet(_tCfg.u16ValRd);
                         fldCfg144_5.xValueSet(_tCfg.u16ValRd);
                         fldCfg144_6.xValueSet(_tCfg.u16ValRd);
+                        fldCfg144_7.xValueSet(_tCfg.u16ValRd);
                         break;
                     }
             }
