@@ -51,7 +51,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 
         public override void xMemorySelect(ZSysDataBase.enumLocoMemory _eMemory)
         {
-            base.xMemorySelect(eMemory);
+            base.xMemorySelect(_eMemory);
             // A null decoder leaves every box unchecked instead of showing stale values.
             if (tDecoder == null)
             {
@@ -118,6 +118,8 @@ namespace LANRITRA.LibZSA2DecoderControl
         public void xCfgSet(ZSysDataTypeDecoderConfig _tCfg)
         {
             // Only configs 28, 29 and 158 are shown here, and any other number is ignored.
+            bool bLockOld = xLockEdit;
+            xLockEdit = true;
             switch (_tCfg.u32Num)
             {
                 // Config-Nummer 28
@@ -139,6 +141,7 @@ namespace LANRITRA.LibZSA2DecoderControl
                 default:
                     break;
             }
+            xLockEdit = bLockOld;
         }
 
         private void chkCfg029_3_CheckedChanged(object sender, EventArgs e)
