@@ -183,6 +183,7 @@ namespace LANRITRA.LibZSA2DecoderControl
       fldCfg110_7.xColorChecked = System.Drawing.Color.Empty;
       fldCfg110_7.xColorFontChecked = System.Drawing.Color.Empty;
       fldCfg110_7.xColorUnChecked = System.Drawing.Color.Empty;
+      fldCfg110_7.CheckedChanged += fldCfg110_7_CheckedChanged;
       // 
       // lblCfg107
       // 
@@ -362,6 +363,7 @@ namespace LANRITRA.LibZSA2DecoderControl
       fldCfg109_7.xColorChecked = System.Drawing.Color.Empty;
       fldCfg109_7.xColorFontChecked = System.Drawing.Color.Empty;
       fldCfg109_7.xColorUnChecked = System.Drawing.Color.Empty;
+      fldCfg109_7.CheckedChanged += fldCfg109_7_CheckedChanged;
       // 
       // lblCfg108_0123
       // 
@@ -538,8 +540,8 @@ namespace LANRITRA.LibZSA2DecoderControl
       fldCfg108_01234.xRecIdSet(u88 & 0b00011111);
       fldCfg108_567.xRecIdSet((u88 & 0b11100000) >> 5);
       tDecoder.CfgValueGet(109, out u88);
-      fldCfg109_012.xRecIdSet(u88 & 0b00011111);
-      fldCfg109_345.xRecIdSet((u88 & 0b11100000) >> 5);
+      fldCfg109_012.xRecIdSet(u88 & 0b00000111);
+      fldCfg109_345.xRecIdSet((u88 & 0b00111000) >> 3);
       fldCfg109_7.xValueSet((uint)(u88 >> 7));
       tDecoder.CfgValueGet(110, out u88);
       // Configuration value 110 holds two outputs in bits 0-2 and 3-5 and the checkbox in bit 7.
@@ -609,6 +611,12 @@ namespace LANRITRA.LibZSA2DecoderControl
         return; //Abbruch
       xLockEdit = true;
 
+      tDecoder.CfgValueGet(109, out ushort u88);
+      u88 &= 0b11111000;
+      u88 |= (ushort)fldCfg109_012.xRecIdGet();
+      CtrlConfigUpdate(109, u88);
+      lblCfg107.Text = u88.ToString();
+
       xLockEdit = false;
     } //fldCfg109_012_SelectedIndexChanged()
       //--------------------------------------------------------------------------
@@ -623,8 +631,8 @@ namespace LANRITRA.LibZSA2DecoderControl
       xLockEdit = true;
 
       tDecoder.CfgValueGet(109, out ushort u88);
-      u88 &= 0b10001111;
-      u88 |= (ushort)(fldCfg109_345.xRecIdGet() << 5);
+      u88 &= 0b11000111;
+      u88 |= (ushort)(fldCfg109_345.xRecIdGet() << 3);
       CtrlConfigUpdate(109, u88);
       lblCfg108.Text = u88.ToString();
 
@@ -709,6 +717,46 @@ namespace LANRITRA.LibZSA2DecoderControl
 
       xLockEdit = false;
     } //fldCfg110_345_SelectedIndexChanged()
+      //--------------------------------------------------------------------------
+
+    /// <summary>
+    /// Asynchrone Ereignisbehandlung im Falle, das sich ein Wert geändert hat.
+    /// </summary>
+    private void fldCfg109_7_CheckedChanged(object sender, EventArgs e)
+    {
+      if (xLockEdit || tDecoder == null)
+        return; //Abbruch
+      xLockEdit = true;
+
+      tDecoder.CfgValueGet(109, out ushort u88);
+      u88 &= 0b01111111;
+      if (fldCfg109_7.Checked)
+        u88 |= 0b10000000;
+      CtrlConfigUpdate(109, u88);
+      lblCfg107.Text = u88.ToString();
+
+      xLockEdit = false;
+    } //fldCfg109_7_CheckedChanged()
+      //--------------------------------------------------------------------------
+
+    /// <summary>
+    /// Asynchrone Ereignisbehandlung im Falle, das sich ein Wert geändert hat.
+    /// </summary>
+    private void fldCfg110_7_CheckedChanged(object sender, EventArgs e)
+    {
+      if (xLockEdit || tDecoder == null)
+        return; //Abbruch
+      xLockEdit = true;
+
+      tDecoder.CfgValueGet(110, out ushort u88);
+      u88 &= 0b01111111;
+      if (fldCfg110_7.Checked)
+        u88 |= 0b10000000;
+      CtrlConfigUpdate(110, u88);
+      lblCfg108.Text = u88.ToString();
+
+      xLockEdit = false;
+    } //fldCfg110_7_CheckedChanged()
       //--------------------------------------------------------------------------
 
     /// <summary>
