@@ -105,10 +105,12 @@ public class CtrlDecoderCfgCoupling : xCtrlBaseDecoder
 				// The lock is held while a reported value is put on screen. This keeps the edit
 				// handlers from sending it straight back to the decoder.
 				xLockEdit = true;
-				byte u8Ones = (byte)((_tCfg.u16ValRd) & (0b1111));
-				byte u8Tens = (byte)((_tCfg.u16ValRd >> 4) & (0b1111));
+				byte u8Ones = (byte)((_tCfg.u16ValRd) % 10);
+				byte u8Tens = (byte)((_tCfg.u16ValRd / 10) % 10);
 				sldCfg115Ones.Value = u8Ones;
-				fldCfg115Ones.xValueSet(u8Tens);
+				fldCfg115Ones.xValueSet(u8Ones);
+				sldCfg115Tens.Value = u8Tens;
+				fldCfg115Tens.xValueSet(u8Tens);
 				xLockEdit = false;
 				break;
 
