@@ -33,7 +33,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 
         public override void xMemorySelect( LANRITRA.Data.ZSysDataBase.enumLocoMemory _eMemory )
         {
-            base.xMemorySelect( eMemory );
+            base.xMemorySelect( _eMemory );
 
             if( tDecoder == null ) DataClear();
             else DataShow();
@@ -56,6 +56,7 @@ namespace LANRITRA.LibZSA2DecoderControl
             fldCfg124_2.xValueSet( 0 );
             fldCfg124_6.xValueSet( 0 );
             fldCfg124_0_1.xRecIdSet( 0 );
+            fldCfg157.xRecIdSet( 0 );
 
             xLockEdit = false;
         }
@@ -73,6 +74,9 @@ namespace LANRITRA.LibZSA2DecoderControl
             // Only bits 0 and 1 select the braking mode, so the value here is always 0..3,
             // matching the four items.
             fldCfg124_0_1.xRecIdSet( u16 & 0x03 );
+
+            tDecoder.CfgValueGet( 157, out u16 );
+            fldCfg157.xRecIdSet( u16 );
 
             xLockEdit = false;
         }
