@@ -46,7 +46,7 @@ namespace LANRITRA.LibZSA2DecoderControl
         public override void xMemorySelect(LANRITRA.Data.ZSysDataBase.enumLocoMemory _eMemory)
         {
             //vererben
-            base.xMemorySelect(eMemory);
+            base.xMemorySelect(_eMemory);
 
             // Without a decoder the boxes are cleared instead of read, the same rule as in
             // xDecoderSet.
