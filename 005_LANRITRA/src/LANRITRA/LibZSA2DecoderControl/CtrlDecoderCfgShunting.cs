@@ -77,7 +77,7 @@ namespace LANRITRA.LibZSA2DecoderControl
     public override void xMemorySelect(ZSysDataBase.enumLocoMemory _eMemory)
     {
       // Base method.
-      base.xMemorySelect(this.eMemory);
+      base.xMemorySelect(_eMemory);
       // Control update.
       this.xDecoderSet(this.tDecoder);
     }
@@ -298,6 +298,8 @@ namespace LANRITRA.LibZSA2DecoderControl
                 value &= 0b1100_0000;
         // Set value from control.
                 value |= (ushort)this.fldCfg156_0_6.xRecIdGet();
+                // Update client configuration.
+                this.tDecoder.CfgValueSet(156, value, true);
 
                 // Check if event consumer is not null.
                 if (this.EventCfgWrite08 != null)
