@@ -40,7 +40,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 		#region Common methods
 		public override void xMemorySelect(LANRITRA.Data.ZSysDataBase.enumLocoMemory _eMemory)
 			{
-			base.xMemorySelect(eMemory);
+			base.xMemorySelect(_eMemory);
 			// A null decoder clears every field to 0.
 			if(tDecoder == null) DataClear();
 			else                 DataShow();
