@@ -53,7 +53,7 @@ namespace LANRITRA.LibZSA2DecoderControl
             _DropDnEffekt.xAddItem(24, "Rotary/Beacon Light");
             _DropDnEffekt.xAddItem(28, "Gyralight");
             _DropDnEffekt.xAddItem(32, "Ditch Light Type 1 Right");
-            _DropDnEffekt.xAddItem(34, "Ditch Light Type 1 Left");
+            _DropDnEffekt.xAddItem(36, "Ditch Light Type 1 Left");
             _DropDnEffekt.xAddItem(40, "Ditch Light Type 2 Right");
             _DropDnEffekt.xAddItem(44, "Ditch Light Type 2 Left");
             _DropDnEffekt.xAddItem(52, "Langsames Aufdimmen");
