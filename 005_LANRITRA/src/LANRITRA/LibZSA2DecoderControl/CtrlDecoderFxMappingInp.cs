@@ -168,12 +168,16 @@ namespace LANRITRA.LibZSA2DecoderControl {
             //
             tLoco = _tLoco;
             //
+            xLockEdit = true;
+            //
             if(tLoco == null) {
               // With no locomotive, both boxes in every row go back to id 0.
               DataClear();
             } else {
               DataShow();
             }
+            //
+            xLockEdit = false;
           }
         //
         private void DataClear() {
@@ -215,7 +219,7 @@ namespace LANRITRA.LibZSA2DecoderControl {
             Lib5GUI.xDropDown fldStatus = (Lib5GUI.xDropDown)sender;
             //
             if(uint.TryParse(fldStatus.Tag.ToString(), out uint uCfgNr))
-              ConfigSet(400 + uCfgNr, (ushort)fldStatus.xRecIdGet());
+              ConfigSet(400 + uCfgNr, (ushort)(((int)fldStatus.xRecIdGet() & 0x1F) | (((int)fldFxDir[uCfgNr].xRecIdGet() & 0x07) << 5)));
             //
             xLockEdit = false;
           }
@@ -232,7 +236,7 @@ namespace LANRITRA.LibZSA2DecoderControl {
             uint uCfgNr = 0;
             //
             if(uint.TryParse(fldStatus.Tag.ToString(), out uCfgNr))
-              ConfigSet(uCfgNr, (ushort)fldStatus.xRecIdGet());
+              ConfigSet(400 + uCfgNr, (ushort)(((int)fldFxMap[uCfgNr].xRecIdGet() & 0x1F) | (((int)fldStatus.xRecIdGet() & 0x07) << 5)));
             //
             xLockEdit = false;
           }
