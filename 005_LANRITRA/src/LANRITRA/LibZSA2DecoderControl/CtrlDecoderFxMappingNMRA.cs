@@ -172,6 +172,7 @@ namespace LANRITRA.LibZSA2DecoderControl
                             try
                             {
                                 chkMap[col, row].Visible = true;
+                                chkMap[col, row].xBitNum = row;
                             }
                             catch
                             {
