@@ -52,8 +52,8 @@ namespace LANRITRA.LibZSA2DecoderControl
 
             fldCondition.Items.Clear();
             fldCondition.xAddItem(0, "Richtungs Unabhängig");
-            fldCondition.xAddItem(16, "nur bei Vorwärtsfahrt");
-            fldCondition.xAddItem(32, "nur bei Rückwärtsfahrt");
+            fldCondition.xAddItem(32, "nur bei Vorwärtsfahrt");
+            fldCondition.xAddItem(64, "nur bei Rückwärtsfahrt");
             fldCondition.xAddItem(96, "nur wenn Funktionstaste ausgeschalten ist");
         }
 
