@@ -114,9 +114,14 @@ public class CtrlDecoderFxScriptItem : xCtrlBaseDecoder
         xFillDropDownFx(fldFxMaster);
 
 
-        fldFxState.Tag = "#" + u32CfgMaster;
-        fldFxState.Items.Clear();
+        fldFxMasterState.Tag = "#" + u32CfgMaster + ".7";
+        fldFxMasterState.Items.Clear();
         // Id 0 shows "ein" and id 1 shows "aus", so a zero value selects "ein".
+        fldFxMasterState.xAddItem( 0, "ein" );
+        fldFxMasterState.xAddItem( 1, "aus" );
+        fldFxMasterState.xRecIdSet(0);
+
+        fldFxState.Items.Clear();
         fldFxState.xAddItem( 0, "ein" );
         fldFxState.xAddItem( 1, "aus" );
         fldFxState.xRecIdSet(0);
@@ -282,8 +287,9 @@ public class CtrlDecoderFxScriptItem : xCtrlBaseDecoder
         
         
         tLoco.tDecoder.CfgValueGet(eMemory, u32CfgFxCmd, out u16Val );
-        // Only the low 4 bits are taken as the key id for this field.
-        fldFxCmd.xRecIdSet( u16Val & 0x0F );
+        // The key value is split like the master value: key id in the low 7 bits, state above.
+        fldFxCmd.xRecIdSet( u16Val & 0x7F );
+        fldFxState.xRecIdSet( u16Val >> 7 );
         
         tLoco.tDecoder.CfgValueGet( eMemory, u32CfgPin1Fwd, out u16Val );
         // A pin value packs the output id into the low 5 bits and the dimming group into the bits
