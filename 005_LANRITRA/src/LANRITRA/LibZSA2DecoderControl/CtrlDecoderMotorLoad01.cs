@@ -35,7 +35,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 
         public override void xMemorySelect(LANRITRA.Data.ZSysDataBase.enumLocoMemory _eMemory)
         {
-            base.xMemorySelect(eMemory);
+            base.xMemorySelect(_eMemory);
 
             // With no decoder loaded, the panel shows zeros.
             if (tDecoder == null)
@@ -198,6 +198,7 @@ namespace LANRITRA.LibZSA2DecoderControl
             xLockEdit = true;
             ushort u16Wert = (ushort)sldCfg151Tens.xValueGet();
             fldCfg151Tens.xValueSet(u16Wert);
+            ConfigSet(151, (ushort)(u16Wert * 10 + fldCfg151Ones.xInt32S));
             xLockEdit = false;
         }
 
@@ -208,6 +209,7 @@ namespace LANRITRA.LibZSA2DecoderControl
             xLockEdit = true;
             ushort u16Wert = (ushort)fldCfg151Tens.xInt32S;
             sldCfg151Tens.Value = u16Wert;
+            ConfigSet(151, (ushort)(u16Wert * 10 + fldCfg151Ones.xInt32S));
             xLockEdit = false;
         }
 
@@ -218,6 +220,7 @@ namespace LANRITRA.LibZSA2DecoderControl
             xLockEdit = true;
             ushort u16Wert = (ushort)sldCfg151Ones.xValueGet();
             fldCfg151Ones.xValueSet(u16Wert);
+            ConfigSet(151, (ushort)(fldCfg151Tens.xInt32S * 10 + u16Wert));
             xLockEdit = false;
             xLockEdit = false;
         }
@@ -229,6 +232,7 @@ namespace LANRITRA.LibZSA2DecoderControl
             xLockEdit = true;
             ushort u16Wert = (ushort)fldCfg151Ones.xInt32S;
             sldCfg151Ones.Value = u16Wert;
+            ConfigSet(151, (ushort)(fldCfg151Tens.xInt32S * 10 + u16Wert));
             xLockEdit = false;
         }
         #endregion Events
