@@ -107,6 +107,14 @@ namespace LANRITRA.LibZSA2DecoderControl
                         xLockEdit = false;
                     }
                     break;
+                case 143:
+                    {
+                        xLockEdit = true;
+                        sldCfg143.Value = _tCfg.u16ValRd;
+                        fldCfg143.xValueSet((int)_tCfg.u16ValRd);
+                        xLockEdit = false;
+                    }
+                    break;
             }
         }
         public void xCfgSet(byte[] _ar08Cfg)
@@ -156,6 +164,8 @@ namespace LANRITRA.LibZSA2DecoderControl
             fldCfg055.xValueSet(0);
             sldCfg059.Value = 0;
             fldCfg059.xValueSet(0);
+            sldCfg143.Value = 0;
+            fldCfg143.xValueSet(0);
             xLockEdit = false;
         }
         private void DataShow()
@@ -186,6 +196,9 @@ namespace LANRITRA.LibZSA2DecoderControl
             tDecoder.CfgValueGet(eMemory, 59, out u16);
             sldCfg059.Value = u16;
             fldCfg059.xValueSet((int)u16);
+            tDecoder.CfgValueGet(eMemory, 143, out u16);
+            sldCfg143.Value = u16;
+            fldCfg143.xValueSet((int)u16);
             xLockEdit = false;
         }
 
