@@ -40,7 +40,7 @@ namespace LANRITRA.LibZSA2DecoderControl
         //-------------------------------------------------------------------
         public override void xMemorySelect(ZSysDataBase.enumLocoMemory _eMemory)
         {
-            base.xMemorySelect(eMemory);
+            base.xMemorySelect(_eMemory);
 
             // Daten des neuen Decoders darstellen
             if (tDecoder == null) DataClear();

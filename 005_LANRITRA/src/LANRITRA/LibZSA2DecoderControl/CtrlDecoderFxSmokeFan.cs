@@ -88,7 +88,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 		public override void xMemorySelect(ZSysDataBase.enumLocoMemory _eMemory)
 		{
 			// Auswahl setzen
-			base.xMemorySelect(eMemory);
+			base.xMemorySelect(_eMemory);
 
 			// GUI aktualisieren
 			if(tLoco == null)

@@ -42,7 +42,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 
         public override void xMemorySelect(LANRITRA.Data.ZSysDataBase.enumLocoMemory _eMemory)
         {
-            base.xMemorySelect(this.eMemory);
+            base.xMemorySelect(_eMemory);
             if (this.tDecoder == null)
             {
                 return;
