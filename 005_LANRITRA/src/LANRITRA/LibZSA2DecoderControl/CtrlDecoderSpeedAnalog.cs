@@ -14,7 +14,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 
         public override void xMemorySelect( LANRITRA.Data.ZSysDataBase.enumLocoMemory _eMemory )
         {
-            base.xMemorySelect( eMemory );
+            base.xMemorySelect( _eMemory );
 
             if ( null == tDecoder )
             {
