@@ -14,7 +14,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 
         public override void xMemorySelect(ZSysDataBase.enumLocoMemory _eMemory)
         {
-            base.xMemorySelect(eMemory);
+            base.xMemorySelect(_eMemory);
 
             // Without a decoder, both levels are reset to 0.
             if (tDecoder == null)
