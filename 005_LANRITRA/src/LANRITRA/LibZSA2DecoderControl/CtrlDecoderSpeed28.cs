@@ -242,8 +242,10 @@ namespace LANRITRA.LibZSA2DecoderControl
             if ((_tCfg.u32Num < 67) || (_tCfg.u32Num > 94))
             { return; }
 
+            xLockEdit = true;
             fldSpeed28[_tCfg.u32Num - 67].xValueSet(_tCfg.u16ValRd);
             sldSpeed28[_tCfg.u32Num - 67].Value = _tCfg.u16ValRd;
+            xLockEdit = false;
         }
         #endregion
 

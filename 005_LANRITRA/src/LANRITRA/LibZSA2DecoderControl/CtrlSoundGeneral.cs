@@ -58,7 +58,7 @@ namespace LANRITRA.LibZSA2DecoderControl {
     /// control goes back to zero.
     /// </summary>
     public override void xMemorySelect(ZSysDataBase.enumLocoMemory _eMemory) {
-      base.xMemorySelect(eMemory);
+      base.xMemorySelect(_eMemory);
       if (tDecoder == null) {
         DataClear();
       } else {
@@ -150,6 +150,8 @@ namespace LANRITRA.LibZSA2DecoderControl {
       fldSoundCfg279.xValueSet(0);
       sldSoundCfg281.Value = 0;
       fldSoundCfg281.xValueSet(0);
+      sldSoundCfg282.Value = 0;
+      fldSoundCfg282.xValueSet(0);
       sldSoundCfg284.Value = 0;
       fldSoundCfg284.xValueSet(0);
       sldSoundCfg285.Value = 0;
@@ -185,6 +187,9 @@ namespace LANRITRA.LibZSA2DecoderControl {
       tDecoder.CfgValueGet(eMemory, 281, out u16);
       sldSoundCfg281.Value = u16;
       fldSoundCfg281.xValueSet(u16);
+      tDecoder.CfgValueGet(eMemory, 282, out u16);
+      sldSoundCfg282.Value = u16;
+      fldSoundCfg282.xValueSet(u16);
       tDecoder.CfgValueGet(eMemory, 284, out u16);
       sldSoundCfg284.Value = u16;
       fldSoundCfg284.xValueSet(u16);
@@ -204,10 +209,11 @@ namespace LANRITRA.LibZSA2DecoderControl {
     }
 
     /// <summary>
-    /// Shows a value the decoder reported for one configuration number. Unlike DataShow, it does
-    /// not raise xLockEdit around the control updates.
+    /// Shows a value the decoder reported for one configuration number. Like DataShow, it raises
+    /// xLockEdit around the control updates.
     /// </summary>
     public void xCfgSet(ZSysDataTypeDecoderConfig _tCfg) {
+      xLockEdit = true;
       switch (_tCfg.u32Num) {
         case 273:
           sldSoundCfg273.Value = _tCfg.u16ValRd;
@@ -250,12 +256,15 @@ namespace LANRITRA.LibZSA2DecoderControl {
         case 280:
           break;
         case 282:
+          sldSoundCfg282.Value = _tCfg.u16ValRd;
+          fldSoundCfg282.xValueSet(_tCfg.u16ValRd);
           break;
         case 283:
           break;
         case 286:
           break;
       }
+      xLockEdit = false;
     }
 
     private void sldSoundCfg273_Scroll(object sender, ScrollEventArgs e) {
@@ -281,8 +290,7 @@ namespace LANRITRA.LibZSA2DecoderControl {
         return;
       }
       xLockEdit = true;
-      // This field reads Value, where the other fields read xInt32U. Its designer setup also sets
-      // no Maximum, unlike the other fields.
+      // This field reads Value, where the other fields read xInt32U.
       ushort u16 = (ushort)fldSoundCfg273.Value;
       sldSoundCfg273.Value = u16;
       ConfigSet(273, u16);
@@ -1289,6 +1297,11 @@ namespace LANRITRA.LibZSA2DecoderControl {
       this.fldSoundCfg273.BackColor = System.Drawing.SystemColors.AppWorkspace;
       this.fldSoundCfg273.Dock = System.Windows.Forms.DockStyle.Fill;
       this.fldSoundCfg273.Location = new System.Drawing.Point(817, 3);
+      this.fldSoundCfg273.Maximum = new decimal(new int[] {
+            255,
+            0,
+            0,
+            0});
       this.fldSoundCfg273.Name = "fldSoundCfg273";
       this.fldSoundCfg273.Size = new System.Drawing.Size(70, 32);
       this.fldSoundCfg273.TabIndex = 4;
