@@ -236,6 +236,10 @@ namespace LANRITRA.LibZSA2DecoderControl
         /// </summary>
         public void xCfgSet(LANRITRA.Data.ZSysDataTypeDecoderConfig _tCfg)
         {
+            //edit lock
+            bool bLockPrev = xLockEdit;
+            xLockEdit = true;
+
             //check
             switch (_tCfg.u32Num)
             {
@@ -272,6 +276,9 @@ namespace LANRITRA.LibZSA2DecoderControl
                     fldCfg386.xValueSet(_tCfg.u16ValRd);
                 } break;
             }
+
+            //edit unlock
+            xLockEdit = bLockPrev;
         }
 
         #endregion
