@@ -117,6 +117,10 @@ namespace LANRITRA.LibZSA2DecoderControl
 			sldCfg743.Value = 0; fldCfg743.xValueSet(0);
 			fldCfg671.xRecIdSet(0);
 			sldCfg672.Value = 0; fldCfg672.xValueSet(0);
+			sldCfg341.Value = 0; fldCfg341.xValueSet(0);
+			sldCfg342.Value = 0; fldCfg342.xValueSet(0);
+			sldCfg343.Value = 0; fldCfg343.xValueSet(0);
+			sldCfg392.Value = 0; fldCfg392.xValueSet(0);
 			xLockEdit = false;
 		}
 
@@ -135,6 +139,10 @@ namespace LANRITRA.LibZSA2DecoderControl
 			tDecoder.CfgValueGet(eMemory, 743, out u16Val); sldCfg743.Value = u16Val; fldCfg743.xValueSet(u16Val);
 			tDecoder.CfgValueGet(eMemory, 671, out u16Val); fldCfg671.xRecIdSet(u16Val);
 			tDecoder.CfgValueGet(eMemory, 672, out u16Val); sldCfg672.Value = u16Val; fldCfg672.xValueSet(u16Val);
+			tDecoder.CfgValueGet(eMemory, 341, out u16Val); sldCfg341.Value = u16Val; fldCfg341.xValueSet(u16Val);
+			tDecoder.CfgValueGet(eMemory, 342, out u16Val); sldCfg342.Value = u16Val; fldCfg342.xValueSet(u16Val);
+			tDecoder.CfgValueGet(eMemory, 343, out u16Val); sldCfg343.Value = u16Val; fldCfg343.xValueSet(u16Val);
+			tDecoder.CfgValueGet(eMemory, 392, out u16Val); sldCfg392.Value = u16Val; fldCfg392.xValueSet(u16Val);
 			// Freigabe
 			xLockEdit = false;
 		}
