@@ -164,6 +164,11 @@ namespace LANRITRA.LibZSA2DecoderControl
 				sldIntervallMax.Value = _tCfg.u16ValDb;
 				fldIntervallMax.xValueSet(_tCfg.u16ValDb);
 			}
+			if (_tCfg.u32Num == u32CfgNumDurationMin)
+			{
+				sldDuration.Value = _tCfg.u16ValDb;
+				fldDuration.xValueSet(_tCfg.u16ValDb);
+			}
 			xLockEdit = false;
 		}
 
