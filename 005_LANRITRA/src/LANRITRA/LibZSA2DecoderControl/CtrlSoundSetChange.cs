@@ -34,7 +34,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 
         public override void xMemorySelect(ZSysDataBase.enumLocoMemory _eMemory)
         {
-            base.xMemorySelect(eMemory);
+            base.xMemorySelect(_eMemory);
             if (tDecoder == null)
             {
                 return;
