@@ -252,12 +252,12 @@ namespace LANRITRA.LibZSA2DecoderControl
             fldCfg277.xValueSet(u16Value);
 
             //CV 283
-            tDecoder.CfgValueGet(eMemory, 284, out u16Value);
+            tDecoder.CfgValueGet(eMemory, 283, out u16Value);
             sldCfg283.Value = u16Value;
             fldCfg283.xValueSet(u16Value);
 
             //CV 286
-            tDecoder.CfgValueGet(eMemory, 285, out u16Value);
+            tDecoder.CfgValueGet(eMemory, 286, out u16Value);
             sldCfg286.Value = u16Value;
             fldCfg286.xValueSet(u16Value);
 
