@@ -410,7 +410,10 @@ namespace LANRITRA.LibZSA2SystemControl
 
             // Value of Button
             if (_u32Value == 0)
+            {
                 _xBtn.xValueSet(1);
+                _u32Value = 1;
+            }
 
             // Button values 1 (red) and 2 (green) become decoder states 0 and 1.
             UInt16 u16State = (UInt16)(_u32Value - 1);
