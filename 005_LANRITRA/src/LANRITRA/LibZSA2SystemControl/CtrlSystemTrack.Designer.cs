@@ -345,7 +345,7 @@ namespace LANRITRA.LibZSA2SystemControl
                 {
                     this.grpTrack.Text = "Kein Modul aktiv";
                 }
-                else if (_tModul.u16NetId == this.xModulNId)
+                else if (_tModul.u16NetId == 0)
                 {
                     this.grpTrack.Text = "Kein Modul aktiv";
                 }
