@@ -125,8 +125,8 @@ namespace LANRITRA.Scripts
 
             dlgSelect.ShowDialog();
 
-            // iTaskNum stays -1 unless a row was double-clicked, so Cancel, Save and the close box
-            // keep the current task. A task numbered 0 is also taken as no choice.
+            // iTaskNum stays -1 unless a row was double-clicked or saved, so Cancel and the close
+            // box keep the current task. A task numbered 0 is also taken as no choice.
             if (dlgSelect.iTaskNum > 0)
             {
                 objTask = clsZSysAppDataGlobal.gDataTask.Find(dlgSelect.iTaskNum);

@@ -70,7 +70,9 @@ namespace LANRITRA.Scripts
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            // Closes without setting iTaskNum, so the caller sees the same -1 as after Cancel.
+            // With no row selected iTaskNum stays -1, the same as after Cancel.
+            if (xgrdTasks.SelectedItems.Count > 0)
+                iTaskNum = (int)xgrdTasks.SelectedItems[0].Tag;
             Close();
         }
 
