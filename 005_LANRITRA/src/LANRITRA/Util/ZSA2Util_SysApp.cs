@@ -144,7 +144,7 @@ namespace LANRITRA.Util
       DateTime    dt    =  new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
       DateTime    dtBuild = dt.AddSeconds(i32SecondsSince1970);
       //
-      return (DateTime.Now);
+      return (dtBuild);
     }
     //
     //  Umrechnungsfunktionen Zs-Node Nummer in LANRITRA Adresse und zurück
@@ -256,11 +256,12 @@ namespace LANRITRA.Util
       //
       //  BinTag Definition Header
       //
-      BinTag2Define (_DlgApp, _lstLbl, _strFileDefineH);
-      BinTag2FnList (_DlgApp, _lstLbl, _strFileBinTag2FnH);
-      BinTag2Header (_DlgApp, _lstLbl, _strFileHeader);
-      BinTag2GetSet (_DlgApp, _lstLbl, _strFileGetSet);
-      return (0);
+      int   iRet = 0;
+      if (BinTag2Define (_DlgApp, _lstLbl, _strFileDefineH) != 0)    iRet = -1;
+      if (BinTag2FnList (_DlgApp, _lstLbl, _strFileBinTag2FnH) != 0) iRet = -1;
+      if (BinTag2Header (_DlgApp, _lstLbl, _strFileHeader) != 0)     iRet = -1;
+      if (BinTag2GetSet (_DlgApp, _lstLbl, _strFileGetSet) != 0)     iRet = -1;
+      return (iRet);
     }
     //
     //  Create File and StreamWriter to write
