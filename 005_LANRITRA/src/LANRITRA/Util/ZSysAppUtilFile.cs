@@ -119,10 +119,10 @@ namespace LANRITRA.Util
                     case 223: u8 = 0xe1; break; // ß
                 }
 
+                if (i + 1 >= _uMax) { break; }
                 _buffer[_iBfrIdx++] = u8;
 
                 i++;            // Count Bytes
-                if (i > _uMax) { break; }
             }
 
             // add End String mark
