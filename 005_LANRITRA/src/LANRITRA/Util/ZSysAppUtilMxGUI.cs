@@ -70,7 +70,7 @@ public class ZSysAppUtilMxGUI
             fileByte = new byte[iFileLen];
         }
 
-        if(fileByte.Length < _iSize)
+        if(fileByte.Length < iFileLen)
         {
             fileByte = null;
             fileByte = new byte[iFileLen];
