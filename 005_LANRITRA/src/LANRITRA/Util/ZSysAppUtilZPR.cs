@@ -139,7 +139,7 @@ namespace LANRITRA.Util
             // The hash covers the whole project file and is taken before parsing.
             strMd5Hash = cUtilFile.CalcMD5Hash(_strPathFile);
 
-            strPathFileZpp = _strPathFile.Replace("zpr", "zpp");
+            strPathFileZpp = Path.ChangeExtension(_strPathFile, ".zpp");
 
             // The companion path is set only when that file exists.
             if (File.Exists(strPathFileZpp))
@@ -152,9 +152,9 @@ namespace LANRITRA.Util
 
             Lib5SoundItem tempSound = new Lib5SoundItem();
 
-            FileStream stream = new FileStream(_strPathFile, FileMode.Open, FileAccess.Read);
+            using FileStream stream = new FileStream(_strPathFile, FileMode.Open, FileAccess.Read);
             // Latin1 maps every byte to one character, so no byte in the file can fail to decode.
-            StreamReader sr = new StreamReader(stream, System.Text.Encoding.Latin1);
+            using StreamReader sr = new StreamReader(stream, System.Text.Encoding.Latin1);
             sr.BaseStream.Seek(0, SeekOrigin.Begin);
 
             clsZSysAppDataGlobal.gLog.AppLogWrite(_strPathFile);
@@ -654,7 +654,11 @@ namespace LANRITRA.Util
                         if(sWords.Length == 1)
                         {
                             int.TryParse(line, out x);
-                            arLocoSet[iLocoSetMax].u16SndIdx[arLocoSet[iLocoSetMax].iSndMax] = (UInt16)x;
+                            if (arLocoSet[iLocoSetMax].iSndMax < arLocoSet[iLocoSetMax].u16SndIdx.Length)
+                            {
+                                arLocoSet[iLocoSetMax].u16SndIdx[arLocoSet[iLocoSetMax].iSndMax] = (UInt16)x;
+                                arLocoSet[iLocoSetMax].iSndMax++;
+                            }
                         }
                         break;
                 }
@@ -862,6 +866,7 @@ namespace LANRITRA.Util
                     if (iScriptMax < arScripts.Length)
                     {
                         arScripts[iScriptMax].u32Step = tempScript.u32Step;
+                        arScripts[iScriptMax].u32Num = tempScript.u32Num;
                         for (int i = 0; i < tempScript.u32Cmd.Length; i++)
                         {
                             arScripts[iScriptMax].u32Cmd[i] = tempScript.u32Cmd[i];
@@ -871,19 +876,20 @@ namespace LANRITRA.Util
                             arScripts[iScriptMax].strInfo[i] = tempScript.strInfo[i];
                         }
                     }
+                    tempScript = new utilZPR_Script();
                     iScriptMax++;
                     return;
                 }
 
                 // The step index is read before the switch. A "state" line therefore applies from
                 // the next line on, and command, parameter and info lines go into whatever step
-                // was last set. Before any state line this is the step left over in tempScript.
+                // was last set. Before any state line this is step 0 of the fresh buffer.
                 int p = (int)tempScript.u32Step;
                 switch (sWords[0].ToLower())
                 {
                     case "script":
                         int.TryParse(sWords[1], out x);
-                        tempScript.u32Num = (UInt32)iSampleMax;
+                        tempScript.u32Num = (UInt32)x;
                         break;
 
                     case "state":   // Step
