@@ -95,13 +95,14 @@ namespace LANRITRA.Util
             {
                 // Needs at least one non-space character before and after the keyword. A keyword
                 // that makes an invalid pattern throws, and the catch moves on to the next one.
-                string strp = ("^\\S+"+tWrd.strWord+"\\S+$").ToLower();
+                string strp = "^\\S+"+tWrd.strWord.ToLower()+"\\S+$";
                 try
                 {
                      Match m = Regex.Match(_strText, strp);
                      if (m.Success)
                                  {
                                clsZSysAppDataGlobal.gLog.AppLogWrite("Found1: "+tWrd.strWord);
+                               u16Icon = (ushort)tWrd.u32Icon;
                                 break;
                                    }
                 }
