@@ -54,7 +54,7 @@ namespace LibZSA2GUI {
                             // least one entry.
                             iRet = tLbl1.strNameSys[0].CompareTo (tLbl2.strNameSys[0]);
                             if (iRet == 0) {
-                                iRet = tLbl1.u32Num1.CompareTo (tLbl2.u32Sort);
+                                iRet = tLbl1.u32Num1.CompareTo (tLbl2.u32Num1);
                             }
                         }
                         return iRet;
@@ -66,7 +66,7 @@ namespace LibZSA2GUI {
                         if (iRet == 0) {
                             iRet = tLbl1.strCode.CompareTo (tLbl2.strCode);
                             if (iRet == 0) {
-                                iRet = tLbl1.u32Num1.CompareTo (tLbl2.u32Sort);
+                                iRet = tLbl1.u32Num1.CompareTo (tLbl2.u32Num1);
                             }
                         }
                         return iRet;
