@@ -14,11 +14,10 @@ namespace LibZSA2GUI {
             xAddItem (28, "28");
             xAddItem (32, "32");
 
-            // These ids repeat those of "12", "28" and "32" above, so one id maps back to two
-            // captions.
-            xAddItem (12, "40");
-            xAddItem (28, "50");
-            xAddItem (32, "60");
+            // These ids match their captions, like the entries above.
+            xAddItem (40, "40");
+            xAddItem (50, "50");
+            xAddItem (60, "60");
 
             // Preselects id 28.
             xRecIdSet (28);
