@@ -156,6 +156,29 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
+        public void LanguageData_ImportOfAnOldFileWithOnlyCountries_ReadsTheCountries()
+        {
+            string file = Path.Combine(TempDir(), "Old.zsx");
+            File.WriteAllText(file, "<ZSA02Data><FileInfo Num=\"1\" Code=\"LBL\" Name=\"Alt\"/>"
+                + "<CountryList><Country Code=\"DE\" Num=\"276\"/></CountryList></ZSA02Data>");
+            var lstOld = clsZSysAppDataGlobal.gTextLbl.lstText.ToList();
+            var page = new DlgLanguageData(null);
+            List<ZSysDataTypeText> lstBack;
+            try
+            {
+                ClickModal(page, "mnuFileImport", FileAnswer(file));
+                lstBack = clsZSysAppDataGlobal.gTextLbl.lstText.ToList();
+            }
+            finally
+            {
+                clsZSysAppDataGlobal.gTextLbl.lstText.Clear();
+                clsZSysAppDataGlobal.gTextLbl.lstText.AddRange(lstOld);
+            }
+
+            Assert.Equal("DE", Assert.Single(lstBack).strCode);
+        }
+
+        [Fact]
         public void LanguageData_SelectingLabelsOneAfterAnother_LeavesTheirAppTextsAsTheyWere()
         {
             var lstOld = clsZSysAppDataGlobal.gTextLbl.lstText.ToList();

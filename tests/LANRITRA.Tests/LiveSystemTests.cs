@@ -61,6 +61,37 @@ namespace LANRITRA.Tests
             Assert.Equal(("2026-12-13", "13:45:30"), (tZs100.ClockDateGet(), tZs100.ClockTimeGet()));
         }
 
+        [Fact]
+        public void Mx10Clock_FilledFromThePcAndSent_SendsThePcTime()
+        {
+            using var udpCentral = CentralSocketLinked(2000);
+            IPEndPoint ipFrom = null;
+            try
+            {
+                udpCentral.Receive(ref ipFrom); // the open request
+                var pg = new ZSysAppPg01Zs100();
+                pg.xDataSet(new ZSysDataTypeCentral(0xC000));
+                // "PC" fills both fields and sends the time; "Senden" sends the fields' date and time.
+                foreach (string strHandler in new[] { "btnDateTimePC_Click", "btnDateTimeTx_Click" })
+                    typeof(ZSysAppPg01Zs100).GetMethod(strHandler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pg, new object[] { null, EventArgs.Empty });
+
+                // 08 08 module info commands of type ClockTime (0x21): node, type, time.
+                var lstTime = new List<uint>();
+                while (lstTime.Count < 2)
+                {
+                    byte[] u08Tx = udpCentral.Receive(ref ipFrom);
+                    if (u08Tx.Length == 16 && u08Tx[2] == 0x08 && u08Tx[3] == 0x08 && BitConverter.ToUInt16(u08Tx, 10) == 0x21)
+                        lstTime.Add(BitConverter.ToUInt32(u08Tx, 12));
+                }
+                TimeSpan Time(uint _u32) => new TimeSpan((int)(_u32 >> 24), (int)(_u32 >> 16) & 0xff, (int)(_u32 >> 8) & 0xff);
+                Assert.InRange(Math.Abs((Time(lstTime[1]) - Time(lstTime[0])).TotalSeconds), 0, 1);
+            }
+            finally
+            {
+                LibNetZ20.ConnectClose();
+            }
+        }
+
         /// <summary>
         /// A socket in the central's place, with the link pointed at it and opened.
         /// </summary>

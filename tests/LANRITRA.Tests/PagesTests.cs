@@ -113,6 +113,23 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
+        public void RccLayout_SavedAndLoadedAgain_KeepsFieldNumberAndTrackCode()
+        {
+            string fileLayout = Path.Combine(TempDir(), "Anlage.zsx");
+            File.WriteAllText(fileLayout, "<ZSA02Data><FileInfo Num=\"1\" Code=\"RCC\" Name=\"Anlage\"/>"
+                + "<Layout Num=\"1\" Name=\"Anlage\"><Station Num=\"1\" Name=\"Bf\" SizeX=\"4\" SizeY=\"3\">"
+                + "<Field Num=\"2\" X=\"001\" Y=\"000\" Code=\"W\" Align=\"Align04\" TrackCode=\"00042\" TrackName=\"W1\" /></Station></Layout></ZSA02Data>");
+            var db = new ZSysDataLayoutDb();
+            Assert.Equal(0, db.LoadFile(fileLayout));
+            db.Save(db.lstLayout[0].lstStations[0]);
+
+            var back = new ZSysDataLayoutDb();
+            Assert.Equal(0, back.LoadFile(fileLayout));
+            ZSysDataTypeLayoutField field = back.lstLayout[0].lstStations[0].FieldByPosition(1, 0);
+            Assert.Equal((2, 42), (field.iNum, field.iTrackCode));
+        }
+
+        [Fact]
         public void SystemStateInfo_ShowsGroupCounters()
         {
             var central = new ZSysDataTypeCentral(0xC001);

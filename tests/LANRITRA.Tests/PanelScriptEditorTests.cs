@@ -63,6 +63,25 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
+        public void PanelDatabase_SavedAndLoadedAgain_KeepsTheAspectNumbers()
+        {
+            string strFile = Path.Combine(Path.GetTempPath(), "panels_" + Guid.NewGuid().ToString("N") + ".zsx");
+            var tFile = new clsZSysAppDataPanel();
+            var tPanel = new ZSysDataTypePanel(0x6001, "Pnl", "Bahnhof");
+            tFile.lstPanels.Add(tPanel);
+            var tItem = new ZSysDataTypePanelItem(5, 0x0010, 1) { eType = ZSysDataBase.enumObjType.DCCp };
+            tPanel.lstItems.Add(tItem);
+            tItem.lstAspect.Add(new ZSysDataTypePanelItemPos { u32Aspect = 2, u32PinSet1 = 1 });
+            tFile.SaveZsx(strFile);
+
+            var tBack = new clsZSysAppDataPanel();
+            tBack.LoadZsx(strFile, true);
+            File.Delete(strFile);
+
+            Assert.Equal(2u, Assert.Single(tBack.lstPanels[0].ItemGet(5).lstAspect).u32Aspect);
+        }
+
+        [Fact]
         public void PanelEditor_InAFullHdWindow_KeyBlockScrollsToItsLowerKeys()
         {
             // The page's share of the main window at 1920x1080 (beside the tree, between menu and status bar).
