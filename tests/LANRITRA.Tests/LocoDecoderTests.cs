@@ -266,5 +266,22 @@ namespace LANRITRA.Tests
                 tStation.Close();
             }
         }
+
+        [Fact]
+        public void LocoDb_SpeedStepsLoadBackAsSaved()
+        {
+            string file = TempFile("LocoDb.zsx");
+            ZSysDataBase tData = clsZSysAppDataGlobal.gZSysData;
+            var tLoco = new ZSysDataTypeLoco(0x0F12) { eTrackSteps = Lib5Z20Enums.enumTrkSteps.Steps28 };
+            tData.lstData.Add(tLoco);
+            tData.SaveLocoZsx(file);
+            tData.lstData.Remove(tLoco);
+
+            tData.LoadZsx(file, false);
+            ZSysDataTypeLoco tBack = tData.LocoFind(0x0F12);
+            tData.lstData.Remove(tBack);
+
+            Assert.Equal(Lib5Z20Enums.enumTrkSteps.Steps28, tBack.eTrackSteps);
+        }
     }
 }

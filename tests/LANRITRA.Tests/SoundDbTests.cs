@@ -193,5 +193,28 @@ namespace LANRITRA.Tests
 
             Assert.Equal(cUtil.Save(file), (uint)new FileInfo(file).Length);
         }
+
+        [Fact]
+        public void SoundProjects_WebTextAndTxtWikiFilesLoadBack_ProjectWithoutGuiLoads()
+        {
+            string file = Path.Combine(TempDir(), "Projects.zsx");
+            var tDb = new ZSysDataSoundDb();
+            var tProject = new ZSysDataSoundProject("BR 01") { strMD5Hash = "A1", strWebText = "Sound by Zimo" };
+            tProject.FileSet(ZSysDataSoundProject.enumFileType.Txt, "br01.txt");
+            tProject.FileSet(ZSysDataSoundProject.enumFileType.WiKi, "br01.wiki");
+            tDb.lstProjects.Add(tProject);
+            tDb.SaveProjectsZsx(file);
+            // A project node of an older file: no GUI child.
+            var xDoc = System.Xml.Linq.XDocument.Load(file);
+            xDoc.Descendants("GUI").ToList().ForEach(nd => nd.Remove());
+            xDoc.Save(file);
+
+            var tBack = new ZSysDataSoundDb();
+            tBack.LoadProjectsZsx(file);
+
+            ZSysDataSoundProject tLoaded = Assert.Single(tBack.lstProjects);
+            Assert.Equal("Sound by Zimo", tLoaded.strWebText);
+            Assert.Equal(("br01.txt", "br01.wiki"), (tLoaded.FileGet(ZSysDataSoundProject.enumFileType.Txt), tLoaded.FileGet(ZSysDataSoundProject.enumFileType.WiKi)));
+        }
     }
 }
