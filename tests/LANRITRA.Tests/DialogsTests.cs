@@ -199,6 +199,28 @@ namespace LANRITRA.Tests
         }
 
         /// <summary>
+        /// Language Data, a system config label: the module picked in its drop-down and the index
+        /// typed in are kept in the label through its save and load.
+        /// </summary>
+        [Fact]
+        public void LanguageSystemCfg_EditedModuleAndIndex_KeptThroughSaveAndLoad()
+        {
+            var tLbl = new ZSysDataTypeText(clsZSysDataTextLbl.enumBaseTag.SystemConfig, 0, 0x00312345);
+            var ctrl = new DlgLanguageDataCtrlSystemCfg();
+            ctrl.xDataShow(tLbl);
+            Find<xDropDown>(ctrl, "fldModul").xRecIdSet(4096);
+            Find<xEditField>(ctrl, "fldIndex").Text = "7";
+
+            var xDoc = new XmlDocument();
+            XmlNode ndList = xDoc.AppendChild(xDoc.CreateElement("List"));
+            tLbl.SaveLabelElement(xDoc, ndList);
+            var tBack = new ZSysDataTypeText(ndList.FirstChild);
+
+            Assert.Equal(4096u, tBack.u32Num1);
+            Assert.Equal(0x00312347u, tBack.u32Num2);
+        }
+
+        /// <summary>
         /// App Config > Icon Groups on a loaded library whose groups sort apart from their numbers:
         /// a renamed group keeps its number (and so its icons), a name typed into an empty row takes
         /// a number no named group uses and is listed behind the named groups, through the page's Save

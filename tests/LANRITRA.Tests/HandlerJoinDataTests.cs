@@ -218,5 +218,56 @@ namespace LANRITRA.Tests
             Assert.Equal(0, iCount);
             Assert.Equal(string.Empty, strPath);
         }
+
+        /// <summary>
+        /// Loco image list, New image while 1001 and 1002 are taken: the new image gets 1003.
+        /// </summary>
+        [Fact]
+        public void LocoImages_NewImage_TakesTheNextFreeNumber()
+        {
+            var lstOld = clsZSysAppDataGlobal.gLocoImg.lstImg.ToList();
+            clsZSysAppDataGlobal.gLocoImg.lstImg.Clear();
+            clsZSysAppDataGlobal.gLocoImg.lstImg.Add(new ZSysTypeDesignLocoImg(1001));
+            clsZSysAppDataGlobal.gLocoImg.lstImg.Add(new ZSysTypeDesignLocoImg(1002));
+            var page = new DlgLocoImgEdit(null);
+
+            Item(page, "tBarImgNew").PerformClick();
+            var lstNums = clsZSysAppDataGlobal.gLocoImg.lstImg.Select(obj => obj.u32Num).ToList();
+            clsZSysAppDataGlobal.gLocoImg.lstImg.Clear();
+            clsZSysAppDataGlobal.gLocoImg.lstImg.AddRange(lstOld);
+
+            Assert.Equal(new uint[] { 1001, 1002, 1003 }, lstNums);
+        }
+
+        /// <summary>
+        /// A dropped loco image saved with Replace under a taken number takes that number's place:
+        /// the library holds one image with the number, the new one.
+        /// </summary>
+        [Fact]
+        public void LocoImageAdd_Replace_LeavesOneImageUnderTheNumber()
+        {
+            // No 1 or 2 in the folder name, so its path holds no 150, 279 or 280 the dialog looks for.
+            string dir = Path.Combine(Path.GetTempPath(), "locoimgadd_" + Guid.NewGuid().ToString("N").Replace('1', 'g').Replace('2', 'h'));
+            Directory.CreateDirectory(dir);
+            foreach (string strSize in new[] { "280", "150" })
+                using (var bmp = new System.Drawing.Bitmap(8, 8))
+                    bmp.Save(Path.Combine(dir, "BR01_" + strSize + ".png"), System.Drawing.Imaging.ImageFormat.Png);
+            var lstOld = clsZSysAppDataGlobal.gLocoImg.lstImg.ToList();
+            var tOld = new ZSysTypeDesignLocoImg(4712);
+            clsZSysAppDataGlobal.gLocoImg.lstImg.Add(tOld);
+
+            var dlg = new DllgLocoImgEditAdd();
+            bool bSet = dlg.xImageAndFileSet(tOld, Path.Combine(dir, "BR01_280.png"));
+            Controls(dlg).OfType<Lib5GUI.xDropDown>().Single(c => c.Name == "fldAddReplace").xRecIdSet(2);
+            Controls(dlg).OfType<Lib5GUI.xEditUpDn>().Single(c => c.Name == "fldImgNum").Value = 4712;
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(Controls(dlg).OfType<Button>().Single(c => c.Name == "btnSave"), new object[] { EventArgs.Empty });
+            var lstBack = clsZSysAppDataGlobal.gLocoImg.lstImg.Where(obj => obj.u32Num == 4712).ToList();
+            clsZSysAppDataGlobal.gLocoImg.lstImg.Clear();
+            clsZSysAppDataGlobal.gLocoImg.lstImg.AddRange(lstOld);
+
+            Assert.True(bSet);
+            Assert.Same(dlg.tImgDlg, Assert.Single(lstBack));
+        }
     }
 }

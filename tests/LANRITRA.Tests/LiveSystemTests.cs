@@ -186,6 +186,18 @@ namespace LANRITRA.Tests
             }
         }
 
+        /// <summary>
+        /// Interface page: a start-up config tag arriving before a central is set leaves the
+        /// start-up settings disabled.
+        /// </summary>
+        [Fact]
+        public void InterfacePage_StartTagBeforeACentral_LeavesTheStartSettingsDisabled()
+        {
+            var pg = new InterfacePage();
+            pg.xDataShow(ZSysDataTypeCentral.enumCfgTag.TrackSignal_InitTrkSpeed);
+            Assert.False(((xDropDown)Field(Field(pg, "ctrlCfgSignalStart"), "fldCfgRestartSpeed")).Enabled);
+        }
+
         [Fact]
         public void IoPage_OpenedAndChanged_ShowsTheValuesTheCentralHolds()
         {

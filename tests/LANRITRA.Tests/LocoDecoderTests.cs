@@ -185,6 +185,36 @@ namespace LANRITRA.Tests
             Assert.Equal(12, tLoco.u08TrackFxMax);
         }
 
+        /// <summary>
+        /// MX GUI settings: the default symbol 700 dropped on F3 and a symbol dropped on F25 are
+        /// stored on those keys of the loco; F0 keeps its symbol.
+        /// </summary>
+        [Fact]
+        public void LocoSettings_SymbolsDroppedOnKeys_AreStoredOnThoseKeys()
+        {
+            var tLoco = new ZSysDataTypeLoco(0x0F15) { u08TrackFxMax = 28 };
+            tLoco.tLocoFx[0].u16Symbol = 741;
+            tLoco.tLocoFx[3].u16Symbol = 741;
+            clsZSysAppDataGlobal.gZSysData.lstData.Add(tLoco);
+            try
+            {
+                if (clsZSysAppDataGlobal.gSymbols.tGroup[0] == null) clsZSysAppDataGlobal.gSymbols.Init();
+                var frm = new LANRITRA.Dialogs.LocoXml2Zsb.LocoSettingsForm();
+                ((xDropDown)Field(frm, "fldAddrName")).xRecIdSet(0x0F15);
+                MethodInfo miDrop = typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance);
+                foreach (var (strButton, u32Symbol) in new[] { ("btnFx03", 700u), ("btnFx25", 755u) })
+                {
+                    var tData = new DataObject(new ZSysDataTypeSymbols(u32Symbol));
+                    miDrop.Invoke(Field(frm, strButton), new object[] { new DragEventArgs(tData, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy) });
+                }
+            }
+            finally
+            {
+                clsZSysAppDataGlobal.gZSysData.lstData.Remove(tLoco);
+            }
+            Assert.Equal(new ushort[] { 741, 700, 755 }, new[] { tLoco.tLocoFx[0].u16Symbol, tLoco.tLocoFx[3].u16Symbol, tLoco.tLocoFx[25].u16Symbol });
+        }
+
         [Fact]
         public void Throttle_SpeedReportWithDirectionBits_KeepsTheSliderOnTheSpeed()
         {
