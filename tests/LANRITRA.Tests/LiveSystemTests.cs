@@ -54,6 +54,39 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
+        public void AccessoryPage_PinClickedPastGreen_SwitchesTheRedOutputAgain()
+        {
+            var tStation = CentralStationTests.StationStart();
+            var tAcc = new typeZSysDataTrkAcc(0x3001);
+            clsZSysAppDataGlobal.gZSysData.lstData.Add(tAcc);
+            try
+            {
+                Assert.True(LibNetZ20.ConnectOpen());
+                var pg = new DlgSystemStatePg10ObjAccBasic();
+                pg.xBringToFront(null);
+                int iPanel = ((List<ushort>)Field(pg, "lstModulNId")).IndexOf(0x3001);
+                var btnPin0 = ((xBtnMultiState[])Field(((CtrlAccBasic[])Field(pg, "ctrlAccBasic"))[iPanel], "btnPin"))[0];
+                void Click() => typeof(xBtnMultiState).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(btnPin0, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+                // Red (output 0), then green (output 1).
+                Click();
+                Click();
+                Assert.True(SpinWait.SpinUntil(() => tStation.dicObj[0x3001].Val("Pin4", 1) == 1, 2000));
+                tStation.dicObj[0x3001].Tab("Pin4")[0] = 0;
+
+                // The third click wraps past green back to red: output 0 again.
+                Click();
+                Assert.True(SpinWait.SpinUntil(() => tStation.dicObj[0x3001].Val("Pin4", 0) == 1, 2000));
+            }
+            finally
+            {
+                clsZSysAppDataGlobal.gZSysData.lstData.Remove(tAcc);
+                LibNetZ20.ConnectClose();
+                tStation.Close();
+            }
+        }
+
+        [Fact]
         public void ClockOfTheOpenAnswer_ReadsAsDateAndTime()
         {
             var tZs100 = new ZSysDataTypeCentral(0xC000);

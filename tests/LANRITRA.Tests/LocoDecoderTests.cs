@@ -48,6 +48,7 @@ namespace LANRITRA.Tests
         [InlineData("pgDecoder01", "ctrlCfg144", "fldCfg144_4", 1, 144u, 16)]
         [InlineData("pgDecoder01", "ctrlCfgSuSi", "fldCfg161_3", 1, 161u, 8)]
         [InlineData("pgMotorCfg", "ctrlMotorPI", "fldCfg056Tens", 3, 56u, 30)]
+        [InlineData("pgMotorCfg", "ctrlMotorLoad01", "fldCfg151Tens", 3, 151u, 30)]
         [InlineData("pgFxEffects2", "ctrlSmokeFan", "fldCfg137", 30, 137u, 30)]
         [InlineData("pgFxEffects2", "ctrlSmokeFan", "fldCfg133_1", 1, 133u, 2)]
         [InlineData("pgFxServoPanto", "ctrlServo1", "fldServoPos1", 100, 162u, 100)]

@@ -76,6 +76,21 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
+        public void Sound1Page_ShowsEachCvOfTheProjectInItsOwnRow()
+        {
+            var tProject = new ZSysDataSoundProject("BR 01");
+            tProject.tDecoder.CfgValueSet(282, 12, false);
+            tProject.tDecoder.CfgValueSet(283, 13, false);
+            tProject.tDecoder.CfgValueSet(284, 14, false);
+            tProject.tDecoder.CfgValueSet(285, 15, false);
+            tProject.tDecoder.CfgValueSet(286, 16, false);
+            var pgSnd = new ZSysAppDlgDbSoundPg02Snd00Basic();
+            pgSnd.xProjectSet(tProject);
+
+            Assert.Equal(new decimal[] { 12, 13, 16 }, new[] { "fldSoundCfg282", "fldCfg283", "fldCfg286" }.Select(n => Find<xEditUpDn>(pgSnd, n).Value));
+        }
+
+        [Fact]
         public void Functionszuordnung_VolumeInItsCvSurvivesSwitchAndSave_ListHoldsOnlyTheProjectsSamples()
         {
             string file = Path.Combine(TempDir(), "Projects.zsx");
