@@ -82,6 +82,39 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
+        public void PanelEditor_KeysShownOneAfterAnother_LeaveTheirItemsAsStored_AKeyWithoutPanelDoesNothing()
+        {
+            var tPanel = new ZSysDataTypePanel(0x6001, "Pnl", "Bahnhof");
+            tPanel.lstItems.Add(new ZSysDataTypePanelItem(1) { strName = "Weiche 1", eType = ZSysDataBase.enumObjType.DCCp,
+                eAlignSys = ZSysDataBase.enumLayoutFldAlign.Align04, eAlignApp = ZSysDataBase.enumLayoutFldAlign.Align04 });
+            tPanel.lstItems.Add(new ZSysDataTypePanelItem(2) { strName = "Signal 2", eType = ZSysDataBase.enumObjType.DCCe });
+            var lstOld = clsZSysAppDataGlobal.gDataPanels.lstPanels.ToList();
+            clsZSysAppDataGlobal.gDataPanels.lstPanels.Clear();
+            clsZSysAppDataGlobal.gDataPanels.lstPanels.Add(tPanel);
+            var page = new ZSysAppDlgPanelEdit(null);
+            ListView grid = Find<ListView>(page, "xGridSelect");
+            _ = grid.Handle;
+            var ctrlKeys = Find<CtrlDlgPanelSimulate>(page, "ctrlSimulate");
+
+            grid.Items[0].Selected = true;
+            ctrlKeys.EventButtonClicked(1);
+            ctrlKeys.EventButtonClicked(2);
+            ctrlKeys.EventButtonClicked(5);
+            Click(page, "tbarEditItemDel");
+            Exception exNoPanel = Record.Exception(() => ctrlKeys.EventButtonClicked(1));
+            clsZSysAppDataGlobal.gDataPanels.lstPanels.Clear();
+            clsZSysAppDataGlobal.gDataPanels.lstPanels.AddRange(lstOld);
+
+            Assert.Null(exNoPanel);
+            var tItem1 = tPanel.ItemGet(1);
+            var tItem2 = tPanel.ItemGet(2);
+            Assert.Equal(("Weiche 1", ZSysDataBase.enumObjType.DCCp, ZSysDataBase.enumLayoutFldAlign.Align04, ZSysDataBase.enumLayoutFldAlign.Align04),
+                (tItem1.strName, tItem1.eType, tItem1.eAlignSys, tItem1.eAlignApp));
+            Assert.Equal(("Signal 2", ZSysDataBase.enumObjType.DCCe, ZSysDataBase.enumLayoutFldAlign.AlignFixed, ZSysDataBase.enumLayoutFldAlign.AlignFixed),
+                (tItem2.strName, tItem2.eType, tItem2.eAlignSys, tItem2.eAlignApp));
+        }
+
+        [Fact]
         public void PanelEditor_InAFullHdWindow_KeyBlockScrollsToItsLowerKeys()
         {
             // The page's share of the main window at 1920x1080 (beside the tree, between menu and status bar).

@@ -118,6 +118,37 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
+        public void SoundDb_PickedDecoderTypeIsKeptInTheProject_AnUnlistedTypeStaysWhenShown()
+        {
+            var tOldDb = clsZSysAppDataGlobal.gSoundDb;
+            var lstOldLbl = clsZSysAppDataGlobal.gTextLbl.lstText.ToList();
+            var tLbl = new ZSysDataTypeText(clsZSysDataTextLbl.enumBaseTag.eDecoderTyp, 0, 5);
+            tLbl.strNameSys[0] = tLbl.strNameApp[0] = "MS450";
+            clsZSysAppDataGlobal.gTextLbl.lstText.Add(tLbl);
+            clsZSysAppDataGlobal.gSoundDb = new ZSysDataSoundDb();
+            var tBR01 = new ZSysDataSoundProject("BR 01");
+            var tV200 = new ZSysDataSoundProject("V 200");
+            tV200.tDecoder.u16Type = 7;
+            clsZSysAppDataGlobal.gSoundDb.lstProjects.Add(tBR01);
+            clsZSysAppDataGlobal.gSoundDb.lstProjects.Add(tV200);
+            var dlg = new ZSysAppDlgDbSound(null);
+            ListView grid = Find<ListView>(dlg, "viewSoundDb");
+            _ = grid.Handle;
+            ListViewItem Row(ZSysDataSoundProject _tProject) => grid.Items.Cast<ListViewItem>().First(obj => obj.Tag == _tProject);
+
+            dlg.xBringToFront(null);
+            Row(tBR01).Selected = true;
+            Find<xDropDown>(dlg, "fldDecoderType").xRecIdSet(5);
+            Row(tBR01).Selected = false;
+            Row(tV200).Selected = true;
+            clsZSysAppDataGlobal.gSoundDb = tOldDb;
+            clsZSysAppDataGlobal.gTextLbl.lstText.Clear();
+            clsZSysAppDataGlobal.gTextLbl.lstText.AddRange(lstOldLbl);
+
+            Assert.Equal((5, 7), (tBR01.tDecoder.u16Type, tV200.tDecoder.u16Type));
+        }
+
+        [Fact]
         public void SoundTypes_RenamedGroupShowsNumAndNameInTheirColumns()
         {
             var tOld = clsZSysAppDataGlobal.gSoundDb;
