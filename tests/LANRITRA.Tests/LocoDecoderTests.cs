@@ -124,6 +124,52 @@ namespace LANRITRA.Tests
             Assert.Equal(7, Val("sldCfg056Tens"));
             Assert.Equal(75, tLoco.tDecoder.CfgValueGet(56u));
         }
+
+        /// <summary>
+        /// A selected loco's input mapping (CV 400 + input: map id in bits 0-4, direction in bits
+        /// 5-7) is shown without writing; a chosen direction or map is packed into that same CV.
+        /// </summary>
+        [Fact]
+        public void FxMappingInputs_ShownWithoutWriting_DirectionAndMapEditsPackIntoTheInputsCv()
+        {
+            var tLoco = new ZSysDataTypeLoco(3);
+            // Input 3: "F 3" with direction "Rev".
+            tLoco.tDecoder.CfgValueSet(403, 0x43, false);
+            DlgEditLoco page = LocoPage(new ZSysDataTypeLoco(4));
+            var pgMap = (DlgEditDecoderPgFxMapping)Field(page, "pgFxMapping");
+            var lstWritten = new List<(uint, ushort)>();
+            pgMap.EventCfgWrite08 += (n, v) => lstWritten.Add((n, v));
+            typeof(DlgEditLoco).GetMethod("EventSelectLoco", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { tLoco });
+
+            object ctrl = Field(pgMap, "ctrlFxMappingInp");
+            var fldMap = (xDropDown)((Array)Field(ctrl, "fldFxMap")).GetValue(3);
+            var fldDir = (xDropDown)((Array)Field(ctrl, "fldFxDir")).GetValue(3);
+            Assert.Equal((3, 2), (fldMap.xRecIdGet(), fldDir.xRecIdGet()));
+            Assert.Empty(lstWritten);
+
+            fldDir.xRecIdSet(1);
+            fldMap.xRecIdSet(5);
+            Assert.Equal(new[] { (403u, (ushort)0x23), (403u, (ushort)0x25) }, lstWritten);
+        }
+
+        /// <summary>
+        /// Cab light: the second output of CV 109 goes into bits 3-5 and the suppression box of CV
+        /// 110 into bit 7, both keeping the CV's other bits.
+        /// </summary>
+        [Fact]
+        public void CabLight_SecondOutputOf109AndSuppressionOf110_AreStoredInTheirBits()
+        {
+            var tLoco = new ZSysDataTypeLoco(3);
+            // CV 109: first output FA 01, suppression set; CV 110: first output FA 05.
+            tLoco.tDecoder.CfgValueSet(109, 0b1000_0001, false);
+            tLoco.tDecoder.CfgValueSet(110, 5, false);
+            object ctrl = Field(Field(LocoPage(tLoco), "pgFxEffects2"), "ctrlDecoderCabLight");
+
+            ((xDropDown)Field(ctrl, "fldCfg109_345")).xRecIdSet(3);
+            ((CheckBox)Field(ctrl, "fldCfg110_7")).Checked = true;
+
+            Assert.Equal((0b1001_1001, 0b1000_0101), (tLoco.tDecoder.CfgValueGet(109u), tLoco.tDecoder.CfgValueGet(110u)));
+        }
         private static string TempFile(string _strName)
         {
             string dir = Path.Combine(Path.GetTempPath(), "locodec_" + Guid.NewGuid().ToString("N"));

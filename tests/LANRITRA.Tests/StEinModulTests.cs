@@ -1,6 +1,8 @@
 using System.Reflection;
 using App.Dialogs.Keyboard;
+using Lib5GUI;
 using LANRITRA.Data;
+using LANRITRA.DlgZSys900;
 using LANRITRA.Dlg.ZSys900;
 using Xunit;
 
@@ -57,6 +59,44 @@ namespace LANRITRA.Tests
             File.Delete(strFile);
 
             Assert.Equal(new ushort[] { 33, 40 }, new[] { tLoaded.lstTrack[0].u16DetectWait, tLoaded.lstTrack[1].u16DetectWait });
+        }
+
+        /// <summary>
+        /// The eight-track grid shows a module's system codes and stores its fast pause and retry;
+        /// after a four-track module follows an eight-track one, a value typed in row 7 is ignored.
+        /// </summary>
+        [Fact]
+        public void TrackGrid_SysCodeShown_FastPauseRetryStored_RowPastTheTracksIgnored()
+        {
+            var ctrl = new Zs900CtrlCfgTrack08();
+            xEditField Fld(string _strName, int _iRow) => (xEditField)((Array)typeof(Zs900CtrlCfgTrack08).GetField(_strName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ctrl)).GetValue(_iRow);
+            ctrl.xDataSet(new ZSysDataTypeModul(0xD0AD, ZSysDataBase.enumType.StEin3));
+            // As loaded from a module file with Tracks="4".
+            var tModul = new ZSysDataTypeModul(0xD0AE, ZSysDataBase.enumType.StEin3);
+            tModul.lstTrack.RemoveRange(4, tModul.lstTrack.Count - 4);
+            tModul.lstTrack[0].strSysCode = "A1";
+            ctrl.xDataSet(tModul);
+
+            Fld("fldFastPause", 0).Text = "12";
+            Fld("fldFastRetry", 0).Text = "3";
+            Fld("fldDetectWait", 6).Text = "40";
+
+            Assert.Equal(("A1", (ushort)12, (ushort)3, 4), (Fld("fldSysCode", 0).Text, tModul.lstTrack[0].u16FastPause, tModul.lstTrack[0].u16FastRetry, tModul.lstTrack.Count));
+        }
+
+        [Fact]
+        public void Header_OutputFixConfigPickedByItsLabel_IsPassedOnWithThatNumber()
+        {
+            var ctrl = new Zs900CtrlHdr();
+            ctrl.xDataSet(new ZSysDataTypeModul(0xD0AF, ZSysDataBase.enumType.StEin3));
+            var lstSent = new List<ushort>();
+            ctrl.EventCfgOutChanged += v => lstSent.Add(v);
+            var fld = (xDropDown)Field(ctrl, "fldCfgFixOut");
+
+            foreach (string strLabel in new[] { "46:", "47:" })
+                fld.SelectedIndex = fld.Items.Cast<object>().ToList().FindIndex(o => o.ToString().StartsWith(strLabel));
+
+            Assert.Equal(new ushort[] { 46, 47 }, lstSent);
         }
     }
 }
