@@ -52,6 +52,33 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
+        public void AccessoryLibrary_SavedAndLoaded_KeepsItsDates()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "lib5xml_" + Guid.NewGuid().ToString("N") + ".zsx");
+            var tLib = new LANRITRA.Data.clsZSysDesignAcc();
+            tLib.ZsxHeader.strCode = "DesignAcc";
+            tLib.ZsxHeader.dtCreate = new DateTime(2024, 3, 5);
+            tLib.Save(true, path);
+
+            var tBack = new LANRITRA.Data.clsZSysDesignAcc();
+            tBack.Load(path);
+            File.Delete(path);
+            Assert.Equal(("2024.03.05", DateTime.Now.ToString("yyyy.MM.dd")), (tBack.ZsxHeader.DateCreateGet(), tBack.ZsxHeader.DateChangedGet()));
+        }
+
+        [Fact]
+        public void DecoderCv_WithoutReadOrSetValues_IsSavedWithoutThem()
+        {
+            var doc = new XmlDocument();
+            doc.LoadXml("<Decoder><Config CfgNum=\"3\" CfgValDb=\"5\" /></Decoder>");
+            var tCfg = new LANRITRA.Data.ZSysDataTypeDecoderConfig(doc.DocumentElement.FirstChild);
+            var docOut = new XmlDocument();
+            XmlNode ndDecoder = docOut.AppendChild(docOut.CreateElement("Decoder"));
+            tCfg.SaveToXml(docOut, ndDecoder);
+            Assert.Equal("<Config CfgNum=\"3\" CfgValDb=\"5\" />", ndDecoder.InnerXml);
+        }
+
+        [Fact]
         public void ZsdBuffer_SavesLittleEndianValues()
         {
             byte[] buf = new byte[16];

@@ -178,6 +178,17 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
+        public void LocoPage_FunctionCount40Chosen_IsKeptInTheLoco()
+        {
+            var tLoco = new ZSysDataTypeLoco(3);
+            DlgEditLoco page = LocoPage(tLoco);
+            page.xBringToFront(null);
+            var fldTrackFx = (ComboBox)Field(page, "fldTrackFx");
+            fldTrackFx.SelectedIndex = fldTrackFx.FindStringExact("40");
+            Assert.Equal(40, tLoco.u08TrackFxMax);
+        }
+
+        [Fact]
         public void LocoDb_TrackFormatLoadsBackAsSaved_OneGuiAppPerLoco()
         {
             string file = TempFile("LocoDb.zsx");
