@@ -150,11 +150,6 @@ namespace Lib5Z20
     }
 
     /// <summary>
-    /// Target of a caller's "using static"; holds nothing the callers use.
-    /// </summary>
-    public static class D_6 { }
-
-    /// <summary>
     /// Conversions of values carried in messages.
     /// </summary>
     public class Lib5Z20Util

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data.Common;
 using System.Security.AccessControl;
 using System.Xml;
-using static Lib5Z20.D_6;
 using static System.Net.Mime.MediaTypeNames;
 using static LANRITRA.Data.ZSysDataBase;
 using static LANRITRA.Data.clsZSysAppDataGlobal;
