@@ -256,7 +256,7 @@ namespace LANRITRA.Tests
             var tOld = new ZSysTypeDesignLocoImg(4712);
             clsZSysAppDataGlobal.gLocoImg.lstImg.Add(tOld);
 
-            var dlg = new DllgLocoImgEditAdd();
+            var dlg = new DlgLocoImgEditAdd();
             bool bSet = dlg.xImageAndFileSet(tOld, Path.Combine(dir, "BR01_280.png"));
             Controls(dlg).OfType<Lib5GUI.xDropDown>().Single(c => c.Name == "fldAddReplace").xRecIdSet(2);
             Controls(dlg).OfType<Lib5GUI.xEditUpDn>().Single(c => c.Name == "fldImgNum").Value = 4712;

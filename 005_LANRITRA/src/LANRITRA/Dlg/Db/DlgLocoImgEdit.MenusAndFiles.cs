@@ -162,7 +162,7 @@ namespace LANRITRA.Dlg.Db
                 return;
             }
 
-            DllgLocoImgEditAdd dlg = new DllgLocoImgEditAdd();
+            DlgLocoImgEditAdd dlg = new DlgLocoImgEditAdd();
 
             if (dlg.xImageAndFileSet(tEditImg, _strPathFile))
             {

@@ -13,7 +13,7 @@ namespace LANRITRA.Dlg.Db
   /// <history>
   /// V1.0.0 - first coding
   /// </history>
-  public class DllgLocoImgEditAdd : Form
+  public class DlgLocoImgEditAdd : Form
   {
     private ZSysTypeDesignLocoImg tEditImg;
     private Image imgDrop;
@@ -46,7 +46,7 @@ namespace LANRITRA.Dlg.Db
     /// <history>
     ///  V1.0.0 - first coding
     /// </history>
-    public DllgLocoImgEditAdd()
+    public DlgLocoImgEditAdd()
     {
       InitializeComponent();
     }
@@ -517,7 +517,7 @@ namespace LANRITRA.Dlg.Db
       fldCopyActual.xColorFrameChecked = Color.Lime;
       fldCopyActual.xColorUnChecked = Color.Empty;
       // 
-      // DllgLocoImgEditAdd
+      // DlgLocoImgEditAdd
       // 
       AutoScaleDimensions = new SizeF(11F, 24F);
       AutoScaleMode = AutoScaleMode.Font;
@@ -527,7 +527,7 @@ namespace LANRITRA.Dlg.Db
       Controls.Add(layoutDialog);
       Font = new Font("Tahoma", 10F);
       ForeColor = Color.White;
-      Name = "DllgLocoImgEditAdd";
+      Name = "DlgLocoImgEditAdd";
       StartPosition = FormStartPosition.CenterParent;
       Text = "Fahrzeugbild Hinzufügen/Ändern";
       TopMost = true;
