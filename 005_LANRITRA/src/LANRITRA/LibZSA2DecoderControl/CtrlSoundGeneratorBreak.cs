@@ -14,7 +14,7 @@ namespace LANRITRA.LibZSA2DecoderControl
         #region composite
         private Lib5GUI.xGroupBox grpGeneratorBreaks;
         private Lib5GUI.xLabel lblCfg380;
-        private LibZSA2GUI.xDropDownTrackFmt fldCfg380;
+        private LibZSA2GUI.xDropDownTrackFx fldCfg380;
         private Lib5GUI.ColorSlider sldCfg386;
         private Lib5GUI.ColorSlider sldCfg385;
         private Lib5GUI.ColorSlider sldCfg384;
@@ -595,7 +595,7 @@ namespace LANRITRA.LibZSA2DecoderControl
             fldCfg385 = new Lib5GUI.xEditUpDn();
             lblCfg382 = new Lib5GUI.xLabel();
             fldCfg384 = new Lib5GUI.xEditUpDn();
-            fldCfg380 = new LibZSA2GUI.xDropDownTrackFmt();
+            fldCfg380 = new LibZSA2GUI.xDropDownTrackFx();
             fldCfg383 = new Lib5GUI.xEditUpDn();
             sldCfg381 = new Lib5GUI.ColorSlider();
             sldCfg386 = new Lib5GUI.ColorSlider();

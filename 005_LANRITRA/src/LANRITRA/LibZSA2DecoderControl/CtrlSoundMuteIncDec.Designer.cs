@@ -32,13 +32,13 @@ namespace LANRITRA.LibZSA2DecoderControl
             fldCfg381 = new Lib5GUI.xEditUpDn();
             sldCfg381 = new Lib5GUI.ColorSlider();
             lblCfg356 = new Lib5GUI.xLabel();
-            fldCfg356 = new LibZSA2GUI.xDropDownTrackFmt();
+            fldCfg356 = new LibZSA2GUI.xDropDownTrackFx();
             lblCfg397 = new Lib5GUI.xLabel();
-            fldCfg397 = new LibZSA2GUI.xDropDownTrackFmt();
+            fldCfg397 = new LibZSA2GUI.xDropDownTrackFx();
             lblCfg396 = new Lib5GUI.xLabel();
-            fldCfg396 = new LibZSA2GUI.xDropDownTrackFmt();
+            fldCfg396 = new LibZSA2GUI.xDropDownTrackFx();
             lblCfg345 = new Lib5GUI.xLabel();
-            fldCfg345 = new LibZSA2GUI.xDropDownTrackFmt();
+            fldCfg345 = new LibZSA2GUI.xDropDownTrackFx();
             lblCfg346_0_1 = new Lib5GUI.xLabel();
             grpMuteIncDec.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)fldCfg381).BeginInit();

@@ -14,13 +14,13 @@ namespace LANRITRA.LibZSA2DecoderControl
         /// </summary>
         private ColorSlider sldCfg381;
         private xLabel lblCfg356;
-        private xDropDownTrackFmt fldCfg356;
+        private xDropDownTrackFx fldCfg356;
         private xLabel lblCfg397;
-        private xDropDownTrackFmt fldCfg397;
+        private xDropDownTrackFx fldCfg397;
         private xLabel lblCfg396;
-        private xDropDownTrackFmt fldCfg396;
+        private xDropDownTrackFx fldCfg396;
         private xLabel lblCfg345;
-        private xDropDownTrackFmt fldCfg345;
+        private xDropDownTrackFx fldCfg345;
         private xLabel lblCfg346_0_1;
 
         public CtrlSoundMuteIncDec()

@@ -14,15 +14,15 @@ namespace LANRITRA.LibZSA2DecoderControl
 
         private xLabel lblCfg835;
 
-        private xDropDownTrackFmt fldCfg835;
+        private xDropDownTrackFx fldCfg835;
 
         private xLabel lblCfg345;
 
-        private xDropDownTrackFmt fldCfg345;
+        private xDropDownTrackFx fldCfg345;
 
         private xLabel lblCfg346_0_1;
 
-        private xDropDownTrackFmt fldCfg346_0_1;
+        private xDropDownTrackFx fldCfg346_0_1;
         private System.ComponentModel.IContainer components = null;
 
         public CtrlSoundSetChange()
@@ -73,11 +73,11 @@ namespace LANRITRA.LibZSA2DecoderControl
         {
             this.grpSetChange = new xGroupBox();
             this.lblCfg346_0_1 = new xLabel();
-            this.fldCfg346_0_1 = new xDropDownTrackFmt();
+            this.fldCfg346_0_1 = new xDropDownTrackFx();
             this.lblCfg345 = new xLabel();
-            this.fldCfg345 = new xDropDownTrackFmt();
+            this.fldCfg345 = new xDropDownTrackFx();
             this.lblCfg835 = new xLabel();
-            this.fldCfg835 = new xDropDownTrackFmt();
+            this.fldCfg835 = new xDropDownTrackFx();
             this.grpSetChange.SuspendLayout();
             this.SuspendLayout();
             //

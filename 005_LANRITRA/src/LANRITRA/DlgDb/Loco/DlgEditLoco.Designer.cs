@@ -47,8 +47,8 @@ namespace LANRITRA.DlgDb.Loco
             this.fldEngine = new LibZSA2GUI.xDropDownEngine();
             this.fldName = new Lib5GUI.xEditField();
             this.lblCountry = new Lib5GUI.xLabel();
-            this.fldTrackFx = new LibZSA2GUI.xDropDownTrackFmt();
-            this.fldTrackFmt = new LibZSA2GUI.xDropDownTrackFx();
+            this.fldTrackFx = new LibZSA2GUI.xDropDownTrackFx();
+            this.fldTrackFmt = new LibZSA2GUI.xDropDownTrackFmt();
             this.lblEngine = new Lib5GUI.xLabel();
             this.lblTrackFmt = new Lib5GUI.xLabel();
             this.fldTrackAx = new Lib5GUI.xDropDown();
@@ -943,8 +943,8 @@ namespace LANRITRA.DlgDb.Loco
         private LibZSA2GUI.xDropDownEngine fldEngine;
         private Lib5GUI.xEditField fldName;
         private Lib5GUI.xLabel lblCountry;
-        private LibZSA2GUI.xDropDownTrackFmt fldTrackFx;
-        private LibZSA2GUI.xDropDownTrackFx fldTrackFmt;
+        private LibZSA2GUI.xDropDownTrackFx fldTrackFx;
+        private LibZSA2GUI.xDropDownTrackFmt fldTrackFmt;
         private Lib5GUI.xLabel lblEngine;
         private Lib5GUI.xLabel lblTrackFmt;
         private Lib5GUI.xDropDown fldTrackAx;

@@ -43,10 +43,10 @@ namespace LANRITRA.DlgDb.Sound
             this.lblCountry = new Lib5GUI.xLabel();
             this.lblEngine = new Lib5GUI.xLabel();
             this.lblTrackFmt = new Lib5GUI.xLabel();
-            this.fldTrackFmt = new LibZSA2GUI.xDropDownTrackFx();
+            this.fldTrackFmt = new LibZSA2GUI.xDropDownTrackFmt();
             this.xLabel7 = new Lib5GUI.xLabel();
             this.fldTrackAx = new Lib5GUI.xDropDown();
-            this.fldTrackFx = new LibZSA2GUI.xDropDownTrackFmt();
+            this.fldTrackFx = new LibZSA2GUI.xDropDownTrackFx();
             this.picSpeedoMeter = new System.Windows.Forms.PictureBox();
             this.fldEngine = new LibZSA2GUI.xDropDownEngine();
             this.lblNameGUI = new Lib5GUI.xLabel();

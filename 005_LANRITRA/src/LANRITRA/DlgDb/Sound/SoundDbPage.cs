@@ -179,8 +179,8 @@ namespace LANRITRA.DlgDb.Sound
     private xBtnMultiState btnAx00;
     private xBtnMultiState btnAx02;
     private xBtnMultiState btnAx01;
-    private xDropDownTrackFx fldTrackFmt;
-    private xDropDownTrackFmt fldTrackFx;
+    private xDropDownTrackFmt fldTrackFmt;
+    private xDropDownTrackFx fldTrackFx;
     private xDropDown fldTrackAx;
     private xLabel xLabel7;
     private xLabel lblTrackFmt;
