@@ -90,9 +90,9 @@ namespace App.Dialogs.Keyboard
 			this.fldFunction22 = new Lib5GUI.xDropDown();
 			this.fldFunction21 = new Lib5GUI.xDropDown();
 			this.fldFunction20 = new Lib5GUI.xDropDown();
-			this.fldunction19 = new Lib5GUI.xDropDown();
-			this.fldunction18 = new Lib5GUI.xDropDown();
-			this.fldunction17 = new Lib5GUI.xDropDown();
+			this.fldFunction19 = new Lib5GUI.xDropDown();
+			this.fldFunction18 = new Lib5GUI.xDropDown();
+			this.fldFunction17 = new Lib5GUI.xDropDown();
 			this.xLabel13 = new Lib5GUI.xLabel();
 			this.xLabel12 = new Lib5GUI.xLabel();
 			this.xLabel11 = new Lib5GUI.xLabel();
@@ -101,7 +101,7 @@ namespace App.Dialogs.Keyboard
 			this.xLabel8 = new Lib5GUI.xLabel();
 			this.xLabel9 = new Lib5GUI.xLabel();
 			this.xLabel10 = new Lib5GUI.xLabel();
-			this.fldunction16 = new Lib5GUI.xDropDown();
+			this.fldFunction16 = new Lib5GUI.xDropDown();
 			this.fldFunction15 = new Lib5GUI.xDropDown();
 			this.fldFunction14 = new Lib5GUI.xDropDown();
 			this.fldFunction13 = new Lib5GUI.xDropDown();
@@ -349,9 +349,9 @@ namespace App.Dialogs.Keyboard
 			this.grpCfg2.Controls.Add(this.fldFunction22);
 			this.grpCfg2.Controls.Add(this.fldFunction21);
 			this.grpCfg2.Controls.Add(this.fldFunction20);
-			this.grpCfg2.Controls.Add(this.fldunction19);
-			this.grpCfg2.Controls.Add(this.fldunction18);
-			this.grpCfg2.Controls.Add(this.fldunction17);
+			this.grpCfg2.Controls.Add(this.fldFunction19);
+			this.grpCfg2.Controls.Add(this.fldFunction18);
+			this.grpCfg2.Controls.Add(this.fldFunction17);
 			this.grpCfg2.Controls.Add(this.xLabel13);
 			this.grpCfg2.Controls.Add(this.xLabel12);
 			this.grpCfg2.Controls.Add(this.xLabel11);
@@ -360,7 +360,7 @@ namespace App.Dialogs.Keyboard
 			this.grpCfg2.Controls.Add(this.xLabel8);
 			this.grpCfg2.Controls.Add(this.xLabel9);
 			this.grpCfg2.Controls.Add(this.xLabel10);
-			this.grpCfg2.Controls.Add(this.fldunction16);
+			this.grpCfg2.Controls.Add(this.fldFunction16);
 			this.grpCfg2.Controls.Add(this.fldFunction15);
 			this.grpCfg2.Controls.Add(this.fldFunction14);
 			this.grpCfg2.Controls.Add(this.fldFunction13);

@@ -65,7 +65,7 @@ namespace App.Dialogs.Keyboard
         private Lib5GUI.xLabel xLabel2;
         private Lib5GUI.xDropDown fldGroup;
         private Lib5GUI.xLabel lblGroup;
-        private Lib5GUI.xDropDown fldunction16;
+        private Lib5GUI.xDropDown fldFunction16;
         private Lib5GUI.xDropDown fldFunction15;
         private Lib5GUI.xDropDown fldFunction14;
         private Lib5GUI.xDropDown fldFunction13;
@@ -113,9 +113,9 @@ namespace App.Dialogs.Keyboard
         private Lib5GUI.xDropDown fldFunction22;
         private Lib5GUI.xDropDown fldFunction21;
         private Lib5GUI.xDropDown fldFunction20;
-        private Lib5GUI.xDropDown fldunction19;
-        private Lib5GUI.xDropDown fldunction18;
-        private Lib5GUI.xDropDown fldunction17;
+        private Lib5GUI.xDropDown fldFunction19;
+        private Lib5GUI.xDropDown fldFunction18;
+        private Lib5GUI.xDropDown fldFunction17;
         private Lib5GUI.xLabel xLabel14;
         private Lib5GUI.xEditField fldName24;
         private Lib5GUI.xEditField fldName23;
@@ -570,7 +570,7 @@ namespace App.Dialogs.Keyboard
             fldName[15] = fldName16;
             fldRefI[15] = fldRefI16;
             fldMaxPWM[15] = fldMaxPWM16;
-            fldFunction[15] = fldunction16;
+            fldFunction[15] = fldFunction16;
             this.fldFunction[15].SelectedIndexChanged += this.fldFunction_SelectedIndexChanged;
             fldPinMax[15] = fldPinMax16;
             fldFxGrp[15] = fldGroup16;
@@ -578,7 +578,7 @@ namespace App.Dialogs.Keyboard
             fldName[16] = fldName17;
             fldRefI[16] = fldRefI17;
             fldMaxPWM[16] = fldMaxPWM17;
-            fldFunction[16] = fldunction17;
+            fldFunction[16] = fldFunction17;
             this.fldFunction[16].SelectedIndexChanged += this.fldFunction_SelectedIndexChanged;
             fldPinMax[16] = fldPinMax17;
             fldFxGrp[16] = fldGroup17;
@@ -586,7 +586,7 @@ namespace App.Dialogs.Keyboard
             fldName[17] = fldName18;
             fldRefI[17] = fldRefI18;
             fldMaxPWM[17] = fldMaxPWM18;
-            fldFunction[17] = fldunction18;
+            fldFunction[17] = fldFunction18;
             this.fldFunction[17].SelectedIndexChanged += this.fldFunction_SelectedIndexChanged;
             fldPinMax[17] = fldPinMax18;
             fldFxGrp[17] = fldGroup18;
@@ -594,7 +594,7 @@ namespace App.Dialogs.Keyboard
             fldName[18] = fldName19;
             fldRefI[18] = fldRefI19;
             fldMaxPWM[18] = fldMaxPWM19;
-            fldFunction[18] = fldunction19;
+            fldFunction[18] = fldFunction19;
             this.fldFunction[18].SelectedIndexChanged += this.fldFunction_SelectedIndexChanged;
             fldPinMax[18] = fldPinMax19;
             fldFxGrp[18] = fldGroup19;
