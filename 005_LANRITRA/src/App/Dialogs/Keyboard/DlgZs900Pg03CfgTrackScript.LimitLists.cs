@@ -22,7 +22,7 @@ namespace App.Dialogs.Keyboard
             // entries. Every box starts on id 0, "AUS".
             for (var i = 0; i < fldLimitFix.Length; i++)
             {
-                ((ComboBox)fldLimitFix[i]).Items.Clear();
+                fldLimitFix[i].Items.Clear();
                 fldLimitFix[i].xAddItem(0, "AUS");
                 fldLimitFix[i].xAddItem(2, "Halt");
                 fldLimitFix[i].xAddItem(4, "UH");
@@ -49,7 +49,7 @@ namespace App.Dialogs.Keyboard
                 // columns. For example, i = 7 gives row 2, column 1.
                 var it = i / 3;
                 var j = i - it * 3;
-                ((ComboBox)fldPosModul[it, j]).Items.Clear();
+                fldPosModul[it, j].Items.Clear();
                 fldPosModul[it, j].xAddItem(0, "Local");
                 fldPosModul[it, j].xAddItem(1, "StEin (x)");
                 // The "----" entry has the id int.MaxValue and is selected below, so a new list
@@ -57,7 +57,7 @@ namespace App.Dialogs.Keyboard
                 fldPosModul[it, j].xAddItem(int.MaxValue, "----");
                 fldPosModul[it, j].xRecIdSet(int.MaxValue);
 
-                ((ComboBox)fldPosInput[it, j]).Items.Clear();
+                fldPosInput[it, j].Items.Clear();
                 fldPosInput[it, j].xAddItem(0, "Absch. 1");
                 fldPosInput[it, j].xAddItem(1, "Absch. 2");
                 fldPosInput[it, j].xAddItem(2, "Absch. 3");
@@ -87,7 +87,7 @@ namespace App.Dialogs.Keyboard
                 fldPosInput[it, j].xAddItem(int.MaxValue, "<Keiner>");
                 fldPosInput[it, j].xRecIdSet(int.MaxValue);
 
-                ((ComboBox)fldPosLimit[it, j]).Items.Clear();
+                fldPosLimit[it, j].Items.Clear();
                 // These are the same even level ids as in InitLimitFix, plus int.MaxValue as the
                 // default "<Keines>".
                 fldPosLimit[it, j].xAddItem(0, "AUS");
