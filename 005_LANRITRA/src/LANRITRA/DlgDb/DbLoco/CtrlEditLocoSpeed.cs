@@ -155,7 +155,7 @@ namespace LANRITRA.DlgDb.DbLoco
                 if (this.xFld[i, 0] == sender)
                 {
                     // The new step goes straight into the table. Its set speed is left as it was.
-                    tLoco.tSpeedTab.u16Step[i] = (ushort)((NumericUpDown)fldStep).Value;
+                    tLoco.tSpeedTab.u16Step[i] = (ushort)fldStep.Value;
                     this.DrawSpeedGrid(this.pnlSpeedKurve, this.pnlSpeedKurve.CreateGraphics());
                     break;
                 }
@@ -346,8 +346,8 @@ namespace LANRITRA.DlgDb.DbLoco
             {
                 if ((Lib5GUI.xEditUpDn)xFld[i, 2] == _fldChanged)
                 {
-                    step = (ushort)((NumericUpDown)this.xFld[i, 0]).Value;
-                    speedapp = (ushort)((NumericUpDown)_fldChanged).Value;
+                    step = (ushort)this.xFld[i, 0].Value;
+                    speedapp = (ushort)_fldChanged.Value;
                     // Step and set speed are taken from the same row and stored as one pair.
                     tLoco.SpeedItemSet(0, i, step, speedapp); 
                     this.DrawSpeedGrid(this.pnlSpeedKurve, this.pnlSpeedKurve.CreateGraphics());
