@@ -114,12 +114,12 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
         if (index < xInt32S)
         {
           this.lblStep[index].Visible = true;
-          ((WinFormsDB.Control) this.fldStep[index]).Visible = true;
+          this.fldStep[index].Visible = true;
         }
         else
         {
           this.lblStep[index].Visible = false;
-          ((WinFormsDB.Control) this.fldStep[index]).Visible = false;
+          this.fldStep[index].Visible = false;
         }
       }
     }
