@@ -2238,7 +2238,7 @@ namespace LANRITRA.Data
         /// <param name="_Field">ComboBox oder Label</param>
         public void FillDropDown(ZSysDataBase.enumType _eType, xDropDown _Field)
         {
-            ((ComboBox)_Field).Items.Clear();
+            _Field.Items.Clear();
             foreach (typeZSysData item in lstData)
             {
                 if (item.TypeGet() == _eType)
