@@ -1,5 +1,4 @@
 using Lib5Z20;
-using u16 = System.UInt16;
 
 namespace LANRITRA.ConvertData
 {
@@ -7,13 +6,13 @@ namespace LANRITRA.ConvertData
     {
         public string strMd5Hash { get; set; } = null;
         public string strName { get; set; } = null;
-        public u16 u16Type { get; set; } = 0;
+        public UInt16 u16Type { get; set; } = 0;
         public int iCount = 0;
 
         /// <summary>
         /// Arguments come as hash, count, name, type, which differs from the member order above.
         /// </summary>
-        public SndScanDuplicateSample(string _strMd5Hash, int _iCount, string _strName, u16 _u16Type)
+        public SndScanDuplicateSample(string _strMd5Hash, int _iCount, string _strName, UInt16 _u16Type)
         {
             strMd5Hash = _strMd5Hash;
             iCount = _iCount;
