@@ -1,14 +1,13 @@
 using System;
 using Lib5GUI;
 using LANRITRA.Data;
-using WinFormsDB = System.Windows.Forms;
 
 namespace LANRITRA.Dialogs.LocoXml2Zsb
 {
   /// <summary>
   /// Edits one function's step texts on the passed loco. Only Save writes them back.
   /// </summary>
-  public class ZSysAppDlgLocoZsx2MX_Analog : WinFormsDB.Form
+  public class ZSysAppDlgLocoZsx2MX_Analog : Form
   {
     private ZSysDataTypeLoco tLoco;
     private xLabel lblMax;
@@ -23,8 +22,8 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
     private xEditField fldStep03;
     private xLabel lblStep04;
     private xEditField fldStep04;
-    private WinFormsDB.Button btnCancel;
-    private WinFormsDB.Button btnSave;
+    private Button btnCancel;
+    private Button btnSave;
     private xLabel lblStep09;
     private xEditField fldStep09;
     private xLabel lblStep08;
@@ -36,7 +35,7 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
     private xLabel lblStep05;
     private xEditField fldStep05;
 
-    private WinFormsDB.Label[] lblStep = new WinFormsDB.Label[10];
+    private Label[] lblStep = new Label[10];
 
     private xEditField[] fldStep = new xEditField[10];
 
@@ -145,8 +144,8 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
       this.fldStep03 = new xEditField();
       this.lblStep04 = new xLabel();
       this.fldStep04 = new xEditField();
-      this.btnCancel = new WinFormsDB.Button();
-      this.btnSave = new WinFormsDB.Button();
+      this.btnCancel = new Button();
+      this.btnSave = new Button();
       this.lblStep09 = new xLabel();
       this.fldStep09 = new xEditField();
       this.lblStep08 = new xLabel();
@@ -178,7 +177,7 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
       this.fldStepsMax.Name = "fldStepsMax";
       this.fldStepsMax.Size = new System.Drawing.Size(71, 32);
       this.fldStepsMax.TabIndex = 1;
-      this.fldStepsMax.TextAlign = WinFormsDB.HorizontalAlignment.Right;
+      this.fldStepsMax.TextAlign = HorizontalAlignment.Right;
       this.fldStepsMax.xAutoSelect = false;
       this.fldStepsMax.xColorActiv = System.Drawing.SystemColors.ButtonHighlight;
       this.fldStepsMax.xColorBack = System.Drawing.SystemColors.AppWorkspace;
@@ -188,8 +187,8 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
       this.fldStepsMax.xInt32U = 0U;
       this.fldStepsMax.xInt64S = 0L;
       this.fldStepsMax.xNumericFormat = "";
-      this.fldStepsMax.xStatusBar = (WinFormsDB.StatusStrip) null;
-      this.fldStepsMax.xStatusPnl = (WinFormsDB.ToolStripStatusLabel) null;
+      this.fldStepsMax.xStatusBar = (StatusStrip) null;
+      this.fldStepsMax.xStatusPnl = (ToolStripStatusLabel) null;
       this.fldStepsMax.xStatusText = "";
       this.fldStepsMax.xTabOnReturn = false;
       this.fldStepsMax.ValueChanged += new EventHandler(this.fldStepsMax_ValueChanged);
@@ -207,8 +206,8 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
       this.fldStep00.xInt32U = 0U;
       this.fldStep00.xInt64S = 0L;
       this.fldStep00.xNumericFormat = "";
-      this.fldStep00.xStatusBar = (WinFormsDB.StatusStrip) null;
-      this.fldStep00.xStatusPnl = (WinFormsDB.ToolStripStatusLabel) null;
+      this.fldStep00.xStatusBar = (StatusStrip) null;
+      this.fldStep00.xStatusPnl = (ToolStripStatusLabel) null;
       this.fldStep00.xStatusText = (string) null;
       this.fldStep00.xTabOnReturn = false;
       this.lblStep00.Location = new System.Drawing.Point(12, 63);
@@ -239,8 +238,8 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
       this.fldStep01.xInt32U = 0U;
       this.fldStep01.xInt64S = 0L;
       this.fldStep01.xNumericFormat = "";
-      this.fldStep01.xStatusBar = (WinFormsDB.StatusStrip) null;
-      this.fldStep01.xStatusPnl = (WinFormsDB.ToolStripStatusLabel) null;
+      this.fldStep01.xStatusBar = (StatusStrip) null;
+      this.fldStep01.xStatusPnl = (ToolStripStatusLabel) null;
       this.fldStep01.xStatusText = (string) null;
       this.fldStep01.xTabOnReturn = false;
       this.lblStep02.Location = new System.Drawing.Point(12, 139);
@@ -264,8 +263,8 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
       this.fldStep02.xInt32U = 0U;
       this.fldStep02.xInt64S = 0L;
       this.fldStep02.xNumericFormat = "";
-      this.fldStep02.xStatusBar = (WinFormsDB.StatusStrip) null;
-      this.fldStep02.xStatusPnl = (WinFormsDB.ToolStripStatusLabel) null;
+      this.fldStep02.xStatusBar = (StatusStrip) null;
+      this.fldStep02.xStatusPnl = (ToolStripStatusLabel) null;
       this.fldStep02.xStatusText = (string) null;
       this.fldStep02.xTabOnReturn = false;
       this.lblStep03.Location = new System.Drawing.Point(12, 177);
@@ -289,8 +288,8 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
       this.fldStep03.xInt32U = 0U;
       this.fldStep03.xInt64S = 0L;
       this.fldStep03.xNumericFormat = "";
-      this.fldStep03.xStatusBar = (WinFormsDB.StatusStrip) null;
-      this.fldStep03.xStatusPnl = (WinFormsDB.ToolStripStatusLabel) null;
+      this.fldStep03.xStatusBar = (StatusStrip) null;
+      this.fldStep03.xStatusPnl = (ToolStripStatusLabel) null;
       this.fldStep03.xStatusText = (string) null;
       this.fldStep03.xTabOnReturn = false;
       this.lblStep04.Location = new System.Drawing.Point(12, 215);
@@ -314,11 +313,11 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
       this.fldStep04.xInt32U = 0U;
       this.fldStep04.xInt64S = 0L;
       this.fldStep04.xNumericFormat = "";
-      this.fldStep04.xStatusBar = (WinFormsDB.StatusStrip) null;
-      this.fldStep04.xStatusPnl = (WinFormsDB.ToolStripStatusLabel) null;
+      this.fldStep04.xStatusBar = (StatusStrip) null;
+      this.fldStep04.xStatusPnl = (ToolStripStatusLabel) null;
       this.fldStep04.xStatusText = (string) null;
       this.fldStep04.xTabOnReturn = false;
-      this.btnCancel.Anchor = WinFormsDB.AnchorStyles.Bottom | WinFormsDB.AnchorStyles.Left;
+      this.btnCancel.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
       this.btnCancel.Location = new System.Drawing.Point(12, 450);
       this.btnCancel.Name = "btnCancel";
       this.btnCancel.Size = new System.Drawing.Size(112, 34);
@@ -326,7 +325,7 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
       this.btnCancel.Text = "Cancel";
       this.btnCancel.UseVisualStyleBackColor = true;
       this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
-      this.btnSave.Anchor = WinFormsDB.AnchorStyles.Bottom | WinFormsDB.AnchorStyles.Right;
+      this.btnSave.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
       this.btnSave.Location = new System.Drawing.Point(366, 450);
       this.btnSave.Name = "btnSave";
       this.btnSave.Size = new System.Drawing.Size(112, 34);
@@ -355,8 +354,8 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
       this.fldStep09.xInt32U = 0U;
       this.fldStep09.xInt64S = 0L;
       this.fldStep09.xNumericFormat = "";
-      this.fldStep09.xStatusBar = (WinFormsDB.StatusStrip) null;
-      this.fldStep09.xStatusPnl = (WinFormsDB.ToolStripStatusLabel) null;
+      this.fldStep09.xStatusBar = (StatusStrip) null;
+      this.fldStep09.xStatusPnl = (ToolStripStatusLabel) null;
       this.fldStep09.xStatusText = (string) null;
       this.fldStep09.xTabOnReturn = false;
       this.lblStep08.Location = new System.Drawing.Point(12, 367);
@@ -380,8 +379,8 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
       this.fldStep08.xInt32U = 0U;
       this.fldStep08.xInt64S = 0L;
       this.fldStep08.xNumericFormat = "";
-      this.fldStep08.xStatusBar = (WinFormsDB.StatusStrip) null;
-      this.fldStep08.xStatusPnl = (WinFormsDB.ToolStripStatusLabel) null;
+      this.fldStep08.xStatusBar = (StatusStrip) null;
+      this.fldStep08.xStatusPnl = (ToolStripStatusLabel) null;
       this.fldStep08.xStatusText = (string) null;
       this.fldStep08.xTabOnReturn = false;
       this.lblStep07.Location = new System.Drawing.Point(12, 329);
@@ -405,8 +404,8 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
       this.fldStep07.xInt32U = 0U;
       this.fldStep07.xInt64S = 0L;
       this.fldStep07.xNumericFormat = "";
-      this.fldStep07.xStatusBar = (WinFormsDB.StatusStrip) null;
-      this.fldStep07.xStatusPnl = (WinFormsDB.ToolStripStatusLabel) null;
+      this.fldStep07.xStatusBar = (StatusStrip) null;
+      this.fldStep07.xStatusPnl = (ToolStripStatusLabel) null;
       this.fldStep07.xStatusText = (string) null;
       this.fldStep07.xTabOnReturn = false;
       this.lblStep06.Location = new System.Drawing.Point(12, 291);
@@ -430,8 +429,8 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
       this.fldStep06.xInt32U = 0U;
       this.fldStep06.xInt64S = 0L;
       this.fldStep06.xNumericFormat = "";
-      this.fldStep06.xStatusBar = (WinFormsDB.StatusStrip) null;
-      this.fldStep06.xStatusPnl = (WinFormsDB.ToolStripStatusLabel) null;
+      this.fldStep06.xStatusBar = (StatusStrip) null;
+      this.fldStep06.xStatusPnl = (ToolStripStatusLabel) null;
       this.fldStep06.xStatusText = (string) null;
       this.fldStep06.xTabOnReturn = false;
       this.lblStep05.Location = new System.Drawing.Point(12, 253);
@@ -455,44 +454,44 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
       this.fldStep05.xInt32U = 0U;
       this.fldStep05.xInt64S = 0L;
       this.fldStep05.xNumericFormat = "";
-      this.fldStep05.xStatusBar = (WinFormsDB.StatusStrip) null;
-      this.fldStep05.xStatusPnl = (WinFormsDB.ToolStripStatusLabel) null;
+      this.fldStep05.xStatusBar = (StatusStrip) null;
+      this.fldStep05.xStatusPnl = (ToolStripStatusLabel) null;
       this.fldStep05.xStatusText = (string) null;
       this.fldStep05.xTabOnReturn = false;
       this.AutoScaleDimensions = new System.Drawing.SizeF(11f, 24f);
-      this.AutoScaleMode = WinFormsDB.AutoScaleMode.Font;
+      this.AutoScaleMode = AutoScaleMode.Font;
       this.BackColor = System.Drawing.Color.Silver;
       this.ClientSize = new System.Drawing.Size(490, 496);
       this.ControlBox = false;
-      this.Controls.Add((WinFormsDB.Control) this.lblStep09);
-      this.Controls.Add((WinFormsDB.Control) this.fldStep09);
-      this.Controls.Add((WinFormsDB.Control) this.lblStep08);
-      this.Controls.Add((WinFormsDB.Control) this.fldStep08);
-      this.Controls.Add((WinFormsDB.Control) this.lblStep07);
-      this.Controls.Add((WinFormsDB.Control) this.fldStep07);
-      this.Controls.Add((WinFormsDB.Control) this.lblStep06);
-      this.Controls.Add((WinFormsDB.Control) this.fldStep06);
-      this.Controls.Add((WinFormsDB.Control) this.lblStep05);
-      this.Controls.Add((WinFormsDB.Control) this.fldStep05);
-      this.Controls.Add((WinFormsDB.Control) this.btnSave);
-      this.Controls.Add((WinFormsDB.Control) this.btnCancel);
-      this.Controls.Add((WinFormsDB.Control) this.lblStep04);
-      this.Controls.Add((WinFormsDB.Control) this.fldStep04);
-      this.Controls.Add((WinFormsDB.Control) this.lblStep03);
-      this.Controls.Add((WinFormsDB.Control) this.fldStep03);
-      this.Controls.Add((WinFormsDB.Control) this.lblStep02);
-      this.Controls.Add((WinFormsDB.Control) this.fldStep02);
-      this.Controls.Add((WinFormsDB.Control) this.lblStep01);
-      this.Controls.Add((WinFormsDB.Control) this.fldStep01);
-      this.Controls.Add((WinFormsDB.Control) this.lblStep00);
-      this.Controls.Add((WinFormsDB.Control) this.lblMax);
-      this.Controls.Add((WinFormsDB.Control) this.fldStepsMax);
-      this.Controls.Add((WinFormsDB.Control) this.fldStep00);
+      this.Controls.Add((Control) this.lblStep09);
+      this.Controls.Add((Control) this.fldStep09);
+      this.Controls.Add((Control) this.lblStep08);
+      this.Controls.Add((Control) this.fldStep08);
+      this.Controls.Add((Control) this.lblStep07);
+      this.Controls.Add((Control) this.fldStep07);
+      this.Controls.Add((Control) this.lblStep06);
+      this.Controls.Add((Control) this.fldStep06);
+      this.Controls.Add((Control) this.lblStep05);
+      this.Controls.Add((Control) this.fldStep05);
+      this.Controls.Add((Control) this.btnSave);
+      this.Controls.Add((Control) this.btnCancel);
+      this.Controls.Add((Control) this.lblStep04);
+      this.Controls.Add((Control) this.fldStep04);
+      this.Controls.Add((Control) this.lblStep03);
+      this.Controls.Add((Control) this.fldStep03);
+      this.Controls.Add((Control) this.lblStep02);
+      this.Controls.Add((Control) this.fldStep02);
+      this.Controls.Add((Control) this.lblStep01);
+      this.Controls.Add((Control) this.fldStep01);
+      this.Controls.Add((Control) this.lblStep00);
+      this.Controls.Add((Control) this.lblMax);
+      this.Controls.Add((Control) this.fldStepsMax);
+      this.Controls.Add((Control) this.fldStep00);
       this.Font = new System.Drawing.Font("Tahoma", 10f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
       this.MaximizeBox = false;
       this.MinimizeBox = false;
       this.Name = "ZSysAppDlgLocoZsx2MX_Analog";
-      this.StartPosition = WinFormsDB.FormStartPosition.CenterParent;
+      this.StartPosition = FormStartPosition.CenterParent;
       this.Text = "Analog Stufen Schalter";
       this.fldStepsMax.EndInit();
       this.ResumeLayout(false);
