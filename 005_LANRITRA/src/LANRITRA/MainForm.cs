@@ -176,7 +176,7 @@ namespace LANRITRA
       clsZSysAppDataGlobal.dlgSplash.UpdSBar("Init Pages: Main");
       lTick = System.DateTime.Now.Ticks;
       dlgMain = new ZSysAppDlgMain(this);
-      ((Control)splitForm.Panel2).Controls.Add(dlgMain);
+      splitForm.Panel2.Controls.Add(dlgMain);
       clsZSysAppDataGlobal.gLog.AppLogWrite("Page Main Ticks: " + ((System.DateTime.Now.Ticks - lTick) / 10000).ToString());
 
       dlgInfoNoDb = new ZSysAppDlgInfoNoDb();
@@ -189,12 +189,12 @@ namespace LANRITRA
       if (clsZSysAppDataGlobal.gConfig.PathFileExist(clsZSysAppDataConfig.enumPathFile.LocoDbZSX))
       {
         dlgEditLoco = new DlgEditLoco(this);
-        ((Control)splitForm.Panel2).Controls.Add(dlgEditLoco);
+        splitForm.Panel2.Controls.Add(dlgEditLoco);
 
       }
       else
       {
-        ((Control)splitForm.Panel2).Controls.Add(dlgInfoNoDb);
+        splitForm.Panel2.Controls.Add(dlgInfoNoDb);
       }
 
       clsZSysAppDataGlobal.gLog.AppLogWrite("Page Loco Ticks: " + ((System.DateTime.Now.Ticks - lTick) / 10000).ToString());
@@ -203,99 +203,99 @@ namespace LANRITRA
 
       clsZSysAppDataGlobal.dlgSplash.UpdSBar("Init Pages: Tasks");
       dlgScript = new ZSysAppDlgTask(this);
-      ((Control)splitForm.Panel2).Controls.Add(dlgScript);
+      splitForm.Panel2.Controls.Add(dlgScript);
 
       clsZSysAppDataGlobal.dlgSplash.UpdSBar("Init Pages: Panel");
       dlgPanel = new ZSysAppDlgPanelEdit(this);
-      ((Control)splitForm.Panel2).Controls.Add(dlgPanel);
+      splitForm.Panel2.Controls.Add(dlgPanel);
 
       clsZSysAppDataGlobal.dlgSplash.UpdSBar("Init Pages: Acc");
       dlgEditAcc = new ZSysAppDlgDbAcc(this);
-      ((Control)splitForm.Panel2).Controls.Add(dlgEditAcc);
+      splitForm.Panel2.Controls.Add(dlgEditAcc);
 
       clsZSysAppDataGlobal.dlgSplash.UpdSBar("Init Pages: LocoImg");
       dlgLocoImgEdit = new DlgLocoImgEdit(this);
-      ((Control)splitForm.Panel2).Controls.Add(dlgLocoImgEdit);
+      splitForm.Panel2.Controls.Add(dlgLocoImgEdit);
 
       clsZSysAppDataGlobal.dlgSplash.UpdSBar("Init Pages: IconEdit");
       dlgEditLocoIcon = new DlgSysIconEdit(this);
-      ((Control)splitForm.Panel2).Controls.Add(dlgEditLocoIcon);
+      splitForm.Panel2.Controls.Add(dlgEditLocoIcon);
 
       clsZSysAppDataGlobal.dlgSplash.UpdSBar("Init Pages: Accessory Library Symbols");
       dlgDataAccSymbolEdit = new DlgDataAccSymbolEdit(this);
-      ((Control)splitForm.Panel2).Controls.Add(dlgDataAccSymbolEdit);
+      splitForm.Panel2.Controls.Add(dlgDataAccSymbolEdit);
 
       clsZSysAppDataGlobal.dlgSplash.UpdSBar("Init Pages: Signal Box Item Edit");
       dlgDataSigBoxItemEdit = new DlgSigBoxItemEdit(this);
-      ((Control)splitForm.Panel2).Controls.Add(dlgDataSigBoxItemEdit);
+      splitForm.Panel2.Controls.Add(dlgDataSigBoxItemEdit);
 
       clsZSysAppDataGlobal.dlgSplash.UpdSBar("Init Pages: Log");
       dlgLog = new ZSysAppDlgLog(this);
-      ((Control)splitForm.Panel2).Controls.Add(dlgLog);
+      splitForm.Panel2.Controls.Add(dlgLog);
 
       dlgSysState                            = new DlgSystemState.DlgSystemState(this);
-      ((Control)splitForm.Panel2).Controls.Add(dlgSysState);
+      splitForm.Panel2.Controls.Add(dlgSysState);
 
       clsZSysAppDataGlobal.dlgSplash.UpdSBar("Init Pages: Zs100");
       lTick = System.DateTime.Now.Ticks;
       dlgZs100                               = new ZSysAppDlgZs100(this);
-      ((Control)splitForm.Panel2).Controls.Add(dlgZs100);
+      splitForm.Panel2.Controls.Add(dlgZs100);
       clsZSysAppDataGlobal.gLog.AppLogWrite("Page Zs100 Ticks: " + ((System.DateTime.Now.Ticks - lTick) / 10000).ToString());
 
       lTick = System.DateTime.Now.Ticks;
       clsZSysAppDataGlobal.dlgSplash.UpdSBar("Init Pages: Zs900");
       dlgZs900                               = new DlgZs900(this);
-      ((Control)splitForm.Panel2).Controls.Add(dlgZs900);
+      splitForm.Panel2.Controls.Add(dlgZs900);
       clsZSysAppDataGlobal.gLog.AppLogWrite("Page Zs900 Ticks: " + ((System.DateTime.Now.Ticks - lTick) / 10000).ToString());
 
       clsZSysAppDataGlobal.dlgSplash.UpdSBar("Init Pages: ZxController");
       dlgZxController = new DlgZxController(this);
-      ((Control)splitForm.Panel2).Controls.Add(dlgZxController);
+      splitForm.Panel2.Controls.Add(dlgZxController);
 
       dlgZxCtrlServo = new DlgZxCtrlServo(this);
-      ((Control)splitForm.Panel2).Controls.Add(dlgZxCtrlServo);
+      splitForm.Panel2.Controls.Add(dlgZxCtrlServo);
       dlgZxCtrlLamp = new DlgZxCtrlLamp(this);
-      ((Control)splitForm.Panel2).Controls.Add(dlgZxCtrlLamp);
+      splitForm.Panel2.Controls.Add(dlgZxCtrlLamp);
 
       clsZSysAppDataGlobal.dlgSplash.UpdSBar("Init Pages: ZSxBlockInfo");
       dlgZSxBlockInfo                        = new ZSysAppDlgBlockInfo(this);
-      ((Control)splitForm.Panel2).Controls.Add(dlgZSxBlockInfo);
+      splitForm.Panel2.Controls.Add(dlgZSxBlockInfo);
 
       clsZSysAppDataGlobal.dlgSplash.UpdSBar("Init Pages: Drafts");
       dlgDrafts                              = new ZSysAppDlgDbDraft(this);
-      ((Control)splitForm.Panel2).Controls.Add(dlgDrafts);
+      splitForm.Panel2.Controls.Add(dlgDrafts);
 
       clsZSysAppDataGlobal.dlgSplash.UpdSBar("Init Pages: Language");
       dlgLngGUI                              = new DlgLanguageData(this);
-      ((Control)splitForm.Panel2).Controls.Add(dlgLngGUI);
+      splitForm.Panel2.Controls.Add(dlgLngGUI);
 
       clsZSysAppDataGlobal.dlgSplash.UpdSBar("Init Pages: Db Sound");
       dlgSound                               = new ZSysAppDlgDbSound(this);
-      ((Control)splitForm.Panel2).Controls.Add(dlgSound);
+      splitForm.Panel2.Controls.Add(dlgSound);
 
       clsZSysAppDataGlobal.dlgSplash.UpdSBar("Init Pages: Db Sound Types");
       dlgSoundType                           = new ZSysAppDlgSoundTypes(this);
-      ((Control)splitForm.Panel2).Controls.Add(dlgSoundType);
+      splitForm.Panel2.Controls.Add(dlgSoundType);
 
       clsZSysAppDataGlobal.dlgSplash.UpdSBar("Init Pages: RailRoad Control Center");
       dlgRRC = new DlgRRCtrlCenter(this);
-      ((Control)splitForm.Panel2).Controls.Add(dlgRRC);
+      splitForm.Panel2.Controls.Add(dlgRRC);
 
       clsZSysAppDataGlobal.dlgSplash.UpdSBar("Init Pages: Log App");
       dlgDbgApp = new ZSysAppDbgLogApp(this);
-      ((Control)splitForm.Panel2).Controls.Add(dlgDbgApp);
+      splitForm.Panel2.Controls.Add(dlgDbgApp);
 
       clsZSysAppDataGlobal.dlgSplash.UpdSBar("Init Pages: Log Z20");
       dlgDbgZ20 = new CommunicationLogDialog(this);
-      ((Control)splitForm.Panel2).Controls.Add(dlgDbgZ20);
+      splitForm.Panel2.Controls.Add(dlgDbgZ20);
 
       clsZSysAppDataGlobal.dlgSplash.UpdSBar("Init Pages: Log BiDi");
       dlgDbgBiDi = new ZSysAppDbgBiDi(this);
-      ((Control)splitForm.Panel2).Controls.Add(dlgDbgBiDi);
+      splitForm.Panel2.Controls.Add(dlgDbgBiDi);
 
       clsZSysAppDataGlobal.dlgSplash.UpdSBar("Init Pages: SysState");
       dlgSysState = new DlgSystemState.DlgSystemState(this);
-      ((Control)splitForm.Panel2).Controls.Add(dlgSysState);
+      splitForm.Panel2.Controls.Add(dlgSysState);
 
       clsZSysAppDataGlobal.gLog.AppLogWrite("Pages Done");
       clsZSysAppDataGlobal.dlgSplash.UpdSBar("Pages Done");
