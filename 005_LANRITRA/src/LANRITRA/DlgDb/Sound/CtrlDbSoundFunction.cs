@@ -163,7 +163,7 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
       // Loudness CV: function 0 uses 571, functions 1..19 use 514 + (n - 1), so fx 5 gives 518.
       // For 20 and above the value from the last call is kept.
       if (_iFxNum == 0)
-        this.u16CfgLaudness = (ushort) 571;
+        this.u16CfgLaudness = 571;
       if (_iFxNum >= 1 && _iFxNum <= 19)
         this.u16CfgLaudness = (ushort) (514 + (_iFxNum - 1));
       this.ShowData();
@@ -177,7 +177,7 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
       // and the default icon is kept.
       foreach (ZSysTypeSoundProjectFx _tFx in tActivSndProjetct.lstFx)
       {
-        if ((long) _tFx.u32Num == (long) _iFxNum)
+        if (_tFx.u32Num == _iFxNum)
         {
           _u32Sound = (int) _tFx.u32Snd;
           fldLoop.xValueSet(_tFx.bLoop);
@@ -210,9 +210,9 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
         _tProject.tDecoder.CfgValueGet(ZSysDataBase.enumLocoMemory.DataBase, (uint)cv, out ushort _u16Out);
         for (int index = 0; index < 8; ++index)
         {
-          this.tipFunction.SetToolTip((Control) this.btnOutput[index], "Ausgang: " + index.ToString() + " (" + cv.ToString() + "=" + _u16Out.ToString("X2") + ")");
+          this.tipFunction.SetToolTip(this.btnOutput[index], "Ausgang: " + index.ToString() + " (" + cv.ToString() + "=" + _u16Out.ToString("X2") + ")");
           this.btnOutput[index].xState = 0U;
-          if (((int) _u16Out & 1 << index) != 0)
+          if ((_u16Out & 1 << index) != 0)
             this.btnOutput[index].xState = 1U;
         }
       }
@@ -245,7 +245,7 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
     {
       this.tActivSndProjetct.tDecoder.CfgValueGet(ZSysDataBase.enumLocoMemory.DataBase, (uint) (400 + this.iFxNum),
         out var _u16Map);
-      this.fldMapping.xRecIdSet((int) _u16Map);
+      this.fldMapping.xRecIdSet(_u16Map);
     }
     else
     {
@@ -256,7 +256,7 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
       out var _u16LaudValue);
     this.xLockEdit = true;
     sldLoudnes.Value = _u16LaudValue;
-    fldLoudnes.xValueSet((int) _u16LaudValue);
+    fldLoudnes.xValueSet(_u16LaudValue);
     this.xLockEdit = false;
   }
 
@@ -280,7 +280,7 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
         _bNot = true;
       }
 
-      if ((int) _u16Fx == this.iFxNum)
+      if (_u16Fx == this.iFxNum)
       {
         _sInfo = "Sound ";
         if (_bNot)
@@ -297,7 +297,7 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
         _bNot = true;
       }
 
-      if ((int) _u16Fx == this.iFxNum)
+      if (_u16Fx == this.iFxNum)
       {
         _sInfo = "Funktionssounds ";
         if (_bNot)
@@ -314,7 +314,7 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
         _bNot = true;
       }
 
-      if ((int) _u16Fx == this.iFxNum)
+      if (_u16Fx == this.iFxNum)
       {
         _sInfo = "Mute";
         if (_bNot)
@@ -349,11 +349,11 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
     // outputs 0..7.
     byte _u8Map = (byte) (this.tActivSndProjetct.tDecoder.CfgValueGet(32U) |
                           this.tActivSndProjetct.tDecoder.CfgValueGet(33U));
-    this.tipFunction.SetToolTip((Control) this.btnOut01, "33/34=" + _u8Map.ToString("X2"));
+    this.tipFunction.SetToolTip(this.btnOut01, "33/34=" + _u8Map.ToString("X2"));
     for (int index = 0; index < 8; ++index)
     {
       this.btnOutput[index].xState = 0U;
-      if (((int) _u8Map & 1 << index) != 0)
+      if ((_u8Map & 1 << index) != 0)
         this.btnOutput[index].xState = 1U;
     }
   }
@@ -400,7 +400,7 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
       return;
     foreach (ZSysTypeSoundProjectFx soundProjectFx in this.tActivSndProjetct.lstFx)
     {
-      if ((long) soundProjectFx.u32Num == this.xFxNum)
+      if (soundProjectFx.u32Num == this.xFxNum)
       {
         ZSysTypeSoundSamples elementSamplesIdxByNum = this.tActivSndProjetct.SampleIdxByNumGet(soundProjectFx.u32Snd);
         if (elementSamplesIdxByNum != null)
@@ -435,7 +435,7 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
   private void btnSimpelFx_DragDrop(object sender, DragEventArgs e)
   {
     ZSysDataTypeSymbols _tSymbols = (ZSysDataTypeSymbols) e.Data.GetData(typeof (ZSysDataTypeSymbols));
-    this.xIconFx.Tag = (object) _tSymbols.u32Num;
+    this.xIconFx.Tag = _tSymbols.u32Num;
     this.xIconFx.xItemAdd(0, _tSymbols.ImageGet(9));
     this.xIconFx.xItemAdd(1, _tSymbols.ImageGet(10));
     if (this.tActivSndProjetct != null)
@@ -465,7 +465,7 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
   {
     // Slider and number field both span 0..255. The volume goes to the function's loudness CV,
     // as on Sound 1, but not while ShowData fills the fields (xLockEdit); from 20 on there is none.
-    sldLoudnes.Value = (decimal) fldLoudnes.Value;
+    sldLoudnes.Value = fldLoudnes.Value;
     if (!this.xLockEdit && this.u16CfgLaudness != 0)
       this.tActivSndProjetct?.tDecoder.CfgValueSet(this.u16CfgLaudness, (ushort) fldLoudnes.Value, true);
   }
@@ -479,7 +479,7 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
 
   private void InitializeComponent()
   {
-    this.components = (IContainer) new System.ComponentModel.Container();
+    this.components = new System.ComponentModel.Container();
     this.fldInfo = new xEditField();
     this.fldShort = new xCheckBox();
     this.fldSample = new xDropDown();
@@ -513,12 +513,12 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
     this.fldInfo.Size = new Size(394, 32);
     this.fldInfo.TabIndex = 6;
     this.fldInfo.Text = "0";
-    this.tipFunction.SetToolTip((Control) this.fldInfo, "Information");
+    this.tipFunction.SetToolTip(this.fldInfo, "Information");
     this.fldInfo.xAutoSelect = false;
     this.fldInfo.xColorActiv = Color.Empty;
     this.fldInfo.xColorBack = Color.Empty;
     this.fldInfo.xColorError = Color.Empty;
-    this.fldInfo.xStatusText = (string) null;
+    this.fldInfo.xStatusText = null;
     this.fldInfo.xTabOnReturn = false;
     this.fldShort.CheckAlign = ContentAlignment.MiddleRight;
     this.fldShort.Dock = DockStyle.Fill;
@@ -530,7 +530,7 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
     this.fldShort.TabIndex = 5;
     this.fldShort.Text = "Short:";
     this.fldShort.TextAlign = ContentAlignment.MiddleRight;
-    this.tipFunction.SetToolTip((Control) this.fldShort, "Stop Möglich");
+    this.tipFunction.SetToolTip(this.fldShort, "Stop Möglich");
     this.fldShort.UseVisualStyleBackColor = true;
     this.fldShort.xColorChecked = Color.Empty;
     this.fldShort.xColorFontChecked = Color.Empty;
@@ -543,18 +543,18 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
     this.fldSample.Name = "fldSample";
     this.fldSample.Size = new Size(394, 32);
     this.fldSample.TabIndex = 2;
-    this.tipFunction.SetToolTip((Control) this.fldSample, "Zugeordneter Sound");
+    this.tipFunction.SetToolTip(this.fldSample, "Zugeordneter Sound");
     this.fldSample.xColorBack = Color.Empty;
     this.xIconFx.AllowDrop = true;
-    this.xIconFx.BackgroundImage = (Image) Resources.Black_0700_09_Fx;
+    this.xIconFx.BackgroundImage = Resources.Black_0700_09_Fx;
     this.xIconFx.BackgroundImageLayout = ImageLayout.Zoom;
     this.xIconFx.Dock = DockStyle.Fill;
-    this.xIconFx.Image = (Image) Resources.Black_0700_09_Fx;
+    this.xIconFx.Image = Resources.Black_0700_09_Fx;
     this.xIconFx.Location = new Point(3, 41);
     this.xIconFx.Name = "xIconFx";
     this.xIconFx.Size = new Size(54, 32);
     this.xIconFx.TabIndex = 0;
-    this.tipFunction.SetToolTip((Control) this.xIconFx, "Zugeordneter Icon, Ändern per Drag&Drop");
+    this.tipFunction.SetToolTip(this.xIconFx, "Zugeordneter Icon, Ändern per Drag&Drop");
     this.xIconFx.UseVisualStyleBackColor = true;
     this.xIconFx.Click += new EventHandler(this.xIconFx_Click);
     this.xIconFx.DragDrop += new DragEventHandler(this.btnSimpelFx_DragDrop);
@@ -567,7 +567,7 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
     this.fldMapping.Name = "fldMapping";
     this.fldMapping.Size = new Size(84, 32);
     this.fldMapping.TabIndex = 1;
-    this.tipFunction.SetToolTip((Control) this.fldMapping, "Function Mapping");
+    this.tipFunction.SetToolTip(this.fldMapping, "Function Mapping");
     this.fldMapping.xColorBack = Color.Empty;
     this.fldLoop.CheckAlign = ContentAlignment.MiddleRight;
     this.fldLoop.Dock = DockStyle.Fill;
@@ -579,12 +579,12 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
     this.fldLoop.TabIndex = 32;
     this.fldLoop.Text = "Loop:";
     this.fldLoop.TextAlign = ContentAlignment.MiddleRight;
-    this.tipFunction.SetToolTip((Control) this.fldLoop, "Stop Möglich");
+    this.tipFunction.SetToolTip(this.fldLoop, "Stop Möglich");
     this.fldLoop.UseVisualStyleBackColor = true;
     this.fldLoop.xColorChecked = Color.Empty;
     this.fldLoop.xColorFontChecked = Color.Empty;
     this.fldLoop.xColorUnChecked = Color.Empty;
-    this.btnOut01.BackgroundImage = (Image) Resources.OutNotAssignd;
+    this.btnOut01.BackgroundImage = Resources.OutNotAssignd;
     this.btnOut01.BackgroundImageLayout = ImageLayout.Zoom;
     this.btnOut01.Dock = DockStyle.Fill;
     this.btnOut01.ForeColor = Color.Black;
@@ -595,7 +595,7 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
     this.btnOut01.TabIndex = 19;
     this.btnOut01.UseVisualStyleBackColor = true;
     this.btnOut01.Click += new EventHandler(this.btnOut01_Click);
-    this.btnOut02.BackgroundImage = (Image) Resources.OutNotAssignd;
+    this.btnOut02.BackgroundImage = Resources.OutNotAssignd;
     this.btnOut02.BackgroundImageLayout = ImageLayout.Zoom;
     this.btnOut02.Dock = DockStyle.Fill;
     this.btnOut02.ForeColor = Color.Black;
@@ -605,7 +605,7 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
     this.btnOut02.Size = new Size(36, 36);
     this.btnOut02.TabIndex = 20;
     this.btnOut02.UseVisualStyleBackColor = true;
-    this.btnOut04.BackgroundImage = (Image) Resources.OutNotAssignd;
+    this.btnOut04.BackgroundImage = Resources.OutNotAssignd;
     this.btnOut04.BackgroundImageLayout = ImageLayout.Zoom;
     this.btnOut04.Dock = DockStyle.Fill;
     this.btnOut04.Location = new Point(1110, 1);
@@ -614,7 +614,7 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
     this.btnOut04.Size = new Size(36, 36);
     this.btnOut04.TabIndex = 22;
     this.btnOut04.UseVisualStyleBackColor = true;
-    this.btnOut03.BackgroundImage = (Image) Resources.OutNotAssignd;
+    this.btnOut03.BackgroundImage = Resources.OutNotAssignd;
     this.btnOut03.BackgroundImageLayout = ImageLayout.Zoom;
     this.btnOut03.Dock = DockStyle.Fill;
     this.btnOut03.Location = new Point(1072, 1);
@@ -623,7 +623,7 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
     this.btnOut03.Size = new Size(36, 36);
     this.btnOut03.TabIndex = 21;
     this.btnOut03.UseVisualStyleBackColor = true;
-    this.btnOut08.BackgroundImage = (Image) Resources.OutNotAssignd;
+    this.btnOut08.BackgroundImage = Resources.OutNotAssignd;
     this.btnOut08.BackgroundImageLayout = ImageLayout.Zoom;
     this.btnOut08.Dock = DockStyle.Fill;
     this.btnOut08.Location = new Point(1262, 1);
@@ -632,7 +632,7 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
     this.btnOut08.Size = new Size(36, 36);
     this.btnOut08.TabIndex = 26;
     this.btnOut08.UseVisualStyleBackColor = true;
-    this.btnOut07.BackgroundImage = (Image) Resources.OutNotAssignd;
+    this.btnOut07.BackgroundImage = Resources.OutNotAssignd;
     this.btnOut07.BackgroundImageLayout = ImageLayout.Zoom;
     this.btnOut07.Dock = DockStyle.Fill;
     this.btnOut07.Location = new Point(1224, 1);
@@ -641,7 +641,7 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
     this.btnOut07.Size = new Size(36, 36);
     this.btnOut07.TabIndex = 25;
     this.btnOut07.UseVisualStyleBackColor = true;
-    this.btnOut06.BackgroundImage = (Image) Resources.OutNotAssignd;
+    this.btnOut06.BackgroundImage = Resources.OutNotAssignd;
     this.btnOut06.BackgroundImageLayout = ImageLayout.Zoom;
     this.btnOut06.Dock = DockStyle.Fill;
     this.btnOut06.Location = new Point(1186, 1);
@@ -650,7 +650,7 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
     this.btnOut06.Size = new Size(36, 36);
     this.btnOut06.TabIndex = 24;
     this.btnOut06.UseVisualStyleBackColor = true;
-    this.btnOut05.BackgroundImage = (Image) Resources.OutNotAssignd;
+    this.btnOut05.BackgroundImage = Resources.OutNotAssignd;
     this.btnOut05.BackgroundImageLayout = ImageLayout.Zoom;
     this.btnOut05.Dock = DockStyle.Fill;
     this.btnOut05.Location = new Point(1148, 1);
@@ -659,7 +659,7 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
     this.btnOut05.Size = new Size(36, 36);
     this.btnOut05.TabIndex = 23;
     this.btnOut05.UseVisualStyleBackColor = true;
-    this.btnOut12.BackgroundImage = (Image) Resources.OutNotAssignd;
+    this.btnOut12.BackgroundImage = Resources.OutNotAssignd;
     this.btnOut12.BackgroundImageLayout = ImageLayout.Zoom;
     this.btnOut12.Dock = DockStyle.Fill;
     this.btnOut12.Location = new Point(1414, 1);
@@ -668,7 +668,7 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
     this.btnOut12.Size = new Size(36, 36);
     this.btnOut12.TabIndex = 30;
     this.btnOut12.UseVisualStyleBackColor = true;
-    this.btnOut11.BackgroundImage = (Image) Resources.OutNotAssignd;
+    this.btnOut11.BackgroundImage = Resources.OutNotAssignd;
     this.btnOut11.BackgroundImageLayout = ImageLayout.Zoom;
     this.btnOut11.Dock = DockStyle.Fill;
     this.btnOut11.Location = new Point(1376, 1);
@@ -677,7 +677,7 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
     this.btnOut11.Size = new Size(36, 36);
     this.btnOut11.TabIndex = 29;
     this.btnOut11.UseVisualStyleBackColor = true;
-    this.btnOut10.BackgroundImage = (Image) Resources.OutNotAssignd;
+    this.btnOut10.BackgroundImage = Resources.OutNotAssignd;
     this.btnOut10.BackgroundImageLayout = ImageLayout.Zoom;
     this.btnOut10.Dock = DockStyle.Fill;
     this.btnOut10.Location = new Point(1338, 1);
@@ -686,7 +686,7 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
     this.btnOut10.Size = new Size(36, 36);
     this.btnOut10.TabIndex = 28;
     this.btnOut10.UseVisualStyleBackColor = true;
-    this.btnOut09.BackgroundImage = (Image) Resources.OutNotAssignd;
+    this.btnOut09.BackgroundImage = Resources.OutNotAssignd;
     this.btnOut09.BackgroundImageLayout = ImageLayout.Zoom;
     this.btnOut09.Dock = DockStyle.Fill;
     this.btnOut09.Location = new Point(1300, 1);
@@ -717,27 +717,27 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
     this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 38f));
     this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 38f));
     this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f));
-    this.tableLayoutPanel1.Controls.Add((Control) this.fldLoop, 4, 1);
-    this.tableLayoutPanel1.Controls.Add((Control) this.xIconFx, 0, 1);
-    this.tableLayoutPanel1.Controls.Add((Control) this.btnOut12, 18, 0);
-    this.tableLayoutPanel1.Controls.Add((Control) this.fldMapping, 1, 0);
-    this.tableLayoutPanel1.Controls.Add((Control) this.btnOut11, 17, 0);
-    this.tableLayoutPanel1.Controls.Add((Control) this.fldSample, 2, 0);
-    this.tableLayoutPanel1.Controls.Add((Control) this.btnOut10, 16, 0);
-    this.tableLayoutPanel1.Controls.Add((Control) this.btnOut09, 15, 0);
-    this.tableLayoutPanel1.Controls.Add((Control) this.btnOut08, 14, 0);
-    this.tableLayoutPanel1.Controls.Add((Control) this.btnOut07, 13, 0);
-    this.tableLayoutPanel1.Controls.Add((Control) this.btnOut06, 12, 0);
-    this.tableLayoutPanel1.Controls.Add((Control) this.btnOut01, 7, 0);
-    this.tableLayoutPanel1.Controls.Add((Control) this.btnOut05, 11, 0);
-    this.tableLayoutPanel1.Controls.Add((Control) this.btnOut02, 8, 0);
-    this.tableLayoutPanel1.Controls.Add((Control) this.btnOut04, 10, 0);
-    this.tableLayoutPanel1.Controls.Add((Control) this.btnOut03, 9, 0);
-    this.tableLayoutPanel1.Controls.Add((Control) this.fldInfo, 2, 1);
-    this.tableLayoutPanel1.Controls.Add((Control) this.sldLoudnes, 3, 0);
-    this.tableLayoutPanel1.Controls.Add((Control) this.fldShort, 5, 1);
-    this.tableLayoutPanel1.Controls.Add((Control) this.fldLoudnes, 6, 0);
-    this.tableLayoutPanel1.Controls.Add((Control) this.lblFxNum, 0, 0);
+    this.tableLayoutPanel1.Controls.Add(this.fldLoop, 4, 1);
+    this.tableLayoutPanel1.Controls.Add(this.xIconFx, 0, 1);
+    this.tableLayoutPanel1.Controls.Add(this.btnOut12, 18, 0);
+    this.tableLayoutPanel1.Controls.Add(this.fldMapping, 1, 0);
+    this.tableLayoutPanel1.Controls.Add(this.btnOut11, 17, 0);
+    this.tableLayoutPanel1.Controls.Add(this.fldSample, 2, 0);
+    this.tableLayoutPanel1.Controls.Add(this.btnOut10, 16, 0);
+    this.tableLayoutPanel1.Controls.Add(this.btnOut09, 15, 0);
+    this.tableLayoutPanel1.Controls.Add(this.btnOut08, 14, 0);
+    this.tableLayoutPanel1.Controls.Add(this.btnOut07, 13, 0);
+    this.tableLayoutPanel1.Controls.Add(this.btnOut06, 12, 0);
+    this.tableLayoutPanel1.Controls.Add(this.btnOut01, 7, 0);
+    this.tableLayoutPanel1.Controls.Add(this.btnOut05, 11, 0);
+    this.tableLayoutPanel1.Controls.Add(this.btnOut02, 8, 0);
+    this.tableLayoutPanel1.Controls.Add(this.btnOut04, 10, 0);
+    this.tableLayoutPanel1.Controls.Add(this.btnOut03, 9, 0);
+    this.tableLayoutPanel1.Controls.Add(this.fldInfo, 2, 1);
+    this.tableLayoutPanel1.Controls.Add(this.sldLoudnes, 3, 0);
+    this.tableLayoutPanel1.Controls.Add(this.fldShort, 5, 1);
+    this.tableLayoutPanel1.Controls.Add(this.fldLoudnes, 6, 0);
+    this.tableLayoutPanel1.Controls.Add(this.lblFxNum, 0, 0);
     this.tableLayoutPanel1.Dock = DockStyle.Fill;
     this.tableLayoutPanel1.Location = new Point(0, 0);
     this.tableLayoutPanel1.Name = "tableLayoutPanel1";
@@ -749,9 +749,9 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
     this.tableLayoutPanel1.TabIndex = 31;
     this.sldLoudnes.BackColor = Color.FromArgb(64, 64, 64);
     this.sldLoudnes.BorderRoundRectSize = new Size(8, 8);
-    this.tableLayoutPanel1.SetColumnSpan((Control) this.sldLoudnes, 3);
+    this.tableLayoutPanel1.SetColumnSpan(this.sldLoudnes, 3);
     this.sldLoudnes.Dock = DockStyle.Fill;
-    this.sldLoudnes.Font = new Font("Tahoma", 6f, FontStyle.Regular, GraphicsUnit.Point, (byte) 0);
+    this.sldLoudnes.Font = new Font("Tahoma", 6f, FontStyle.Regular, GraphicsUnit.Point, 0);
     this.sldLoudnes.ForeColor = Color.White;
     this.sldLoudnes.LargeChange = new Decimal(8);
     this.sldLoudnes.Location = new Point(553, 3);
@@ -791,7 +791,7 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
     this.AutoScaleDimensions = new SizeF(11f, 24f);
     this.AutoScaleMode = AutoScaleMode.Font;
     this.BackColor = Color.FromArgb(64, 64, 64);
-    this.Controls.Add((Control) this.tableLayoutPanel1);
+    this.Controls.Add(this.tableLayoutPanel1);
     this.DoubleBuffered = true;
     this.Font = new Font("Tahoma", 10f);
     this.ForeColor = Color.White;
