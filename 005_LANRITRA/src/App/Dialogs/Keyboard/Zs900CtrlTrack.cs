@@ -28,7 +28,7 @@ namespace App.Dialogs.Keyboard
             fldTrackHLU[0] = fldTrack01HLU;
             // The Tag holds a boxed int because fldTrackLimit_Scroll unboxes it with (int) to find
             // the section index. Any other type stored here would make that cast throw.
-            fldTrackHLU[0].Tag = (int) 0;
+            fldTrackHLU[0].Tag = 0;
             fldLoco[0, 0] = fldLoco01A;
             fldLoco[0, 1] = fldLoco01B;
             fldLoco[0, 2] = fldLoco01C;
@@ -37,7 +37,7 @@ namespace App.Dialogs.Keyboard
             lblName[1] = lblName02;
             picState[1] = picTrack02State;
             fldTrackHLU[1] = fldTrack02HLU;
-            fldTrackHLU[1].Tag = (int) 1;
+            fldTrackHLU[1].Tag = 1;
             fldLoco[1, 0] = fldLoco02A;
             fldLoco[1, 1] = fldLoco02B;
             fldLoco[1, 2] = fldLoco02C;
@@ -46,7 +46,7 @@ namespace App.Dialogs.Keyboard
             lblName[2] = lblName03;
             picState[2] = picTrack03State;
             fldTrackHLU[2] = fldTrack03HLU;
-            fldTrackHLU[2].Tag = (int) 2;
+            fldTrackHLU[2].Tag = 2;
             fldLoco[2, 0] = fldLoco03A;
             fldLoco[2, 1] = fldLoco03B;
             fldLoco[2, 2] = fldLoco03C;
@@ -55,7 +55,7 @@ namespace App.Dialogs.Keyboard
             lblName[3] = lblName04;
             picState[3] = picTrack04State;
             fldTrackHLU[3] = fldTrack04HLU;
-            fldTrackHLU[3].Tag = (int) 3;
+            fldTrackHLU[3].Tag = 3;
             fldLoco[3, 0] = fldLoco04A;
             fldLoco[3, 1] = fldLoco04B;
             fldLoco[3, 2] = fldLoco04C;
@@ -64,7 +64,7 @@ namespace App.Dialogs.Keyboard
             lblName[4] = lblName05;
             picState[4] = picTrack05State;
             fldTrackHLU[4] = fldTrack05HLU;
-            fldTrackHLU[4].Tag = (int) 4;
+            fldTrackHLU[4].Tag = 4;
             fldLoco[4, 0] = fldLoco05A;
             fldLoco[4, 1] = fldLoco05B;
             fldLoco[4, 2] = fldLoco05C;
@@ -73,7 +73,7 @@ namespace App.Dialogs.Keyboard
             lblName[5] = lblName06;
             picState[5] = picTrack06State;
             fldTrackHLU[5] = fldTrack06HLU;
-            fldTrackHLU[5].Tag = (int) 5;
+            fldTrackHLU[5].Tag = 5;
             fldLoco[5, 0] = fldLoco06A;
             fldLoco[5, 1] = fldLoco06B;
             fldLoco[5, 2] = fldLoco06C;
@@ -82,7 +82,7 @@ namespace App.Dialogs.Keyboard
             lblName[6] = lblName07;
             picState[6] = picTrack07State;
             fldTrackHLU[6] = fldTrack07HLU;
-            fldTrackHLU[6].Tag = (int) 6;
+            fldTrackHLU[6].Tag = 6;
             fldLoco[6, 0] = fldLoco07A;
             fldLoco[6, 1] = fldLoco07B;
             fldLoco[6, 2] = fldLoco07C;
@@ -91,7 +91,7 @@ namespace App.Dialogs.Keyboard
             lblName[7] = lblName08;
             picState[7] = picTrack08State;
             fldTrackHLU[7] = fldTrack08HLU;
-            fldTrackHLU[7].Tag = (int) 7;
+            fldTrackHLU[7].Tag = 7;
             fldLoco[7, 0] = fldLoco08A;
             fldLoco[7, 1] = fldLoco08B;
             fldLoco[7, 2] = fldLoco08C;
@@ -177,7 +177,7 @@ namespace App.Dialogs.Keyboard
 
             for (int i = 0; i < fldTrackHLU.Length; i++)
                 {
-                fldTrackHLU[i].Value = (decimal) 0;
+                fldTrackHLU[i].Value = 0;
 
                 for (int ii = 0; ii < 4; ii++)
                     {
@@ -254,7 +254,7 @@ namespace App.Dialogs.Keyboard
                     // Columns beyond the number of tracks the module has are zeroed, disabled,
                     // have their picture hidden, and show "N.A." in all four loco fields. This
                     // keeps a smaller module from leaving stale values from an earlier one.
-                    fldTrackHLU[i].Value = (decimal) 0;
+                    fldTrackHLU[i].Value = 0;
                     fldTrackHLU[i].Enabled = false;
                     for (int ii = 0; ii < 4; ii++)
                         {
@@ -320,7 +320,7 @@ namespace App.Dialogs.Keyboard
                         {
                         fldLoco[i, ii].TextAlign = ContentAlignment.MiddleRight;
                         string strText = tModul.lstTrack[i].u16Locos[ii].ToString();
-                        ZSysDataTypeLoco tLoco = clsZSysAppDataGlobal.gZSysData.LocoFind((ushort) tModul.lstTrack[i].u16Locos[ii]);
+                        ZSysDataTypeLoco tLoco = clsZSysAppDataGlobal.gZSysData.LocoFind(tModul.lstTrack[i].u16Locos[ii]);
                         if (tLoco != null)
                             {
                             if (tLoco.strName.Length > 0)
