@@ -239,7 +239,7 @@ namespace LANRITRA.Dlg.DataGUI {
 						lviRow = lstSymbols.xNewEmptyRow ();
 					// The Tag must be boxed as uint, because DataGridUpdRow, xUpdateSymbol and the
 					// selection handler unbox it with (uint).
-					lviRow.Tag = (uint) tIcon.u32Num;
+					lviRow.Tag = tIcon.u32Num;
 					DataGridUpdRow (lviRow, tIcon);
 					lstSymbols.Items.Add (lviRow);
 					}
