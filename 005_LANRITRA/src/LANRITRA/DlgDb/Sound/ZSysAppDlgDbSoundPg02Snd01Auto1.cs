@@ -161,19 +161,19 @@ namespace LANRITRA.DlgDb.Sound
 
 			UInt16 u16CfgCurveFx = 308;
 			u16Temp = tActivSndProjetct.tDecoder.CfgValueGet(u16CfgCurveFx);
-			fldCurveSndFx.xRecIdSet((Int32) u16Temp);
+			fldCurveSndFx.xRecIdSet(u16Temp);
 
 			UInt16 u16CfgCurveSndSample = 603;
 			u16Temp = tActivSndProjetct.tDecoder.CfgValueGet(u16CfgCurveSndSample);
 			// The sample is selected by its flash number, as stored in CV 603.
-			fldCurveSndSample.xRecIdSet((Int32) u16Temp);
+			fldCurveSndSample.xRecIdSet(u16Temp);
 
 			UInt16 u16CfgLaudness = 604;
 			u16Temp = tActivSndProjetct.tDecoder.CfgValueGet(u16CfgLaudness);
 			// Slider and up/down both range 0 to 255 and show the same CV 604 value.
-			sldCurveLaudness.Value = (Decimal) u16Temp;
+			sldCurveLaudness.Value = u16Temp;
 
-			fldCurveLaudness.xValueSet((Int32) u16Temp);
+			fldCurveLaudness.xValueSet(u16Temp);
 
 			UpdateToolTip();
 
