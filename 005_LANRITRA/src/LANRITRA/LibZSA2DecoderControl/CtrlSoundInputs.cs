@@ -154,14 +154,14 @@ namespace LANRITRA.LibZSA2DecoderControl
       // Decoder Daten anzeigen
 			ushort u16Val;
 			// Reads by number alone, without a memory selection; tDecoder must not be null here.
-			u16Val = (ushort) tDecoder.CfgValueGet(738); fldCfg738.xRecIdSet(u16Val);
-			u16Val = (ushort) tDecoder.CfgValueGet(739); sldCfg739.Value = u16Val; fldCfg739.xValueSet(u16Val);
-			u16Val = (ushort) tDecoder.CfgValueGet(740); fldCfg740.xRecIdSet(u16Val);
-			u16Val = (ushort) tDecoder.CfgValueGet(744); sldCfg741.Value = u16Val; fldCfg741.xValueSet(u16Val);
-			u16Val = (ushort) tDecoder.CfgValueGet(742); fldCfg742.xRecIdSet(u16Val);
-			u16Val = (ushort) tDecoder.CfgValueGet(743); sldCfg743.Value = u16Val; fldCfg743.xValueSet(u16Val);
-			u16Val = (ushort) tDecoder.CfgValueGet(671); fldCfg671.xRecIdSet(u16Val);
-			u16Val = (ushort) tDecoder.CfgValueGet(672); sldCfg672.Value = u16Val; fldCfg672.xValueSet(u16Val);
+			u16Val = tDecoder.CfgValueGet(738); fldCfg738.xRecIdSet(u16Val);
+			u16Val = tDecoder.CfgValueGet(739); sldCfg739.Value = u16Val; fldCfg739.xValueSet(u16Val);
+			u16Val = tDecoder.CfgValueGet(740); fldCfg740.xRecIdSet(u16Val);
+			u16Val = tDecoder.CfgValueGet(744); sldCfg741.Value = u16Val; fldCfg741.xValueSet(u16Val);
+			u16Val = tDecoder.CfgValueGet(742); fldCfg742.xRecIdSet(u16Val);
+			u16Val = tDecoder.CfgValueGet(743); sldCfg743.Value = u16Val; fldCfg743.xValueSet(u16Val);
+			u16Val = tDecoder.CfgValueGet(671); fldCfg671.xRecIdSet(u16Val);
+			u16Val = tDecoder.CfgValueGet(672); sldCfg672.Value = u16Val; fldCfg672.xValueSet(u16Val);
 			// Freigabe
 			xLockEdit = false;
 		}
