@@ -242,38 +242,38 @@ namespace LANRITRA.DlgDbCfgDecoder
             // Without this, the list item's own colour would override the per-cell ForeColor set
             // below.
             _lviRow.UseItemStyleForSubItems = false;
-            _lviRow.SubItems[2].Text = _tCfg.u32Num.ToString();
+            _lviRow.SubItems[(int)enumDecoderCfgCol.Num].Text = _tCfg.u32Num.ToString();
 
             typText = clsZSysAppDataGlobal.gTextLbl.Find(clsZSysDataTextLbl.enumBaseTag.eDecoderCfg, 0, _tCfg.u32Num);
 
             if (typText == null)
             {
-                _lviRow.SubItems[3].Text = "??";
+                _lviRow.SubItems[(int)enumDecoderCfgCol.Name].Text = "??";
             }
             else
             {
-                _lviRow.SubItems[3].Text = typText.strNameApp[0];
+                _lviRow.SubItems[(int)enumDecoderCfgCol.Name].Text = typText.strNameApp[0];
             }
 
-            _lviRow.SubItems[5].Text = _tCfg.u16ValDb.ToString();
+            _lviRow.SubItems[(int)enumDecoderCfgCol.Local].Text = _tCfg.u16ValDb.ToString();
 
             // The stored value is shown yellow when it differs from u16ValLast, and white when it
             // matches.
             if (_tCfg.u16ValDb == _tCfg.u16ValLast)
             {
-                _lviRow.SubItems[5].ForeColor = Color.White;
+                _lviRow.SubItems[(int)enumDecoderCfgCol.Local].ForeColor = Color.White;
             }
             else
             {
-                _lviRow.SubItems[5].ForeColor = Color.FromArgb(245, 245, 0);
+                _lviRow.SubItems[(int)enumDecoderCfgCol.Local].ForeColor = Color.FromArgb(245, 245, 0);
             }
 
             // DateTime.MinValue means the value was never read. In that case the Actual and Info
             // cells keep their previous text.
             if (_tCfg.LastAccessTime != DateTime.MinValue)
             {
-                _lviRow.SubItems[7].Text = _tCfg.u16ValRd.ToString();
-                _lviRow.SubItems[8].Text = "Rd: " + _tCfg.LastAccessTime.ToString();
+                _lviRow.SubItems[(int)enumDecoderCfgCol.Actual].Text = _tCfg.u16ValRd.ToString();
+                _lviRow.SubItems[(int)enumDecoderCfgCol.Info].Text = "Rd: " + _tCfg.LastAccessTime.ToString();
             }
         }
 
