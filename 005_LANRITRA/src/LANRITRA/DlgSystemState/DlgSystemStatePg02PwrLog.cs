@@ -244,11 +244,11 @@ namespace LANRITRA.DlgSystemState {
 
             ListViewItem vi = listData.Items[_iRow];
 
-            vi.SubItems[1].Text = _tItem.u16ItemNum.ToString();
-            vi.SubItems[2].Text = _tItem.u16Track.ToString();
-            vi.SubItems[3].Text = _tItem.u16TrackU.ToString();
-            vi.SubItems[4].Text = _tItem.u16TrackI.ToString();
-            vi.SubItems[5].Text = _tItem.u32Ticks.ToString();
+            vi.SubItems[(int)enumPowerListCol.Num].Text = _tItem.u16ItemNum.ToString();
+            vi.SubItems[(int)enumPowerListCol.TrackN].Text = _tItem.u16Track.ToString();
+            vi.SubItems[(int)enumPowerListCol.TrackU].Text = _tItem.u16TrackU.ToString();
+            vi.SubItems[(int)enumPowerListCol.TrackI].Text = _tItem.u16TrackI.ToString();
+            vi.SubItems[(int)enumPowerListCol.Upd].Text = _tItem.u32Ticks.ToString();
  
         }
 
