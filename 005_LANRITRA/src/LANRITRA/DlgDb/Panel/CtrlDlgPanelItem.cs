@@ -30,11 +30,6 @@ public class CtrlDlgPanelItem : xControl
     /// </summary>
     uint _u32ItemIdx = 0;
 
-    /// <summary>
-    /// True while the fields are filled from code, so their change events are not reported.
-    /// </summary>
-    bool _bFieldsFilling = false;
-
     ZSysAppUtil cAppUtil = new();
 
 
@@ -106,7 +101,7 @@ public class CtrlDlgPanelItem : xControl
 
     internal void xDataClear()
     {
-        _bFieldsFilling = true;
+        xLockEdit = true;
 
         fldItemNum.xValueSet (0u);
         fldItemName.xValueSet (string.Empty);
@@ -124,7 +119,7 @@ public class CtrlDlgPanelItem : xControl
 
         lblPins.xValueSet (string.Empty);
 
-        _bFieldsFilling = false;
+        xLockEdit = false;
     }
 
     internal void xDataShow (ZSysDataTypePanelItem _tItem)
@@ -132,7 +127,7 @@ public class CtrlDlgPanelItem : xControl
         // Set before the fields are filled, so later edits carry this item's index and not the
         // previous one's. The fill itself reports nothing back.
         _u32ItemIdx = _tItem.u32Idx;
-        _bFieldsFilling = true;
+        xLockEdit = true;
 
         fldItemNum.xValueSet (_tItem.u32Idx);
         fldItemName.xValueSet (_tItem.strName);
@@ -155,24 +150,24 @@ public class CtrlDlgPanelItem : xControl
 
         lblPins.xValueSet (_tItem.PinListGet());
 
-        _bFieldsFilling = false;
+        xLockEdit = false;
     }
 
     private void fldItemName_TextChanged (object sender, EventArgs e)
     {
-        if (_bFieldsFilling) return;
+        if (xLockEdit) return;
         xEventUpdateName?.Invoke (_u32ItemIdx, fldItemName.Text);
     }
 
     private void fldItemAlignSys_SelectedIndexChanged (object sender, EventArgs e)
     {
-        if (_bFieldsFilling) return;
+        if (xLockEdit) return;
         xEventUpdateAlignSys?.Invoke (_u32ItemIdx, (ZSysDataBase.enumLayoutFldAlign)fldItemAlignSys.xRecIdGet());
     }
 
     private void fldItemAlignApp_SelectedIndexChanged (object sender, EventArgs e)
     {
-        if (_bFieldsFilling) return;
+        if (xLockEdit) return;
         xEventUpdateAlignApp?.Invoke (_u32ItemIdx, (ZSysDataBase.enumLayoutFldAlign)fldItemAlignApp.xRecIdGet());
     }
 
@@ -188,14 +183,14 @@ public class CtrlDlgPanelItem : xControl
 
     private void fldItemType_SelectedIndexChanged (object sender, EventArgs e)
     {
-        if (_bFieldsFilling) return;
+        if (xLockEdit) return;
         xEventUpdateObjType?.Invoke (_u32ItemIdx, (ushort)fldItemType.xRecIdGet());
     }
 
     private void fldItemSysNId_TextChanged (object sender, EventArgs e)
     {
         // The ushort cast wraps large entries, so 65536 is reported as 0.
-        if (_bFieldsFilling) return;
+        if (xLockEdit) return;
         xEventUpdateObjNId?.Invoke (_u32ItemIdx, (ushort)fldItemSysNId.xInt32U);
     }
 
