@@ -219,7 +219,7 @@ namespace LANRITRA.LibZSA2DecoderControl {
             Lib5GUI.xDropDown fldStatus = (Lib5GUI.xDropDown)sender;
             //
             if(uint.TryParse(fldStatus.Tag.ToString(), out uint uCfgNr))
-              ConfigSet(400 + uCfgNr, (ushort)(((int)fldStatus.xRecIdGet() & 0x1F) | (((int)fldFxDir[uCfgNr].xRecIdGet() & 0x07) << 5)));
+              InputConfigSet(uCfgNr);
             //
             xLockEdit = false;
           }
@@ -236,9 +236,18 @@ namespace LANRITRA.LibZSA2DecoderControl {
             uint uCfgNr = 0;
             //
             if(uint.TryParse(fldStatus.Tag.ToString(), out uCfgNr))
-              ConfigSet(400 + uCfgNr, (ushort)(((int)fldFxMap[uCfgNr].xRecIdGet() & 0x1F) | (((int)fldStatus.xRecIdGet() & 0x07) << 5)));
+              InputConfigSet(uCfgNr);
             //
             xLockEdit = false;
+          }
+        //
+        /// <summary>
+        /// Writes input n to configuration number 400 + n, packed as DataShow reads it: the map id
+        /// in the low 5 bits and the direction id in bits 5 to 7.
+        /// </summary>
+        private void InputConfigSet(uint _uInput) {
+            //
+            ConfigSet(400 + _uInput, (ushort)((fldFxMap[_uInput].xRecIdGet() & 0x1F) | ((fldFxDir[_uInput].xRecIdGet() & 0x07) << 5)));
           }
         //
         private void ConfigSet(uint _u32Num, ushort _u16Val) {
