@@ -1366,7 +1366,7 @@ namespace LANRITRA.DlgDb.Sound
                 UpdateList();
                 }
             }
-        private void fldDecoderType_TextUpdate(object sender, EventArgs e)
+        private void fldDecoderType_SelectedIndexChanged(object sender, EventArgs e)
             {
             if (tActivSndProjetct == null) return;
             // ShowData selects the project's type; an id the list lacks shows as >None< and is
@@ -2790,7 +2790,7 @@ namespace LANRITRA.DlgDb.Sound
             fldDecoderType.Size             = new Size(171, 32);
             fldDecoderType.TabIndex         = 15;
             fldDecoderType.xColorBack       = Color.Empty;
-            fldDecoderType.SelectedIndexChanged += new EventHandler(fldDecoderType_TextUpdate);
+            fldDecoderType.SelectedIndexChanged += new EventHandler(fldDecoderType_SelectedIndexChanged);
 
             // lblBits
             lblBits.BackColor   = Color.FromArgb(64, 64, 64);
