@@ -61,6 +61,26 @@ namespace LANRITRA.Tests
             Assert.Equal(new ushort[] { 33, 40 }, new[] { tLoaded.lstTrack[0].u16DetectWait, tLoaded.lstTrack[1].u16DetectWait });
         }
 
+        [Fact]
+        public void ModulTrack_PosCode_IsSavedAndLoadedBackByTheModuleDatabase()
+        {
+            string strFile = Path.Combine(Path.GetTempPath(), "modul_" + Guid.NewGuid().ToString("N") + ".zsx");
+            var lstOld = clsZSysAppDataGlobal.gZSysData.lstData.ToList();
+            clsZSysAppDataGlobal.gZSysData.lstData.Clear();
+            var tModul = new ZSysDataTypeModul(0xD0B0, ZSysDataBase.enumType.StEin3);
+            tModul.lstTrack[0].strPosCode = "P7";
+            clsZSysAppDataGlobal.gZSysData.lstData.Add(tModul);
+            clsZSysAppDataGlobal.gZSysData.SaveModulZsx(strFile);
+            clsZSysAppDataGlobal.gZSysData.lstData.Clear();
+            clsZSysAppDataGlobal.gZSysData.LoadZsx(strFile, false);
+            var tLoaded = (ZSysDataTypeModul)clsZSysAppDataGlobal.gZSysData.ItemFind(0xD0B0);
+            clsZSysAppDataGlobal.gZSysData.lstData.Clear();
+            clsZSysAppDataGlobal.gZSysData.lstData.AddRange(lstOld);
+            File.Delete(strFile);
+
+            Assert.Equal("P7", tLoaded.lstTrack[0].strPosCode);
+        }
+
         /// <summary>
         /// The eight-track grid shows a module's system codes and stores its fast pause and retry;
         /// after a four-track module follows an eight-track one, a value typed in row 7 is ignored.

@@ -253,6 +253,7 @@ namespace LANRITRA.Data
 
             LibXML.AttributeSetString(_xDoc, _ndTrack, clsZSysAppDataGlobal.gsZsxName, this.strName);
             LibXML.AttributeSetString(_xDoc, _ndTrack, "SysCode", this.strSysCode);
+            LibXML.AttributeSetString(_xDoc, _ndTrack, "PosCode", this.strPosCode);
             LibXML.AttributeSetString(_xDoc, _ndTrack, "Template", this.strTemplate);
             LibXML.AttributeSetString(_xDoc, _ndTrack, "CtrlMode", this.eCtrlMode.ToString());
             LibXML.AttributeSetString(_xDoc, _ndTrack, "TrackMode", this.eTrackMode.ToString());
