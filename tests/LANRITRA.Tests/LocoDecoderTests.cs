@@ -189,6 +189,17 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
+        public void LocoSpeedTable_SetSpeedOfTheEighthRow_IsKeptInTheLoco()
+        {
+            var tLoco = new ZSysDataTypeLoco(3);
+            tLoco.tSpeedTab.u16Step[7] = 126;
+            var ctrl = new LANRITRA.DlgDb.DbLoco.CtrlEditLocoSpeed();
+            ctrl.xLocoSet(tLoco);
+            ((NumericUpDown)Field(ctrl, "fldSpeedCalc7")).Value = 90;
+            Assert.Equal(90, tLoco.tSpeedTab.ForwardValues[7]);
+        }
+
+        [Fact]
         public void LocoDb_TrackFormatLoadsBackAsSaved_OneGuiAppPerLoco()
         {
             string file = TempFile("LocoDb.zsx");

@@ -85,7 +85,7 @@ namespace LANRITRA.DlgDb.DbLoco
             xFld[7, 0] = fldSpeedStep7;
             xFld[7, 1] = fldSpeedBiDi7;
             xFld[7, 2] = fldSpeedCalc7;
-            for (int i = 0; i < 7; i++)
+            for (int i = 0; i < 8; i++)
             {
                 ((Lib5GUI.xEditUpDn)xFld[i, 0]).ValueChanged += new System.EventHandler(this.fldSpeedStep_ValueChanged);
                 ((Lib5GUI.xEditUpDn)xFld[i, 2]).ValueChanged += new System.EventHandler(this.fldSpeedCalc_ValueChanged);
@@ -150,7 +150,7 @@ namespace LANRITRA.DlgDb.DbLoco
             // Only a change made in the focused field is written back. Values placed by code in an
             // unfocused field leave tLoco untouched.
             if (!fldStep.Focused) return;
-            for (int i = 0; i < 7; i++)
+            for (int i = 0; i < 8; i++)
             {
                 if (this.xFld[i, 0] == sender)
                 {
@@ -342,7 +342,7 @@ namespace LANRITRA.DlgDb.DbLoco
             if (this.bLockRedraw) return;
             if (tLoco == null) return;
             if (_fldChanged == null) return;
-            for (int i = 0; i < 7; i++)
+            for (int i = 0; i < 8; i++)
             {
                 if ((Lib5GUI.xEditUpDn)xFld[i, 2] == _fldChanged)
                 {
