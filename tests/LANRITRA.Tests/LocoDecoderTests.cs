@@ -193,8 +193,7 @@ namespace LANRITRA.Tests
         {
             var tLoco = new ZSysDataTypeLoco(3);
             tLoco.tSpeedTab.u16Step[7] = 126;
-            var ctrl = new LANRITRA.DlgDb.DbLoco.CtrlEditLocoSpeed();
-            ctrl.xLocoSet(tLoco);
+            object ctrl = Field(Field(LocoPage(tLoco), "pgLocoGUI2"), "ctrlSpeedCurve");
             ((NumericUpDown)Field(ctrl, "fldSpeedCalc7")).Value = 90;
             Assert.Equal(90, tLoco.tSpeedTab.ForwardValues[7]);
         }

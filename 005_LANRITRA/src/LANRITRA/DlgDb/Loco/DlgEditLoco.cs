@@ -567,6 +567,11 @@ namespace LANRITRA.DlgDb.Loco
             // pgLocoGUI1 always exists. Every page also receives null when no loco is selected.
             pgLocoGUI1.xDataShow(tActivLoco);
 
+            if (pgLocoGUI2 != null)
+            {
+                pgLocoGUI2.xDataShow(tActivLoco);
+            }
+
             if (pgDecoder01 != null)
             {
                 pgDecoder01.xLocoSet(tActivLoco);

@@ -16,6 +16,12 @@ namespace LANRITRA.DlgDb.Loco
 
         }
 
+        internal void xDataShow(ZSysDataTypeLoco _tLoco) {
+            ctrlSpeedCurve.xLocoSet(_tLoco);
+            if (_tLoco == null) DialogDataClear();
+            else DialogDataUpdate(_tLoco);
+        }
+
         // -- Local ----------------------------------------------------11.04.2025
         //
         private void DialogDataClear() {
