@@ -371,6 +371,8 @@ namespace LANRITRA.Tests
             string file = TempFile("LocoDb.zsx");
             ZSysDataBase tData = clsZSysAppDataGlobal.gZSysData;
             var tLoco = new ZSysDataTypeLoco(0x0F12) { eTrackSteps = Lib5Z20Enums.enumTrkSteps.Steps28 };
+            tLoco.tSpeedTab.u16Step[1] = 31;
+            tLoco.tSpeedTab.ForwardValues[1] = 40;
             tData.lstData.Add(tLoco);
             tData.SaveLocoZsx(file);
             tData.lstData.Remove(tLoco);
@@ -380,6 +382,7 @@ namespace LANRITRA.Tests
             tData.lstData.Remove(tBack);
 
             Assert.Equal(Lib5Z20Enums.enumTrkSteps.Steps28, tBack.eTrackSteps);
+            Assert.Equal((31, 40), (tBack.tSpeedTab.u16Step[1], tBack.tSpeedTab.ForwardValues[1]));
         }
     }
 }

@@ -775,6 +775,9 @@ namespace LANRITRA.Data
 
         private void LoadXML_Speed(XmlNode _ndLoco)
         {
+            XmlNode ndFwd = _ndLoco.SelectSingleNode("SpeedFwd");
+            if (ndFwd != null)
+                this.tSpeedTab.LoadFromXml(ndFwd);
         }
 
         private void LoadXML_Sound(XmlNode _ndLoco)
