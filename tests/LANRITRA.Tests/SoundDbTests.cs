@@ -118,6 +118,19 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
+        public void Functionszuordnung_PickedOutputShiftIsKeptInConfig66_ShowingWritesNothing()
+        {
+            var tBR01 = new ZSysDataSoundProject("BR 01");
+            var tV200 = new ZSysDataSoundProject("V 200");
+            var page = new ZSysAppDlgDbSoundPgFx2Out(null);
+            page.xProjectSet(tBR01);
+            Find<xDropDown>(page, "fldOutShift").xRecIdSet(0x61);
+            page.xProjectSet(tV200);
+
+            Assert.Equal((0x61, 0), (tBR01.tDecoder.CfgValueGet(66), tV200.tDecoder.lstCfg.Count));
+        }
+
+        [Fact]
         public void SoundDb_PickedDecoderTypeIsKeptInTheProject_AnUnlistedTypeStaysWhenShown()
         {
             var tOldDb = clsZSysAppDataGlobal.gSoundDb;
@@ -146,6 +159,29 @@ namespace LANRITRA.Tests
             clsZSysAppDataGlobal.gTextLbl.lstText.AddRange(lstOldLbl);
 
             Assert.Equal((5, 7), (tBR01.tDecoder.u16Type, tV200.tDecoder.u16Type));
+        }
+
+        [Fact]
+        public void SoundDb_PantoServoAndServoConfigEdits_AreKeptInTheProjectsCvs()
+        {
+            var tOldDb = clsZSysAppDataGlobal.gSoundDb;
+            clsZSysAppDataGlobal.gSoundDb = new ZSysDataSoundDb();
+            var tBR01 = new ZSysDataSoundProject("BR 01");
+            // Bit 3 of value 161 is not on the page and must stay.
+            tBR01.tDecoder.CfgValueSet(161, 8, false);
+            clsZSysAppDataGlobal.gSoundDb.lstProjects.Add(tBR01);
+            var dlg = new ZSysAppDlgDbSound(null);
+            ListView grid = Find<ListView>(dlg, "viewSoundDb");
+            _ = grid.Handle;
+
+            dlg.xBringToFront(null);
+            grid.Items.Cast<ListViewItem>().First(obj => obj.Tag == tBR01).Selected = true;
+            Find<xDropDown>(Find<Control>(dlg, "ctrlPanto2"), "fldFxCmd").xRecIdSet(5);
+            Find<NumericUpDown>(Find<Control>(dlg, "ctrlDecoderFxServo1"), "fldServoPos1").Value = 100;
+            Find<xDropDown>(dlg, "fldServoEndOff").xRecIdSet(1);
+            clsZSysAppDataGlobal.gSoundDb = tOldDb;
+
+            Assert.Equal((5, 100, 10), (tBR01.tDecoder.CfgValueGet(187), tBR01.tDecoder.CfgValueGet(162), tBR01.tDecoder.CfgValueGet(161)));
         }
 
         [Fact]

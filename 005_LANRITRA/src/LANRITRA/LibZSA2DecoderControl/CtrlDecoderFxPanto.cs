@@ -40,6 +40,19 @@ namespace LANRITRA.LibZSA2DecoderControl
             InitPantoFx();
 
             this.AssignToolTips();
+
+            fldFxCmd.SelectedIndexChanged += PantoFxChanged;
+            fldCondition.SelectedIndexChanged += PantoFxChanged;
+            fldSoundControlled.CheckedChanged += PantoFxChanged;
+        }
+
+        /// <summary>
+        /// Packs key, condition and sound flag back into the register, as xDecoderSet unpacks them.
+        /// </summary>
+        void PantoFxChanged(object sender, System.EventArgs e)
+        {
+            if (xLockEdit) return;
+            EventCfgWrite08?.Invoke(u32CfgNum, (ushort)(fldFxCmd.xRecIdGet() | fldCondition.xRecIdGet() | (fldSoundControlled.Checked ? 0x80 : 0)));
         }
 
         void InitPantoFx()
@@ -99,6 +112,7 @@ namespace LANRITRA.LibZSA2DecoderControl
         {
 
             tDecoder = _tDecoder;
+            xLockEdit = true;
 
             // Without a decoder, all three fields show 0.
             if (tDecoder == null)
@@ -122,6 +136,7 @@ namespace LANRITRA.LibZSA2DecoderControl
                 fldCondition.xRecIdSet(u16Fx & 0x60);
                 fldSoundControlled.xValueSet((uint)((u16Fx >> 7) & 0x01));
             }
+            xLockEdit = false;
         }
         #endregion
     }

@@ -26,6 +26,9 @@ namespace LANRITRA.DlgDb.Sound
 		//*****************************************************************************
 		public delegateConfigChanged evtConfigChanged = null;
 
+		/// <summary>Decoder of the project shown, whose values 161 and 185 the drop-downs edit.</summary>
+		private Data.clsZSysAppDataDecoder tDecoder = null;
+
 		//*****************************************************************************
 		//* Constructor & Destructor
 		//*****************************************************************************
@@ -77,15 +80,55 @@ namespace LANRITRA.DlgDb.Sound
 			fldServo2Fx.xRecIdSet( 0 );
 			fldOszilieren.xRecIdSet( 0 );
 			fldRealSteam.xRecIdSet( 0 );
+
+			// Every panel and the value 161 and 185 drop-downs pass their edits on through
+			// EventConfigChanged.
+			ctrlPanto1.EventCfgWrite08 += EventConfigChanged;
+			ctrlPanto2.EventCfgWrite08 += EventConfigChanged;
+			ctrlPanto3.EventCfgWrite08 += EventConfigChanged;
+			ctrlPanto4.EventCfgWrite08 += EventConfigChanged;
+			ctrlDecoderFxServo1.EventCfgWrite08 += EventConfigChanged;
+			ctrlDecoderFxServo2.EventCfgWrite08 += EventConfigChanged;
+			ctrlDecoderFxServo3.EventCfgWrite08 += EventConfigChanged;
+			ctrlDecoderFxServo4.EventCfgWrite08 += EventConfigChanged;
+			fldProtokoll.SelectedIndexChanged += Cfg161Changed;
+			fldServoEndOff.SelectedIndexChanged += Cfg161Changed;
+			fldServo2Fx.SelectedIndexChanged += Cfg161Changed;
+			fldRealSteam.SelectedIndexChanged += ( s , e ) => { if ( !xUpdateData && tDecoder != null ) EventConfigChanged( 185 , (ushort)( ( tDecoder.CfgValueGet( 185 ) & ~0x03 ) | fldRealSteam.xRecIdGet() ) ); };
 			}
 
 		#region --------------------------- Public Functions ----------------------------------
 		public void xProjectSet( Data.ZSysDataSoundProject _tProject )
 			{
+			tDecoder = _tProject.tDecoder;
+			ctrlPanto1.xDecoderSet( tDecoder );
+			ctrlPanto2.xDecoderSet( tDecoder );
+			ctrlPanto3.xDecoderSet( tDecoder );
+			ctrlPanto4.xDecoderSet( tDecoder );
+			ctrlDecoderFxServo1.xDecoderSet( tDecoder );
+			ctrlDecoderFxServo2.xDecoderSet( tDecoder );
+			ctrlDecoderFxServo3.xDecoderSet( tDecoder );
+			ctrlDecoderFxServo4.xDecoderSet( tDecoder );
+
+			// Bit 0 is the signal, bit 1 the end cut-off, bit 2 the two-key control, as on the
+			// loco page; value 185 holds the live steam mode in bits 0 and 1.
+			xUpdateData = true;
+			ushort u16Cfg161 = tDecoder.CfgValueGet( 161 );
+			fldProtokoll.xRecIdSet( u16Cfg161 & 0x01 );
+			fldServoEndOff.xRecIdSet( ( u16Cfg161 >> 1 ) & 0x01 );
+			fldServo2Fx.xRecIdSet( ( u16Cfg161 >> 2 ) & 0x01 );
+			fldRealSteam.xRecIdSet( tDecoder.CfgValueGet( 185 ) & 0x03 );
+			xUpdateData = false;
 			}
 		#endregion
 
 		#region --------------------------  Functions ----------------------------------
+
+		private void Cfg161Changed( object sender , System.EventArgs e )
+			{
+			if ( xUpdateData || tDecoder == null ) return;
+			EventConfigChanged( 161 , (ushort)( ( tDecoder.CfgValueGet( 161 ) & ~0x07 ) | fldProtokoll.xRecIdGet() | ( fldServoEndOff.xRecIdGet() << 1 ) | ( fldServo2Fx.xRecIdGet() << 2 ) ) );
+			}
 
 		private void EventConfigChanged( uint _u32CfgNum , ushort _u16CfgVal )
 			{

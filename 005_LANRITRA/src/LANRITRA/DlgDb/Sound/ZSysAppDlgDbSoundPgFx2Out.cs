@@ -47,6 +47,7 @@ namespace LANRITRA.DlgDb.Sound
             // DataShowProject.
             fldOutShift.xAddItem(0, "NMRA");
             fldOutShift.xAddItem(0x61, "TALROTO");
+            fldOutShift.SelectedIndexChanged += fldOutShifted_SelectedIndexChanged;
 
             // All 64 controls are added between xUpdateInit and xUpdateExit rather than one update
             // at a time.
@@ -91,6 +92,8 @@ namespace LANRITRA.DlgDb.Sound
             // Layout is held while all 64 controls are updated, then the panel is rebuilt and the
             // page is laid out once.
             SuspendLayout();
+            // Showing config 66 must not write it back through the drop-down's handler.
+            xUpdateData = true;
             if (tActivSndProjetct == null)
             {
                 DataShowNull();
@@ -99,6 +102,7 @@ namespace LANRITRA.DlgDb.Sound
             {
                 DataShowProject();
             }
+            xUpdateData = false;
             pnlFx2SndOut.Rebuild();
 
             ResumeLayout();
@@ -133,9 +137,9 @@ namespace LANRITRA.DlgDb.Sound
 
         private void fldOutShifted_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (tActivSndProjetct == null)
+            if (tActivSndProjetct == null || xUpdateData)
                 return;
-
+            tActivSndProjetct.tDecoder.CfgValueSet(66, (UInt16)fldOutShift.xRecIdGet(), true);
 
             for (int cnt = 0; cnt < ctrlFx2SndWav.Length; cnt++)
             {
