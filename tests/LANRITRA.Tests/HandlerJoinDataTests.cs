@@ -269,5 +269,22 @@ namespace LANRITRA.Tests
             Assert.True(bSet);
             Assert.Same(dlg.tImgDlg, Assert.Single(lstBack));
         }
+
+        /// <summary>
+        /// Accessory parts: a symbol with aspects 0 to 2, chosen in the list, shows 2 aspects.
+        /// </summary>
+        [Fact]
+        public void AccessoryParts_SymbolChosen_ShowsItsAspectCount()
+        {
+            var tSymbol = new ZSysTypeDesignAcc();
+            foreach (uint u32Aspect in new uint[] { 0, 1, 2 })
+                tSymbol.lstAspect.Add(new ZSysTypeDesignAccAspect { u32Num = u32Aspect });
+            var page = new LANRITRA.Dlg.DataGUI.DlgDataAccSymbolEdit.DlgDataAccSymbolEdit(null);
+
+            typeof(LANRITRA.Dlg.DataGUI.DlgDataAccSymbolEdit.DlgDataAccSymbolEdit).GetMethod("SymbolListSelectChanged", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(page, new object[] { tSymbol });
+
+            Assert.Equal(2, Controls(page).OfType<Lib5GUI.xEditUpDn>().Single(c => c.Name == "fldAspectMax").Value);
+        }
     }
 }

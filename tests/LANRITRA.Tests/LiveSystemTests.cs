@@ -191,6 +191,18 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
+        public void DccSettings_CentralInZackSearchMode_ShowsSuchen()
+        {
+            // The central holds ZACK in its search mode (3).
+            var tZs100 = new ZSysDataTypeCentral(0xC000);
+            tZs100.NetRxCfgVal((uint)ZSysDataTypeCentral.enumCfgTag.TSE_DCC_ZACK, 3);
+            var ctrl = new ZSysAppCtrlZs100CfgSignalDCC();
+            ctrl.xDataSet(tZs100);
+            ctrl.xDataShow();
+            Assert.Equal("Suchen", ((xDropDown)Field(ctrl, "fldZACK")).SelectedItem.ToString());
+        }
+
+        [Fact]
         public void BiDiSettings_Opened_ShowTheCentralsRailComAndSendNothing()
         {
             using var udpCentral = CentralSocketLinked(500);
@@ -280,6 +292,29 @@ namespace LANRITRA.Tests
                 if (dlg != null) typeof(ZSysAppDlgZs100).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, null);
                 clsZSysAppDataGlobal.gZSysData.lstData.Clear();
                 clsZSysAppDataGlobal.gZSysData.lstData.AddRange(lstOld);
+            }
+        }
+
+        [Fact]
+        public void Mx10List_UnitWithPower_ShowsTheCurrentUnderTheMaHeader()
+        {
+            var frmMain = (MainForm)FormatterServices.GetUninitializedObject(typeof(MainForm));
+            GC.SuppressFinalize(frmMain);
+            var dlg = new ZSysAppDlgZs100(frmMain);
+            try
+            {
+                // Track 1 at 16000 mV and 250 mA.
+                var tZs100 = new ZSysDataTypeCentral(0xC000);
+                tZs100.NetRxPower(0, 16000, 250, 0, 0, 0, 0, 0, 0, 0);
+                typeof(ZSysAppDlgZs100).GetMethod("GridShowSystem", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, new object[] { null, tZs100 });
+                var grd = (ListView)Field(dlg, "grdZs100");
+                int iCol = grd.Columns.Cast<ColumnHeader>().ToList().FindIndex(c => c.Text == "T1: mA");
+                Assert.Equal("250", grd.Items[0].SubItems[iCol].Text);
+            }
+            finally
+            {
+                // Its finalizer leaves the data layer's events.
+                typeof(ZSysAppDlgZs100).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, null);
             }
         }
 

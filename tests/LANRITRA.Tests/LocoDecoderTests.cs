@@ -283,6 +283,17 @@ namespace LANRITRA.Tests
             Assert.Equal(new ushort[] { 741, 700, 755 }, new[] { tLoco.tLocoFx[0].u16Symbol, tLoco.tLocoFx[3].u16Symbol, tLoco.tLocoFx[25].u16Symbol });
         }
 
+        /// <summary>
+        /// A loco with 16 analog channels (as the loco page sets) opens the step dialog of its
+        /// first analog switch; its 16 lies above the dialog's ten steps.
+        /// </summary>
+        [Fact]
+        public void LocoSettings_AnalogStepsOfALocoWith16_Open()
+        {
+            var dlg = new LANRITRA.Dialogs.LocoXml2Zsb.ZSysAppDlgLocoZsx2MX_Analog(new ZSysDataTypeLoco(0x0F16) { u08TrackAxMax = 16 }, 128);
+            Assert.Equal(0, ((xEditUpDn)Field(dlg, "fldStepsMax")).Value);
+        }
+
         [Fact]
         public void Throttle_SpeedReportWithDirectionBits_KeepsTheSliderOnTheSpeed()
         {

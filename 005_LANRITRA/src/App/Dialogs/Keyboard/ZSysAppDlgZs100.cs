@@ -178,10 +178,10 @@ namespace App.Dialogs.Keyboard
             grdZs100.xCollumnAdd("Name", "Name", 280);
             grdZs100.xCollumnAdd("State 1", "State 1", 100, HorizontalAlignment.Center);
             grdZs100.xCollumnAdd("State 2", "State 2", 100, HorizontalAlignment.Center);
-            grdZs100.xCollumnAdd("T1: mV", "T1: mV", 120, HorizontalAlignment.Right);
             grdZs100.xCollumnAdd("T1: mA", "T1: mA", 120, HorizontalAlignment.Right);
-            grdZs100.xCollumnAdd("T2: mV", "T2: mV", 120, HorizontalAlignment.Right);
+            grdZs100.xCollumnAdd("T1: mV", "T1: mV", 120, HorizontalAlignment.Right);
             grdZs100.xCollumnAdd("T2: mA", "T2: mA", 120, HorizontalAlignment.Right);
+            grdZs100.xCollumnAdd("T2: mV", "T2: mV", 120, HorizontalAlignment.Right);
         }
         private void GridFill()
         {

@@ -73,11 +73,11 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
       this.lblStep[9] = this.lblStep09;
       this.fldStep[9] = this.fldStep09;
 
-      this.fldStepsMax.Value = (decimal)this.tLoco.u08TrackAxMax;
-      // A count of zero or above ten skips loading, so all ten fields keep their designer text
-      // "0".
+      // A count of zero or above ten skips loading, so the spin box stays at 0 and all ten fields
+      // keep their designer text "0".
       if (this.tLoco.u08TrackAxMax <= 0 || this.tLoco.u08TrackAxMax > this.fldStep.Length)
         return;
+      this.fldStepsMax.Value = (decimal)this.tLoco.u08TrackAxMax;
       // All ten texts are read whatever the count, so sAxSteps must hold at least ten entries.
       for (int index = 0; index < this.fldStep.Length; ++index)
         this.fldStep[index].Text = this.tLoco.tLocoFx[this.iFxNum].sAxSteps[index];

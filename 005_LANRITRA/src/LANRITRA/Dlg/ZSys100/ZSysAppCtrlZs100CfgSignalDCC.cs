@@ -133,7 +133,7 @@ namespace LANRITRA.Dlg.ZSys100
             this.fldZACK.xAddItem(0, "TALROTO '0'");
             this.fldZACK.xAddItem(1, "AUS");
             this.fldZACK.xAddItem(2, "Melden");
-            this.fldZACK.xAddItem(2, "Suchen");
+            this.fldZACK.xAddItem(3, "Suchen");
             this.fldZACK.xRecIdSet(0);
 
             this.fldRCN218UId.Items.Clear();

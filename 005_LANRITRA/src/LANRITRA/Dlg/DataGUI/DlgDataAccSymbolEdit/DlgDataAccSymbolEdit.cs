@@ -587,6 +587,7 @@ namespace LANRITRA.Dlg.DataGUI.DlgDataAccSymbolEdit
                 fldAccIconSort.xValueSet(0);
 
                 fldAspectPins.xValueSet(0);
+                fldAspectMax.xValueSet(0);
                 fldAccIconNumMx3.xValueSet(0);
                 fldAccIconNumRCN.xValueSet(0);
 
@@ -640,6 +641,8 @@ namespace LANRITRA.Dlg.DataGUI.DlgDataAccSymbolEdit
 
                     if (iAspect >0)
                     {
+                        // The count is the highest aspect number the symbol holds.
+                        if (tActivSymbol.lstAspect.Exists(obj => obj.u32Num == (uint)iAspect)) iAspMax = iAspect;
                         fldAspectZs900[iAspect].xValueSet(tActivSymbol.AspectCodeStEinGet((uint)iAspect));
                         fldAspectMx820B[iAspect].xRecIdSet(tActivSymbol.AspectMx820DccBGet((uint)iAspect));
                         fldAspectMx820X[iAspect].xValueSet(tActivSymbol.AspectMx820DccXGet((uint)iAspect));
