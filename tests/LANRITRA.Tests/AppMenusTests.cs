@@ -71,6 +71,37 @@ namespace LANRITRA.Tests
             });
         }
 
+        /// <summary>
+        /// Download of a checked entry asks the FTP server for TLS before it sends the user name
+        /// (here to a listener on 127.0.0.1 that takes the first command and refuses it).
+        /// </summary>
+        [Fact]
+        public void DownloadUpdates_DownloadAsksForTlsBeforeTheLogin()
+        {
+            var tListener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            tListener.Start();
+            Task<string> tFirstCmd = Task.Run(() =>
+            {
+                using var tClient = tListener.AcceptTcpClient();
+                var tWriter = new StreamWriter(tClient.GetStream()) { AutoFlush = true, NewLine = "\r\n" };
+                tWriter.WriteLine("220 ready");
+                string strCmd = new StreamReader(tClient.GetStream()).ReadLine();
+                tWriter.WriteLine("500 no");
+                return strCmd;
+            });
+            string strUpdOld = clsZSysAppDataGlobal.gConfig.PathFileGet(clsZSysAppDataConfig.enumPathFile.UpdSysPath);
+            clsZSysAppDataGlobal.gConfig.PathFileSet(clsZSysAppDataConfig.enumPathFile.UpdSysPath, Path.GetTempPath());
+            ZSAppDlgUpdate dlg = null;
+            WithFtpRoot(new Uri(SampleFtpDir()).AbsoluteUri, () => dlg = new ZSAppDlgUpdate());
+            Find<xView>(dlg, "grdUpdate").Items.Cast<ListViewItem>().Single(obj => obj.SubItems[2].Text == "Dialog Texts").Checked = true;
+            WithFtpRoot("ftp://127.0.0.1:" + ((System.Net.IPEndPoint)tListener.LocalEndpoint).Port, () =>
+                typeof(ZSAppDlgUpdate).GetMethod("btnDownLoad_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, new object[] { null, EventArgs.Empty }));
+            clsZSysAppDataGlobal.gConfig.PathFileSet(clsZSysAppDataConfig.enumPathFile.UpdSysPath, strUpdOld);
+            tListener.Stop();
+
+            Assert.Equal("AUTH TLS", tFirstCmd.Result);
+        }
+
         [Fact]
         public void FtpUpLoad_PutsTheZipAndTheReDatedIndexOnTheRoot()
         {

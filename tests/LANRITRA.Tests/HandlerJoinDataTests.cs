@@ -286,5 +286,25 @@ namespace LANRITRA.Tests
 
             Assert.Equal(2, Controls(page).OfType<Lib5GUI.xEditUpDn>().Single(c => c.Name == "fldAspectMax").Value);
         }
+
+        /// <summary>
+        /// An image held only as Base64 text (its decode failed on load) keeps that text when the
+        /// library is saved.
+        /// </summary>
+        [Fact]
+        public void LocoImages_Save_KeepsAnImageHeldOnlyAsBase64()
+        {
+            string file = Path.Combine(TempDir(), "Rolling.zsx");
+            var tLib = new clsZSysDesignLocoImg();
+            tLib.lstImg.Add(new ZSysTypeDesignLocoImg(4713));
+            tLib.lstImg[0].strNameS[0] = "BR 01";
+            tLib.lstImg[0].strImageData[1] = "QUJD";
+            tLib.SaveZSX(file);
+
+            var tBack = new clsZSysDesignLocoImg();
+            tBack.Load(file);
+
+            Assert.Equal("QUJD", Assert.Single(tBack.lstImg).strImageData[1]);
+        }
     }
 }

@@ -298,5 +298,23 @@ namespace LANRITRA.Tests
             Assert.Equal("Sound by Zimo", tLoaded.strWebText);
             Assert.Equal(("br01.txt", "br01.wiki"), (tLoaded.FileGet(ZSysDataSoundProject.enumFileType.Txt), tLoaded.FileGet(ZSysDataSoundProject.enumFileType.WiKi)));
         }
+
+        [Fact]
+        public void SoundProjects_ScriptNumberLoadsBack()
+        {
+            string file = Path.Combine(TempDir(), "Projects.zsx");
+            var tDb = new ZSysDataSoundDb();
+            var tProject = new ZSysDataSoundProject("BR 01") { strMD5Hash = "A1" };
+            var tScript = new ZSysTypeSoundProjectScript(3);
+            tScript.lstScript.Add(new ZSysTypeSoundProjectScriptCmd(1, 1));
+            tProject.lstScript.Add(tScript);
+            tDb.lstProjects.Add(tProject);
+            tDb.SaveProjectsZsx(file);
+
+            var tBack = new ZSysDataSoundDb();
+            tBack.LoadProjectsZsx(file);
+
+            Assert.Equal(3u, Assert.Single(Assert.Single(tBack.lstProjects).lstScript).u32Num);
+        }
     }
 }

@@ -691,7 +691,9 @@ namespace LANRITRA.Data
             //  Convert image to Base64
             strImageFile[(int)_eType] = clsAUS.ReplaceUmlaut(strImageFile[(int)_eType]);
             // The Base64 text is regenerated from the cached image. When no image is cached, the
-            // element carries only Type and the file name.
+            // Base64 text held in strImageData is written as it is.
+            if (strImageData[(int)_eType].Length > 0)
+                LibXML.AttributeSetString(_xDoc, ndBmp, clsZSysAppDataGlobal.gsZsxPng64, strImageData[(int)_eType]);
             if (_eType == clsZSysDesignLocoImg.enumImgType.Png150x050 && img150x050 != null)
             {
                 MemoryStream stream = new MemoryStream();

@@ -5,8 +5,8 @@ using System.Xml;
 namespace LANRITRA.Data
 {
     /// <summary>
-    /// A numbered script: an ordered list of commands. It is saved as a "Script" element holding
-    /// one "Command" child per entry, in list order.
+    /// A numbered script: an ordered list of commands. It is saved as a "Script" element with its
+    /// number in "Num", holding one "Command" child per entry, in list order.
     /// </summary>
     public class ZSysTypeSoundProjectScript
     {
@@ -31,6 +31,7 @@ namespace LANRITRA.Data
         /// </summary>
         public void LoadZSX(System.Xml.XmlNode _ndScript)
         {
+            Lib5XML.LibXML.AttributeGetInt32U(_ndScript, "Num", out u32Num);
 
             // Relative path: only direct "Command" children are read, in document order.
             XmlNodeList ndCmdList = _ndScript.SelectNodes("Command");
@@ -46,6 +47,7 @@ namespace LANRITRA.Data
             if (lstScript.Count > 0)
             {
                 XmlNode ndNode = _xDoc.CreateElement("Script");
+                Lib5XML.LibXML.AttributeSetInt32U(_xDoc, ndNode, "Num", u32Num);
 
                 foreach (ZSysTypeSoundProjectScriptCmd Cmd in lstScript)
                 {

@@ -206,6 +206,7 @@ namespace LANRITRA.DlgUpdate
       tFtpRequest.KeepAlive = true;
       tFtpRequest.UsePassive = true;
       tFtpRequest.UseBinary = true;
+      tFtpRequest.EnableSsl = true;
       tFtpRequest.Method = WebRequestMethods.Ftp.DownloadFile;
       tFtpRequest.Credentials = new NetworkCredential(strBasePath, strLocalPath);
       try
@@ -266,6 +267,7 @@ namespace LANRITRA.DlgUpdate
       tFtpRequest.KeepAlive = true;
       tFtpRequest.UsePassive = true;
       tFtpRequest.UseBinary = true;
+      tFtpRequest.EnableSsl = true;
       tFtpRequest.Method = WebRequestMethods.Ftp.DownloadFile;
       tFtpRequest.Credentials = new NetworkCredential(strBasePath, strLocalPath);
       try
@@ -343,6 +345,7 @@ namespace LANRITRA.DlgUpdate
       tFtpRequest.KeepAlive = true;
       tFtpRequest.UsePassive = true;
       tFtpRequest.UseBinary = true;
+      tFtpRequest.EnableSsl = true;
       tFtpRequest.Method = WebRequestMethods.Ftp.DownloadFile;
       tFtpRequest.Credentials = new NetworkCredential(strBasePath, strLocalPath);
       try

@@ -29,7 +29,7 @@ public class ZSysAppUtilFTP
     {
         string      strFtpLink = "ftp://updates.example/SystemDaten/ZsUpd-Info.zsx";
 
-        using (var clUpd = new WebClient())
+        using (var clUpd = new ZSysAppUtilFtpClient())
         {
             clUpd.Credentials = new NetworkCredential("<ftp-user>", "<ftp-password>");
 
@@ -55,7 +55,7 @@ public class ZSysAppUtilFTP
         LANRITRA.Data.clsZSysAppDataGlobal.gConfig.FtpAccessGet(out strUser, out strPass, out strLink);
 
         string ftpPath = Path.Combine(strLink, "ZsUpd-Info.zsx");
-        using (var webClient = new WebClient()) 
+        using (var webClient = new ZSysAppUtilFtpClient()) 
         {
             webClient.Credentials = new NetworkCredential(strUser, strPass);
             byte[] downloadedData = webClient.DownloadData(ftpPath); // Blocking download method
@@ -97,7 +97,7 @@ public class ZSysAppUtilFTP
         {
             clFile.Save(xDoc, ndRoot);
         }
-        using (var webClient = new WebClient())
+        using (var webClient = new ZSysAppUtilFtpClient())
         {
             webClient.Credentials = new NetworkCredential(strUser, strPass);
             // Written without a byte order mark, as UpDateInfoLoad decodes the bytes as ASCII.
@@ -112,7 +112,7 @@ public class ZSysAppUtilFTP
         string strLink;
         LANRITRA.Data.clsZSysAppDataGlobal.gConfig.FtpAccessGet(out strUser, out strPass, out strLink);
 
-        WebClient client = new WebClient();
+        WebClient client = new ZSysAppUtilFtpClient();
         client.Credentials = new NetworkCredential(strUser, strPass);
 
         client.UploadFile(Path.Combine(strLink, "ZSA2Prog.zip"), _strFile);
@@ -127,5 +127,19 @@ public class ZSysAppUtilFTP
             }
         }
         UpDateInfoSave();
+    }
+}
+
+/// <summary>
+/// A WebClient whose FTP requests log in and transfer over TLS (explicit FTPS). The server
+/// certificate is checked as for any TLS connection. Requests of other schemes are left as they are.
+/// </summary>
+public class ZSysAppUtilFtpClient : WebClient
+{
+    protected override WebRequest GetWebRequest(Uri _uriAddress)
+    {
+        WebRequest tRequest = base.GetWebRequest(_uriAddress);
+        if (tRequest is FtpWebRequest tFtpRequest) tFtpRequest.EnableSsl = true;
+        return tRequest;
     }
 }

@@ -21,7 +21,7 @@ namespace LANRITRA.Data.Util
         public int TestUpd()
         {
             clsZSysAppDataGlobal.gConfig.FtpAccessGet(out string strUser, out string strCode, out string strRoot);
-            using (WebClient wcClient = new WebClient())
+            using (WebClient wcClient = new LANRITRA.Util.ZSysAppUtilFtpClient())
             {
                 wcClient.Credentials = new NetworkCredential(strUser, strCode);
                 string strData = wcClient.DownloadString(Path.Combine(strRoot, "ZsUpd-Info.zsx"));

@@ -168,7 +168,7 @@ public class DlgLocoImgEditExport : Form
         // The FTP root, user and password are those of App Config > Verbindung, as FTP-UpLoad takes them.
         Data.clsZSysAppDataGlobal.gConfig.FtpAccessGet(out string strUser, out string strPass, out string strRoot);
         var strFile = Path.Combine(strRoot, Data.clsZSysAppDataGlobal.gLocoImg.strFile);
-        System.Net.WebClient webClient = new();
+        System.Net.WebClient webClient = new LANRITRA.Util.ZSysAppUtilFtpClient();
         webClient.Credentials = new System.Net.NetworkCredential(strUser, strPass);
         webClient.UploadFile(strFile, Data.clsZSysAppDataGlobal.gLocoImg.strPathFile);
 
