@@ -94,7 +94,7 @@ namespace LANRITRA.DlgDb.Sound
 			fldProtokoll.SelectedIndexChanged += Cfg161Changed;
 			fldServoEndOff.SelectedIndexChanged += Cfg161Changed;
 			fldServo2Fx.SelectedIndexChanged += Cfg161Changed;
-			fldRealSteam.SelectedIndexChanged += ( s , e ) => { if ( !xUpdateData && tDecoder != null ) EventConfigChanged( 185 , (ushort)( ( tDecoder.CfgValueGet( 185 ) & ~0x03 ) | fldRealSteam.xRecIdGet() ) ); };
+			fldRealSteam.SelectedIndexChanged += Cfg185Changed;
 			}
 
 		#region --------------------------- Public Functions ----------------------------------
@@ -128,6 +128,12 @@ namespace LANRITRA.DlgDb.Sound
 			{
 			if ( xUpdateData || tDecoder == null ) return;
 			EventConfigChanged( 161 , (ushort)( ( tDecoder.CfgValueGet( 161 ) & ~0x07 ) | fldProtokoll.xRecIdGet() | ( fldServoEndOff.xRecIdGet() << 1 ) | ( fldServo2Fx.xRecIdGet() << 2 ) ) );
+			}
+
+		private void Cfg185Changed( object sender , System.EventArgs e )
+			{
+			if ( xUpdateData || tDecoder == null ) return;
+			EventConfigChanged( 185 , (ushort)( ( tDecoder.CfgValueGet( 185 ) & ~0x03 ) | fldRealSteam.xRecIdGet() ) );
 			}
 
 		private void EventConfigChanged( uint _u32CfgNum , ushort _u16CfgVal )
