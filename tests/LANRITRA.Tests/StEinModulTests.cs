@@ -41,7 +41,7 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
-        public void ModulTrack_Ansprechzeit_IsSavedAndLoadedBackByTheModuleDatabase()
+        public void ModulTrack_AnsprechzeitAndPosCode_AreSavedAndLoadedBackByTheModuleDatabase()
         {
             string strFile = Path.Combine(Path.GetTempPath(), "modul_" + Guid.NewGuid().ToString("N") + ".zsx");
             var lstOld = clsZSysAppDataGlobal.gZSysData.lstData.ToList();
@@ -49,6 +49,7 @@ namespace LANRITRA.Tests
             var tModul = new ZSysDataTypeModul(0xD0AC, ZSysDataBase.enumType.StEin3);
             tModul.lstTrack[0].u16DetectWait = 33;
             tModul.lstTrack[1].u16DetectWait = 40;
+            tModul.lstTrack[0].strPosCode = "P7";
             clsZSysAppDataGlobal.gZSysData.lstData.Add(tModul);
             clsZSysAppDataGlobal.gZSysData.SaveModulZsx(strFile);
             clsZSysAppDataGlobal.gZSysData.lstData.Clear();
@@ -59,25 +60,6 @@ namespace LANRITRA.Tests
             File.Delete(strFile);
 
             Assert.Equal(new ushort[] { 33, 40 }, new[] { tLoaded.lstTrack[0].u16DetectWait, tLoaded.lstTrack[1].u16DetectWait });
-        }
-
-        [Fact]
-        public void ModulTrack_PosCode_IsSavedAndLoadedBackByTheModuleDatabase()
-        {
-            string strFile = Path.Combine(Path.GetTempPath(), "modul_" + Guid.NewGuid().ToString("N") + ".zsx");
-            var lstOld = clsZSysAppDataGlobal.gZSysData.lstData.ToList();
-            clsZSysAppDataGlobal.gZSysData.lstData.Clear();
-            var tModul = new ZSysDataTypeModul(0xD0B0, ZSysDataBase.enumType.StEin3);
-            tModul.lstTrack[0].strPosCode = "P7";
-            clsZSysAppDataGlobal.gZSysData.lstData.Add(tModul);
-            clsZSysAppDataGlobal.gZSysData.SaveModulZsx(strFile);
-            clsZSysAppDataGlobal.gZSysData.lstData.Clear();
-            clsZSysAppDataGlobal.gZSysData.LoadZsx(strFile, false);
-            var tLoaded = (ZSysDataTypeModul)clsZSysAppDataGlobal.gZSysData.ItemFind(0xD0B0);
-            clsZSysAppDataGlobal.gZSysData.lstData.Clear();
-            clsZSysAppDataGlobal.gZSysData.lstData.AddRange(lstOld);
-            File.Delete(strFile);
-
             Assert.Equal("P7", tLoaded.lstTrack[0].strPosCode);
         }
 
