@@ -559,7 +559,7 @@ namespace Lib5GUI
             {
                 // Walks right to left so that only the last '.' or ',' in the text is kept as the
                 // decimal separator; any earlier ones, such as thousands marks, are dropped.
-                // Example: "1.234,5" becomes "1234,5".
+                // Example: "1.234,5" becomes "1234,5" where the culture's separator is a comma.
                 for (int i = (strIn.Length - 1); i >= 0; i--)
                 {
                     if ((strIn[i] >= '0') && (strIn[i] <= '9'))
@@ -574,11 +574,9 @@ namespace Lib5GUI
                     {
                         if (bComma == false)
                         {
-                            // The separator is always written as a comma, and TryParse runs under
-                            // the current culture, so this only yields a fraction where the
-                            // culture uses a comma; elsewhere the text fails to parse and the
-                            // result is 0.
-                            strOut = "," + strOut;
+                            // The separator is written as the current culture's, which TryParse
+                            // and the xDouble setter use, so "1.5" and "1,5" both read as 1.5.
+                            strOut = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator + strOut;
                             bComma = true;
                         }
                     }

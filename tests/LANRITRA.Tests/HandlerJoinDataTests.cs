@@ -90,7 +90,7 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
-        public void LocoDb_NewVehicle_IsInTheSavedDatabase()
+        public void LocoDb_NewVehicle_IsInTheSavedDatabase_AnAddressInUseIsRefused()
         {
             string file = Path.Combine(TempDir(), "LocoDb.zsx");
             if (clsZSysAppDataGlobal.gSymbols.tGroup[0] == null) clsZSysAppDataGlobal.gSymbols.Init();
@@ -103,6 +103,14 @@ namespace LANRITRA.Tests
                 Controls(dlg).First(c => c.Name == "fldAddr").Text = "9876";
                 Controls(dlg).First(c => c.Name == "fldName").Text = "Testlok";
                 ((Button)Controls(dlg).First(c => c.Name == "btnAction")).PerformClick();
+            });
+            // The same address again is refused; Anlegen leaves the dialog open and Cancel closes it.
+            ClickModal(page, "tBarEditDlgLocoNew", dlg =>
+            {
+                Controls(dlg).First(c => c.Name == "fldAddr").Text = "9876";
+                Controls(dlg).First(c => c.Name == "fldName").Text = "Doppelt";
+                ((Button)Controls(dlg).First(c => c.Name == "btnAction")).PerformClick();
+                ((Button)Controls(dlg).First(c => c.Name == "btnCancel")).PerformClick();
             });
             Item(page, "tBarDialogSave").PerformClick();
             Unhook(page);
@@ -179,7 +187,7 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
-        public void LanguageData_SelectingLabelsOneAfterAnother_LeavesTheirAppTextsAsTheyWere()
+        public void LanguageData_ShownTwice_ListsEachLabelOnce_SelectingLabelsOneAfterAnother_LeavesTheirAppTextsAsTheyWere()
         {
             var lstOld = clsZSysAppDataGlobal.gTextLbl.lstText.ToList();
             var tNoFr = new ZSysDataTypeText(clsZSysDataTextLbl.enumBaseTag.eCountries, 1, 0x4445) { strCode = "DE" };
@@ -190,14 +198,18 @@ namespace LANRITRA.Tests
             clsZSysAppDataGlobal.gTextLbl.lstText.AddRange(new[] { tNoFr, tOwnFr });
             var page = new DlgLanguageData(null);
             page.xBringToFront(null);
+            // Brought to the front a second time, the page lists each label once.
+            page.xBringToFront(null);
             var lstLabels = Controls(page).OfType<ListView>().Single(c => c.Name == "xLstLanguage");
             _ = lstLabels.Handle;
+            int iRows = lstLabels.Items.Count;
 
             lstLabels.Items[0].Selected = true;
             lstLabels.Items[1].Selected = true;
             clsZSysAppDataGlobal.gTextLbl.lstText.Clear();
             clsZSysAppDataGlobal.gTextLbl.lstText.AddRange(lstOld);
 
+            Assert.Equal(2, iRows);
             Assert.Equal("FR", tOwnFr.strNameApp[2]);
         }
 

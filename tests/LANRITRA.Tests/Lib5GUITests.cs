@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Runtime.InteropServices;
 using Lib5GUI;
 using Xunit;
@@ -35,6 +36,18 @@ namespace LANRITRA.Tests
             sld.Value = 7.6m;
             Assert.Equal(7, sld.xValueGet());
             Assert.Equal(2, iChanged);
+        }
+
+        [Fact]
+        public void EditField_Double_ReadsBackTheFractionItShows()
+        {
+            CultureInfo cultOld = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = CultureInfo.GetCultureInfo("en-US");
+            var fld = new xEditField { xFieldType = xEditField.eFieldType.Double, xDouble = 1.5 };
+            double dValue = fld.xDouble;
+            CultureInfo.CurrentCulture = cultOld;
+
+            Assert.Equal(1.5, dValue);
         }
 
         [DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr _name);

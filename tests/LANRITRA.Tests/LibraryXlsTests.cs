@@ -136,5 +136,30 @@ namespace LANRITRA.Tests
             Assert.Equal((clsZSysDesignLocoImg.enumImgEngine.Electric, (ushort)112, 2u, 3u, clsZSysDesignLocoImg.enumImgGauge.Normal),
                          (tImg.eEngine, tImg.uEpoche, tImg.u32Country, tImg.u32Company, tImg.eGauge));
         }
+
+        [Fact]
+        public void LocoImgZsc_SavedByTheConverterReadBackByIt()
+        {
+            string strDir = Path.Combine(Path.GetTempPath(), "LibraryXlsTests_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(strDir);
+            var tImg = new ZSysTypeDesignLocoImg(2004) { uEpoche = 112, img150x050 = Png(150, 50), img280x092 = Png(279, 92) };
+            tImg.strNameS[0] = "BR 01";
+            tImg.ImageFile150x050Set("2004_1.bmp");
+            tImg.ImageFile280x092Set("2004_2.bmp");
+            var lstOld = clsZSysAppDataGlobal.gLocoImg.lstImg.ToList();
+            clsZSysAppDataGlobal.gLocoImg.lstImg.Clear();
+            clsZSysAppDataGlobal.gLocoImg.lstImg.Add(tImg);
+
+            var tUtil = new LANRITRA.Util.ZSysAppUtilZcsImgLoco();
+            tUtil.SaveZCS("Loco.zsc", strDir, new clsZSysDesignLocoImg());
+            clsZSysAppDataGlobal.gLocoImg.lstImg.Clear();
+            clsZSysAppDataGlobal.gLocoImg.lstImg.AddRange(lstOld);
+            var tBack = new clsZSysDesignLocoImg();
+            tUtil.LoadZSC(Path.Combine(strDir, "Loco.zsc"), tBack);
+            Directory.Delete(strDir, true);
+
+            ZSysTypeDesignLocoImg tImgBack = Assert.Single(tBack.lstImg);
+            Assert.Equal(("BR 01", (ushort)112), (tImgBack.strNameS[0], tImgBack.uEpoche));
+        }
     }
 }

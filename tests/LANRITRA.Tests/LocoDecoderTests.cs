@@ -51,6 +51,7 @@ namespace LANRITRA.Tests
         [InlineData("pgMotorCfg", "ctrlMotorLoad01", "fldCfg151Tens", 3, 151u, 30)]
         [InlineData("pgFxEffects2", "ctrlSmokeFan", "fldCfg137", 30, 137u, 30)]
         [InlineData("pgFxEffects2", "ctrlSmokeFan", "fldCfg133_1", 1, 133u, 2)]
+        [InlineData("pgFxEffects2", "ctrlSmokeFan", "fldCfg355", 50, 355u, 50)]
         [InlineData("pgFxServoPanto", "ctrlServo1", "fldServoPos1", 100, 162u, 100)]
         [InlineData("pgSound01", "ctrlSoundCfgBase", "fldSoundCfg273", 12, 273u, 12)]
         [InlineData("pgSound02RndTrigger", "ctrlExtTriggerSound", "fldCfg739", 50, 739u, 50)]
@@ -373,6 +374,46 @@ namespace LANRITRA.Tests
             {
                 LibNetZ20.ConnectClose();
                 tStation.Close();
+            }
+        }
+
+        /// <summary>
+        /// An X-Pom read sends the page CV31/CV32 before the CV; the answer is kept under that page
+        /// in the loco's decoder, so the retry passes find it and send no more reads.
+        /// </summary>
+        [Fact]
+        public void Rd08_XPomRead_SendsThePageFirst_AnswerIsKeptUnderThePage()
+        {
+            var tLoco = new ZSysDataTypeLoco(3);
+            clsZSysAppDataGlobal.gZSysData.lstData.Insert(0, tLoco);
+            var tStation = CentralStationTests.StationStart();
+            int iReads = 0;
+            LibNetZ20.delegateMsg dTx = m => { if (m.eCmd == Lib5Z20Enums.eNetCmd.TrackCfgRd) Interlocked.Increment(ref iReads); };
+            LibNetZ20.EventTxMsg += dTx;
+            try
+            {
+                Assert.True(LibNetZ20.ConnectOpen());
+                using var dlg = new DlgDecoderCfgRd08(3, "BR 01", tLoco.tDecoder);
+                ((xDropDown)Field(dlg, "fldReadMode")).xRecIdSet(1);
+                ((xEditUpDn)Field(dlg, "fldPage31")).xValueSet(8);
+                ((xEditUpDn)Field(dlg, "fldPage32")).xValueSet(2);
+                ((xEditUpDn)Field(dlg, "fldCfgNumMin")).xValueSet(29);
+                ((xEditUpDn)Field(dlg, "fldCfgNumMax")).xValueSet(29);
+                typeof(DlgDecoderCfgRd08).GetMethod("btnRead_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, new object[] { null, EventArgs.Empty });
+
+                // CV 29 of loco 3 is 2 in central.xml.
+                uint u32Key = (8u << 24) | (2u << 16) | 29u;
+                for (int i = 0; i < 40 && !tLoco.tDecoder.CfgValueGet(u32Key, out ushort _); i++) Thread.Sleep(50);
+                Assert.Equal((8u, 2u), (tStation.dicObj[3].Val("Cv", 31), tStation.dicObj[3].Val("Cv", 32)));
+                Assert.Equal((ushort)2, tLoco.tDecoder.CfgValueGet(u32Key));
+                Assert.True(iReads < 6, iReads + " reads");
+            }
+            finally
+            {
+                LibNetZ20.EventTxMsg -= dTx;
+                LibNetZ20.ConnectClose();
+                tStation.Close();
+                clsZSysAppDataGlobal.gZSysData.lstData.Remove(tLoco);
             }
         }
 

@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.Reflection;
 using Lib5GUI;
+using Lib5Log;
 using Lib5Z20;
 using LANRITRA.Data;
 using LANRITRA.Dialogs.Config;
@@ -127,6 +128,28 @@ namespace LANRITRA.Tests
             Assert.Equal(0, back.LoadFile(fileLayout));
             ZSysDataTypeLayoutField field = back.lstLayout[0].lstStations[0].FieldByPosition(1, 0);
             Assert.Equal((2, 42), (field.iNum, field.iTrackCode));
+        }
+
+        [Fact]
+        public void LogPages_AppLogShowsAfternoonTimes_AndBothLeaveTheLogWhenDisposed()
+        {
+            clsLogItem tItem = clsZSysAppDataGlobal.gLog.lstAppLog[0];
+            var tOld = (tItem.dtTimeStamp, tItem.strText);
+            clsZSysAppDataGlobal.gLog.AppLogWrite("Pages test");
+            (tItem.dtTimeStamp, tItem.strText) = (new DateTime(2026, 5, 4, 15, 30, 0), "Afternoon entry");
+
+            var page = new Diagnostics.Dialogs.ZSysAppDbgLogApp(null);
+            page.xBringToFront(null);
+            ListViewItem row = Find<ListView>(page).Items.Cast<ListViewItem>().Single(r => r.SubItems[3].Text == "Afternoon entry");
+            page.Dispose();
+            (tItem.dtTimeStamp, tItem.strText) = tOld;
+
+            Assert.Equal("2026-05-04 15:30:00", row.SubItems[2].Text);
+            Assert.DoesNotContain(clsZSysAppDataGlobal.gLog.EventAppLogChanged?.GetInvocationList() ?? new Delegate[0], d => d.Target == page);
+
+            var pageZ20 = new Diagnostics.Dialogs.CommunicationLogDialog(null);
+            pageZ20.Dispose();
+            Assert.DoesNotContain(clsZSysAppDataGlobal.gLog.EventZ20LogChanged?.GetInvocationList() ?? new Delegate[0], d => d.Target == pageZ20);
         }
 
         [Fact]

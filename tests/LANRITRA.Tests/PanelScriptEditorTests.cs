@@ -127,7 +127,7 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
-        public void Scripts_TaskOpen_ListsBothTasks_TaskListShowsTheChosenStep()
+        public void Scripts_TaskOpen_ListsBothTasks_TaskListShowsTheChosenStep_LocoStepTakesTheThirdLocosId()
         {
             string strFile = Path.Combine(Path.GetTempPath(), "tasks_" + Guid.NewGuid().ToString("N") + ".zsx");
             File.WriteAllText(strFile, "<ZSA02><Task Num=\"1\" Name=\"Weiche\"><Step Num=\"1\" Cmd=\"PinSet\" Obj=\"DCC [p].10.1\" Val=\"Rt\" /></Task>"
@@ -145,10 +145,15 @@ namespace LANRITRA.Tests
                 typeof(ZSysAppDlgTaskList).GetMethod("xgrdTasks_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, new object[] { null, EventArgs.Empty });
             });
             clsZSysAppDataGlobal.gDataTask.lstTask.Clear();
+            // The step is then made a Loco step and the third loco entry picked.
+            Find<Lib5GUI.xDropDown>(ctrlStep, "fldDeviceLoco").xRecIdSet((int)ZSysDataBase.enumObjType.Loco);
+            var fldObjectId = Find<Lib5GUI.xDropDown>(ctrlStep, "fldObjectId");
+            fldObjectId.SelectedIndex = 3;
 
             Assert.Equal(new[] { "Weiche", "Signal" }, strListed);
             Assert.Equal(10, iAddrOpen);
             Assert.Equal(11, ctrlStep.objStep.iAddr);
+            Assert.Equal((232, "Demo 232"), (fldObjectId.xRecIdGet(), fldObjectId.Text));
         }
 
         [Fact]
@@ -181,7 +186,7 @@ namespace LANRITRA.Tests
             string strFile = Path.Combine(Path.GetTempPath(), "drafts_" + Guid.NewGuid().ToString("N") + ".zsx");
             var lstOld = clsZSysAppDataGlobal.gModulDraft.lstDrafts.ToList();
             clsZSysAppDataGlobal.gModulDraft.lstDrafts.Clear();
-            clsZSysAppDataGlobal.gModulDraft.lstDrafts.Add(new ZSysDataTypeDraftTrack { eType = ZSysDataTypeDraft.enumDraftType.Track, strName = "Bahnhof", iDetect1 = 7 });
+            clsZSysAppDataGlobal.gModulDraft.lstDrafts.Add(new ZSysDataTypeDraftTrack { eType = ZSysDataTypeDraft.enumDraftType.Track, u16Num = 4, strName = "Bahnhof", iDetect1 = 7 });
             var page = new ZSysAppDlgDbDraft(null);
             var frm = new Form();
             frm.Controls.Add(page);
@@ -202,7 +207,7 @@ namespace LANRITRA.Tests
             var tTrack = (ZSysDataTypeDraftTrack)Assert.Single(tSaved.lstDrafts);
             File.Delete(strFile);
 
-            Assert.Equal(new[] { 9, 5 }, new[] { tTrack.iDetect1, tTrack.iFixFx });
+            Assert.Equal(new[] { 9, 5, 4 }, new[] { tTrack.iDetect1, tTrack.iFixFx, tTrack.u16Num });
         }
     }
 }

@@ -27,7 +27,7 @@ namespace LANRITRA.Tests
         {
             string file = Path.Combine(TempDir(), "Drafts.zsx");
             var tSaved = new clsZSysAppDataModulDraft();
-            tSaved.lstDrafts.Add(new ZSysDataTypeDraftPoint { eType = ZSysDataTypeDraft.enumDraftType.Point, strName = "W1",
+            tSaved.lstDrafts.Add(new ZSysDataTypeDraftPoint { eType = ZSysDataTypeDraft.enumDraftType.Point, u16Num = 3, strName = "W1",
                 ePosLogic = ZSysDataTypeDraftPoint.enumPosLogic.RightLeft, iTestCycle = 5, iTestPWM = 80, eEngine = ZSysDataTypeDraftPoint.enumEngine.EPL });
             tSaved.Save(file);
 
@@ -35,6 +35,7 @@ namespace LANRITRA.Tests
             tBack.LoadZsx(file);
 
             var tPoint = Assert.IsType<ZSysDataTypeDraftPoint>(Assert.Single(tBack.lstDrafts));
+            Assert.Equal(3, tPoint.u16Num);
             Assert.Equal(ZSysDataTypeDraftPoint.enumPosLogic.RightLeft, tPoint.ePosLogic);
             Assert.Equal(5, tPoint.iTestCycle);
             Assert.Equal(80, tPoint.iTestPWM);
@@ -81,6 +82,9 @@ namespace LANRITRA.Tests
             var tSym = new ZSysDataTypeSymbols(701) { eType = ZSysDataTypeSymbols.enumType.LocoFx, strNameDeS = "Licht" };
             tSym.strFilesBMP[0] = Path.Combine(dir, "701.bmp");
             tSymbols.lstImg.Add(tSym);
+            var tFlag = new ZSysDataTypeSymbols(1001) { eType = ZSysDataTypeSymbols.enumType.Flags, strNameDeS = "Flagge" };
+            tFlag.strFilesBMP[0] = Path.Combine(dir, "1001.bmp");
+            tSymbols.lstImg.Add(tFlag);
             // SaveZSC sorts the global symbol list.
             var lstOld = clsZSysAppDataGlobal.gSymbols.lstImg.ToList();
             tSymbols.SaveZSC(zsc, null);
@@ -92,7 +96,8 @@ namespace LANRITRA.Tests
             tBack.Init();
             tBack.Load(zsc);
 
-            Assert.Equal("Licht", Assert.Single(tBack.lstImg).strNameDeS);
+            Assert.Equal("Licht", tBack.DataGet(701, 0).strNameDeS);
+            Assert.Equal(ZSysDataTypeSymbols.enumType.Flags, tBack.DataGet(1001, 0).eType);
             Assert.True(File.Exists(Path.Combine(dir, "Test.zsx")));
         }
 

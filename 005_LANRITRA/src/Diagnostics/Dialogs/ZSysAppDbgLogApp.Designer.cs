@@ -20,6 +20,10 @@ namespace Diagnostics.Dialogs
             {
                 components.Dispose();
             }
+            // The page leaves the static log, which would otherwise keep it and call its Invoke
+            // after disposal.
+            if (disposing)
+                LANRITRA.Data.clsZSysAppDataGlobal.gLog.EventAppLogChanged -= EventAppLogChanged;
             base.Dispose(disposing);
         }
 

@@ -2316,14 +2316,19 @@ namespace LANRITRA.Data
         private int BackgroundPriority()
         {
             int iSleepTimeMs = 100;
+            // A local copy: the GUI thread may clear the field (TickPriorityClr) after Background
+            // checked it, and this pass then sleeps and falls back to the full list.
+            typeZSysData? tData = tPriorityData;
+            if (tData == null)
+                return iSleepTimeMs;
 
-            switch (tPriorityData.TypeGet())
+            switch (tData.TypeGet())
             {
                 case enumType.SysZs100:
                 case enumType.SysZsBooster:
                     // This local tActivZs100 hides the field of the same name, so ticking here
                     // never changes which central is active.
-                    ZSysDataTypeCentral tActivZs100 = (ZSysDataTypeCentral)tPriorityData;
+                    ZSysDataTypeCentral tActivZs100 = (ZSysDataTypeCentral)tData;
                     // The sleep drops to 2 ms while the central reports more work, so its queued
                     // telegrams go out quickly.
                     if (tActivZs100.Tick() == true)
@@ -2341,14 +2346,14 @@ namespace LANRITRA.Data
                 case enumType.StEin3:
                 case enumType.StEinGA:
                 case enumType.R10808:
-                    ZSysDataTypeModul tModul = (ZSysDataTypeModul)tPriorityData;
+                    ZSysDataTypeModul tModul = (ZSysDataTypeModul)tData;
                     if (tModul.Tick() == true)
                     { iSleepTimeMs = 2; }
                     break;
 
 
                 case enumType.Loco:
-                    ZSysDataTypeLoco tLoco = (ZSysDataTypeLoco)tPriorityData;
+                    ZSysDataTypeLoco tLoco = (ZSysDataTypeLoco)tData;
                     // Locos keep the 100 ms pace whether or not Tick reports work.
                     if (tLoco.Tick() == true)
                     {

@@ -326,6 +326,7 @@ namespace LANRITRA.Data
             XmlNode ndDraft = _xDoc.CreateElement("Template");
 
             LibXML.AttributeSetString(_xDoc, ndDraft, "Type", "Point");
+            LibXML.AttributeSetInt(_xDoc, ndDraft, "Num", u16Num);
 
             LibXML.AttributeSetString(_xDoc, ndDraft, clsZSysAppDataGlobal.gsZsxName, strName);
 

@@ -110,6 +110,7 @@ namespace LANRITRA.Data
             XmlNode ndDraft = _xDoc.CreateElement("Template");
 
             LibXML.AttributeSetString(_xDoc, ndDraft, "Type", "Signal");
+            LibXML.AttributeSetInt(_xDoc, ndDraft, "Num", u16Num);
 
             LibXML.AttributeSetString(_xDoc, ndDraft, clsZSysAppDataGlobal.gsZsxName, strName);
             // Lamps is written as held. After Load it is at least the highest used pin index plus

@@ -234,6 +234,7 @@ namespace LANRITRA.Data
             UInt32 U32;
             string s = String.Empty;
 
+            LibXML.AttributeGetInt32U(_ndSymbol, clsZSysAppDataGlobal.gsZsxNum, out U32); u32Num = U32;
             LibXML.AttributeGetInt32U(_ndSymbol, "Group", out U32); u32Val1 = U32;
 
             #region determine Code Number

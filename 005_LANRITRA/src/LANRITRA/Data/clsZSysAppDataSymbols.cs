@@ -462,9 +462,11 @@ namespace LANRITRA.Data
             {
                 case "sysicon":                 eType = ZSysDataTypeSymbols.enumType.SysIcon;
                                                 break;
-                case "railcominfo":             eType = ZSysDataTypeSymbols.enumType.RailCom;
+                case "railcominfo":
+                case "railcom":                 eType = ZSysDataTypeSymbols.enumType.RailCom;
                                                 break;
-                case "flag":                    eType = ZSysDataTypeSymbols.enumType.Flags;
+                case "flag":
+                case "flags":                   eType = ZSysDataTypeSymbols.enumType.Flags;
                                                 break;
                 case "company":                 eType = ZSysDataTypeSymbols.enumType.Company;
                                                 break;
@@ -472,14 +474,16 @@ namespace LANRITRA.Data
                                                 break;
                 case "accessory":               eType = ZSysDataTypeSymbols.enumType.Accessory;
                                                 break;
-                case "key":                     eType = ZSysDataTypeSymbols.enumType.Keys;
+                case "key":
+                case "keys":                    eType = ZSysDataTypeSymbols.enumType.Keys;
                                                 break;
                 case "theme":                   eType = ZSysDataTypeSymbols.enumType.Theme;
                                                 break;
                 case "locofx":
                 case "fx":                      eType = ZSysDataTypeSymbols.enumType.LocoFx;
                                                 break;
-                case "ax":                      eType = ZSysDataTypeSymbols.enumType.LocoAx;
+                case "ax":
+                case "locoax":                  eType = ZSysDataTypeSymbols.enumType.LocoAx;
                                                 break;
                 case "panel":                   eType = ZSysDataTypeSymbols.enumType.Panel;
                                                 break;

@@ -219,7 +219,8 @@ namespace LANRITRA.Data {
 				case "sysicon" : {
 					eType = ZSysDataTypeSymbols.enumType.SysIcon;
 				} break;
-				case "key" : {
+				case "key" :
+				case "keys" : {
 					eType = ZSysDataTypeSymbols.enumType.Keys;
 				} break;
 				case "tacho" : {
@@ -232,8 +233,17 @@ namespace LANRITRA.Data {
 				case "locofx" : {
 					eType = ZSysDataTypeSymbols.enumType.LocoFx;
 				} break;
-				case "ax" : {
+				case "ax" :
+				case "locoax" : {
 					eType = ZSysDataTypeSymbols.enumType.LocoAx;
+				} break;
+				case "railcominfo" :
+				case "railcom" : {
+					eType = ZSysDataTypeSymbols.enumType.RailCom;
+				} break;
+				case "flag" :
+				case "flags" : {
+					eType = ZSysDataTypeSymbols.enumType.Flags;
 				} break;
 				case "panel" : {
 					eType = ZSysDataTypeSymbols.enumType.Panel;

@@ -140,6 +140,15 @@ namespace LANRITRA.DlgDbCfgDecoder
             progressRead.Maximum = u16CfgMax - u16CfgMin + 1;
             progressRead.Value = 0;
 
+            // X-Pom: the page CV31/CV32 goes out first, as DlgDecoderCfgWrX writes it; the
+            // decoder data then keeps each CV read under that page (ZSysDataTypeLoco.UpdCfgVal).
+            uint u32Page = fldPage31.xInt32U << 24 | fldPage32.xInt32U << 16;
+            if (fldReadMode.xRecIdGet() == 1)
+            {
+                LibNetZ20.objTrackTx.TrackCfgWr08Cmd(true, u16Addr, 31, (ushort)fldPage31.xInt32U);
+                LibNetZ20.objTrackTx.TrackCfgWr08Cmd(true, u16Addr, 32, (ushort)fldPage32.xInt32U);
+            }
+
             ushort u16Value;
             for (ushort u16Cfg = u16CfgMin; u16Cfg <= u16CfgMax; u16Cfg++)
             {
@@ -151,12 +160,12 @@ namespace LANRITRA.DlgDbCfgDecoder
             }
 
             // Up to five passes; each pass resends a read only for CVs the decoder data still has
-            // no value for, so CVs answered in the meantime are skipped.
+            // no value for (on the page, for X-Pom), so CVs answered in the meantime are skipped.
             for (int iRetry = 0; iRetry < 5; iRetry++)
             {
                 for (ushort u16CfgNum = u16CfgMin; u16CfgNum <= u16CfgMax; u16CfgNum++)
                 {
-                    if (!tDecoder.CfgValueGet(ZSysDataBase.enumLocoMemory.Decoder, u16CfgNum, out u16Value))
+                    if (!tDecoder.CfgValueGet(ZSysDataBase.enumLocoMemory.Decoder, u32Page + u16CfgNum, out u16Value))
                     {
                         // Maximum grows before Value++ so Value never exceeds it; the total
                         // becomes the number of requests actually sent.

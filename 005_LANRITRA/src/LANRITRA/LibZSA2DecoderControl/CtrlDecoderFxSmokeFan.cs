@@ -474,6 +474,29 @@ namespace LANRITRA.LibZSA2DecoderControl
 		}
 
 		/// <summary>
+		/// Rechtes editierbares Feld für den Stillstand.
+		/// </summary>
+		/// <param name="sender">Auslösendes Objekt</param>
+		/// <param name="e">Aktion</param>
+		private void fldCfg355_ValueChanged(object sender, EventArgs e)
+		{
+			// prüfen...
+			if(xLockEdit)
+				return;
+
+			// Stellknopf übernehmen...
+			xLockEdit = true;
+			ushort Val = (ushort)fldCfg355.xInt32U;
+			sldCfg355.Value = Val;
+
+			// an die Konfiguration melden
+			this.ConfigSet(355, Val);
+
+			// wieder freigeben
+			xLockEdit = false;
+		}
+
+		/// <summary>
 		/// Rechter Regler für die Min. Einzeit.
 		/// </summary>
 		/// <param name="sender">Auslösendes Objekt</param>
@@ -497,6 +520,29 @@ namespace LANRITRA.LibZSA2DecoderControl
 		}
 
 		/// <summary>
+		/// Rechtes editierbares Feld für die Min. Einzeit.
+		/// </summary>
+		/// <param name="sender">Auslösendes Objekt</param>
+		/// <param name="e">Aktion</param>
+		private void fldCfg351_ValueChanged(object sender, EventArgs e)
+		{
+			// prüfen...
+			if(xLockEdit)
+				return;
+
+			// Stellknopf übernehmen...
+			xLockEdit = true;
+			ushort Val = (ushort)fldCfg351.xInt32U;
+			sldCfg351.Value = Val;
+
+			// an die Konfiguration melden
+			this.ConfigSet(351, Val);
+
+			// wieder freigeben
+			xLockEdit = false;
+		}
+
+		/// <summary>
 		/// Rechter Regler für die Beschleunigungszeit.
 		/// </summary>
 		/// <param name="sender">Auslösendes Objekt</param>
@@ -511,6 +557,29 @@ namespace LANRITRA.LibZSA2DecoderControl
 			xLockEdit = true;
 			ushort Val = (ushort)sldCfg352.xValueGet();
 			fldCfg352.xValueSet(Val);
+
+			// an die Konfiguration melden
+			this.ConfigSet(352, Val);
+
+			// wieder freigeben
+			xLockEdit = false;
+		}
+
+		/// <summary>
+		/// Rechtes editierbares Feld für die Beschleunigungszeit.
+		/// </summary>
+		/// <param name="sender">Auslösendes Objekt</param>
+		/// <param name="e">Aktion</param>
+		private void fldCfg352_ValueChanged(object sender, EventArgs e)
+		{
+			// prüfen...
+			if(xLockEdit)
+				return;
+
+			// Stellknopf übernehmen...
+			xLockEdit = true;
+			ushort Val = (ushort)fldCfg352.xInt32U;
+			sldCfg352.Value = Val;
 
 			// an die Konfiguration melden
 			this.ConfigSet(352, Val);
@@ -680,6 +749,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 			this.fldCfg352.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.fldCfg352.xAutoSelect = false;
 			this.fldCfg352.xTabOnReturn = false;
+			this.fldCfg352.ValueChanged += new System.EventHandler(this.fldCfg352_ValueChanged);
 			// 
 			// fldCfg351
 			// 
@@ -698,6 +768,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 			this.fldCfg351.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.fldCfg351.xAutoSelect = false;
 			this.fldCfg351.xTabOnReturn = false;
+			this.fldCfg351.ValueChanged += new System.EventHandler(this.fldCfg351_ValueChanged);
 			// 
 			// fldCfg355
 			// 
@@ -716,6 +787,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 			this.fldCfg355.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.fldCfg355.xAutoSelect = false;
 			this.fldCfg355.xTabOnReturn = false;
+			this.fldCfg355.ValueChanged += new System.EventHandler(this.fldCfg355_ValueChanged);
 			// 
 			// fldCfg133_1
 			// 

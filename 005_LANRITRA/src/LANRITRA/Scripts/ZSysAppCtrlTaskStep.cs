@@ -301,7 +301,7 @@ namespace LANRITRA.Scripts
             fldObjectId.xAddItem(0, ">Auswahl<");
             fldObjectId.xAddItem(602, "Max Test [602]");
             fldObjectId.xAddItem(1602, "Test 1602");
-            fldObjectId.xAddItem(1602, "Demo 232");
+            fldObjectId.xAddItem(232, "Demo 232");
 
             fldPin.Items.Clear();
             fldValue.Items.Clear();

@@ -302,16 +302,16 @@ namespace LANRITRA.Util
                     wr.WriteLine("//---------------------------------");
                     wr.WriteLine("[Image]");
                     wr.WriteLine("Id=" + tImg.u32Num.ToString());
-                    wr.WriteLine("Name=" + tImg.strNameS);
+                    wr.WriteLine("Name=" + tImg.strNameS[0]);
 
                     if (tImg.strSource.Length > 0)
                     {
                         wr.WriteLine("Autor=" + tImg.strSource);
                     }
 
-                    if (tImg.strPartNum.Length > 0)
+                    if (tImg.strPartNum[0].Length > 0)
                     {
-                        wr.WriteLine("PartNum=" + tImg.strPartNum);
+                        wr.WriteLine("PartNum=" + tImg.strPartNum[0]);
                     }
 
                     SaveZscGauge(tImg, wr);
@@ -319,7 +319,7 @@ namespace LANRITRA.Util
                     // Epoch 0 is left out.
                     if (tImg.uEpoche > 0)
                     {
-                        wr.WriteLine("Epoche=" + tImg.uEpoche.ToString());
+                        wr.WriteLine("Epoche=" + (tImg.uEpoche / 16).ToString());
                     }
 
                     SaveZscEngine(tImg, wr);

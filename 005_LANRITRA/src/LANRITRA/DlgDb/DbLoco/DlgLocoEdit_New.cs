@@ -56,9 +56,13 @@ namespace LANRITRA.DlgDb.DbLoco {
     }
 
     private void btnAction_Click(object sender, EventArgs e) {
-      //Pick the address if data exsits
+      //An address already in use is flagged, as fldAddr_TextChanged does, and nothing is created
       uint _tAddr = fldAddr.xInt32U;
       if (_tAddr < 1 || _tAddr >= 10240) {
+        fldAddr.xErrorSet(true);
+        return;
+      }
+      if (clsZSysAppDataGlobal.gZSysData.ItemFind((ushort)_tAddr) != null) {
         fldAddr.xErrorSet(true);
         return;
       }

@@ -452,8 +452,8 @@ namespace LANRITRA.Dlg.DataGUI.Dlg.DataLanguage
         }
 
         /// <summary>
-        /// Adds one row per label that passes the filter; the list itself is not cleared here. With
-        /// no catalogue loaded it returns before touching the list.
+        /// Clears the rows, then adds one row per label that passes the filter. With no catalogue
+        /// loaded it returns before touching the list.
         /// </summary>
         private void GridFill()
         {
