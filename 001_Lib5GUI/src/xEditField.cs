@@ -164,8 +164,8 @@ namespace Lib5GUI
             get
             {
                 // A negative parsed value wraps around in the unchecked cast, so "-1" reads as
-                // 4294967295.
-                return (UInt32)ConvertText2Int32();
+                // 4294967295. A decimal field is read as Int64, so values above Int32 keep theirs.
+                return (xFieldType == eFieldType.Hex) ? (UInt32)ConvertText2Int32() : (UInt32)ConvertText2Int64();
             }
             set
             {

@@ -219,8 +219,8 @@ namespace Lib5XML
     /// <param name="_ndRoot"></param>
     public bool Load(System.Xml.XmlNode _ndRoot)
     {
-      // SelectSingleNode returns null when FileInfo is missing. The getters tolerate that, but
-      // SelectNodes further down throws.
+      // SelectSingleNode returns null when FileInfo is missing. The getters tolerate that, and
+      // the load then fails before the header counts as loaded.
       System.Xml.XmlNode ndFileInfo = _ndRoot.SelectSingleNode("FileInfo");
       LibXML.AttributeGetInt32U(ndFileInfo, "Num", out uint u32Num);
       this.u32Num = (uint)u32Num;
@@ -294,6 +294,10 @@ namespace Lib5XML
         catch
         {
         }
+      }
+      if (ndFileInfo == null)
+      {
+        return false;
       }
       // Set before the optional StructType and Language parts, so a header counts as loaded even
       // without them.

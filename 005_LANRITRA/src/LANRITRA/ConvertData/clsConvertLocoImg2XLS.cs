@@ -153,8 +153,8 @@ namespace LANRITRA.ConvertData {
                             pSheet.Cells[cy, iColGauge].Value = Gauge2String(tImg.eGauge);
                             pSheet.Cells[cy, iColEpoch].Value = Epoche2String(tImg.uEpoche);
                             pSheet.Cells[cy, iColSource].Value = tImg.strSource;
-                            pSheet.Cells[cy, iColDesignImg].Value = "-";
-                            tImg.eDesign.ToString();
+                            // SG and SP are written by name, as the import reads them; no design is "-".
+                            pSheet.Cells[cy, iColDesignImg].Value = (tImg.eDesign == clsZSysDesignLocoImg.enumImgDesign.None) ? "-" : tImg.eDesign.ToString();
 
                             pSheet.Cells[cy, iColPartCode1].Value = tImg.strPartNum;
                             // Zero speed, length or weight leaves the cell blank instead of

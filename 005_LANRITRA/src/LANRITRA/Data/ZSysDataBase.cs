@@ -657,7 +657,7 @@ namespace LANRITRA.Data
             // leaves the current locos untouched.
             if (xmList.Count > 0 && _bClear == true)
             {
-                lstData.RemoveAll(x => x.TypeGet() == ZSysDataBase.enumType.Loco);
+                lock (lstData) lstData.RemoveAll(x => x.TypeGet() == ZSysDataBase.enumType.Loco);
             }
 
             typeZSysData tObj;
@@ -697,7 +697,7 @@ namespace LANRITRA.Data
             XmlNodeList? xmList = _ndRoot.SelectNodes("Modul");
             if (xmList.Count > 0 && _bClear == true)
             {
-                lstData.RemoveAll(x => x.TypeGet() == ZSysDataBase.enumType.StEin3);
+                lock (lstData) lstData.RemoveAll(x => x.TypeGet() == ZSysDataBase.enumType.StEin3);
             }
             foreach (XmlNode ndFind in xmList)
             {
@@ -717,7 +717,7 @@ namespace LANRITRA.Data
                     case enumType.AccTrkMM1:
                         typeZSysDataTrkAcc tAccTrk;
                         tAccTrk = new typeZSysDataTrkAcc(u16NetId);
-                        lstData.Remove(tObj);
+                        lock (lstData) lstData.Remove(tObj);
                         lstData.Add(tAccTrk);
                         tAccTrk.LoadXML(ndFind);
                         iRet++;
@@ -730,7 +730,7 @@ namespace LANRITRA.Data
                     case enumType.ZxL432Servo:
                         ZSysDataTypeModul tModul;
                         tModul = new ZSysDataTypeModul(u16NetId, eType);
-                        lstData.Remove(tObj);
+                        lock (lstData) lstData.Remove(tObj);
                         lstData.Add(tModul);
                         tModul.LoadXML(ndFind);
                         iRet++;
@@ -738,7 +738,7 @@ namespace LANRITRA.Data
 
                     case enumType.ZxTrackInfo:
                         ZSysDataTypeModulBlockInfo tInfo = new  ZSysDataTypeModulBlockInfo(u16NetId);
-                        lstData.Remove(tObj);
+                        lock (lstData) lstData.Remove(tObj);
                         lstData.Add(tInfo);
                         tInfo.LoadXML(ndFind);
                         iRet++;
@@ -1844,7 +1844,8 @@ namespace LANRITRA.Data
             if (dtFind != null)
                 if (tActivZs100 == null)
                 {
-                    tActivZs100 = (ZSysDataTypeCentral)dtFind;
+                    // Only a central becomes the active one; an open from another unit leaves it unset.
+                    tActivZs100 = dtFind as ZSysDataTypeCentral;
                 }
         }
 
@@ -2382,16 +2383,25 @@ namespace LANRITRA.Data
             int iSleepTimeMs = 2;
 
             // The index wraps both at the end of the list and when the list shrank since the last
-            // call.
-            if (iThreadIdx >= lstData.Count)
+            // call. The item is taken under the lock that the loads hold while they remove items.
+            typeZSysData tItem;
+            lock (lstData)
             {
-                iThreadIdx = 0;
+                if (iThreadIdx >= lstData.Count)
+                {
+                    iThreadIdx = 0;
+                }
+                if (lstData.Count == 0)
+                {
+                    return iSleepTimeMs;
+                }
+                tItem = lstData[iThreadIdx];
             }
 
-            switch (lstData[iThreadIdx].TypeGet())
+            switch (tItem.TypeGet())
             {
                 case enumType.Loco:
-                    ZSysDataTypeLoco tLoco = (ZSysDataTypeLoco)lstData[iThreadIdx];
+                    ZSysDataTypeLoco tLoco = (ZSysDataTypeLoco)tItem;
 
                     // lade Anzeige nicht wenn in Vordergrund: Receive GUI Update Only
                     if (tLoco.bRxGUI == false)
@@ -2405,7 +2415,7 @@ namespace LANRITRA.Data
                 case enumType.SysZs100:
                     // This local also hides the tActivZs100 field; every SysZs100 in the list is
                     // ticked, not only the active one.
-                    ZSysDataTypeCentral tActivZs100 = (ZSysDataTypeCentral)lstData[iThreadIdx];
+                    ZSysDataTypeCentral tActivZs100 = (ZSysDataTypeCentral)tItem;
                     if (tActivZs100.Tick() == true)
                     { iSleepTimeMs = 10; }
                     break;
@@ -2415,7 +2425,7 @@ namespace LANRITRA.Data
                 case enumType.StEin3:
                     try
                     {
-                        ZSysDataTypeModul tModul = (ZSysDataTypeModul)lstData[iThreadIdx];
+                        ZSysDataTypeModul tModul = (ZSysDataTypeModul)tItem;
                         if (tModul.Tick() == true)
                         { iSleepTimeMs = 10; }
 

@@ -183,6 +183,13 @@ namespace LANRITRA.Data
                 this.eCtrlMode = (ZSysDataBase.enumControlMode)eCtrlDefault;
             }
 
+            // TrackMode is read back by the name Save writes; a missing one leaves the mode as it is.
+            LibXML.AttributeGetString(_ndTrack, "TrackMode", out strVal);
+            if (Enum.TryParse(strVal, out enumTrackMode eTrackRead))
+            {
+                this.eTrackMode = eTrackRead;
+            }
+
             LibXML.AttributeGetInt32U(_ndTrack, "DetectL", out u32Val);
             u16DetectL = (ushort)u32Val;
 

@@ -334,33 +334,34 @@ namespace LANRITRA.Data
         /// </summary>
         private void LoadExcelTrackRow(object[,] _xlCells, int _iRow)
         {
-            ZSysAppUtilXLS.Obj2String(_xlCells[_iRow, iColTrack[(int)enumCollsTrack.MODULNR]], out strName);
-            ZSysAppUtilXLS.Obj2String(_xlCells[_iRow, iColTrack[(int)enumCollsTrack.OBJKL]], out strType);
-            ZSysAppUtilXLS.Obj2String(_xlCells[_iRow, iColTrack[(int)enumCollsTrack.GATYP]], out strTemplate);
-            ZSysAppUtilXLS.Obj2String(_xlCells[_iRow, iColTrack[(int)enumCollsTrack.GASYSNR]], out strSysCode);
-            ZSysAppUtilXLS.Obj2UInt32(_xlCells[_iRow, iColTrack[(int)enumCollsTrack.BEFORM]], out u32Mode);
-            ZSysAppUtilXLS.Obj2UInt32(_xlCells[_iRow, iColTrack[(int)enumCollsTrack.HLUFIX]], out u32FixLimit);
-            ZSysAppUtilXLS.Obj2UInt32(_xlCells[_iRow, iColTrack[(int)enumCollsTrack.PUFFIX]], out u32FixTask);
-            ZSysAppUtilXLS.Obj2UInt32(_xlCells[_iRow, iColTrack[(int)enumCollsTrack.FUNFIX]], out u32FixFu);
-            ZSysAppUtilXLS.Obj2UInt32(_xlCells[_iRow, iColTrack[(int)enumCollsTrack.POSFIX]], out u32FixPos);
-            ZSysAppUtilXLS.Obj2UInt32(_xlCells[_iRow, iColTrack[(int)enumCollsTrack.BESMNOR]], out u32Detect1);
-            ZSysAppUtilXLS.Obj2UInt32(_xlCells[_iRow, iColTrack[(int)enumCollsTrack.BESMFEU]], out u32Detect2);
-            ZSysAppUtilXLS.Obj2UInt32(_xlCells[_iRow, iColTrack[(int)enumCollsTrack.BESMNAS]], out u32Detect3);
-            ZSysAppUtilXLS.Obj2UInt32(_xlCells[_iRow, iColTrack[(int)enumCollsTrack.GKMINZT]], out u32DetectT);
-            ZSysAppUtilXLS.Obj2UInt32(_xlCells[_iRow, iColTrack[(int)enumCollsTrack.GKPARAM]], out u32DetectP);
-            ZSysAppUtilXLS.Obj2UInt32(_xlCells[_iRow, iColTrack[(int)enumCollsTrack.UESLAMP]], out u32SlowMaxI);
-            ZSysAppUtilXLS.Obj2UInt32(_xlCells[_iRow, iColTrack[(int)enumCollsTrack.UESLAZT]], out u32SlowTime);
-            ZSysAppUtilXLS.Obj2UInt32(_xlCells[_iRow, iColTrack[(int)enumCollsTrack.UESLEZT]], out u32SlowPause);
-            ZSysAppUtilXLS.Obj2UInt32(_xlCells[_iRow, iColTrack[(int)enumCollsTrack.UESLEAZ]], out u32SlowRetry);
-            ZSysAppUtilXLS.Obj2UInt32(_xlCells[_iRow, iColTrack[(int)enumCollsTrack.UESSAMP]], out u32FastMaxI);
-            ZSysAppUtilXLS.Obj2UInt32(_xlCells[_iRow, iColTrack[(int)enumCollsTrack.UESSAZT]], out u32FastTime);
-            ZSysAppUtilXLS.Obj2UInt32(_xlCells[_iRow, iColTrack[(int)enumCollsTrack.UESSEZT]], out u32FastPause);
-            ZSysAppUtilXLS.Obj2UInt32(_xlCells[_iRow, iColTrack[(int)enumCollsTrack.UESSEAZ]], out u32FastRetry);
-            ZSysAppUtilXLS.Obj2UInt32(_xlCells[_iRow, iColTrack[(int)enumCollsTrack.KUSAMP]], out u32ProtectI);
-            ZSysAppUtilXLS.Obj2UInt32(_xlCells[_iRow, iColTrack[(int)enumCollsTrack.KUSEZT]], out u32ProtectT);
-            ZSysAppUtilXLS.Obj2UInt32(_xlCells[_iRow, iColTrack[(int)enumCollsTrack.ANSPRMX9]], out u32Mx009);
-            ZSysAppUtilXLS.Obj2UInt32(_xlCells[_iRow, iColTrack[(int)enumCollsTrack.APUGK1]], out u32Device1);
-            ZSysAppUtilXLS.Obj2UInt32(_xlCells[_iRow, iColTrack[(int)enumCollsTrack.APUGK2]], out u32Device2);
+            // A column the header row lacks keeps -1 and reads as empty or 0.
+            ZSysAppUtilXLS.Obj2String(_iRow, iColTrack[(int)enumCollsTrack.MODULNR], _xlCells, out strName);
+            ZSysAppUtilXLS.Obj2String(_iRow, iColTrack[(int)enumCollsTrack.OBJKL], _xlCells, out strType);
+            ZSysAppUtilXLS.Obj2String(_iRow, iColTrack[(int)enumCollsTrack.GATYP], _xlCells, out strTemplate);
+            ZSysAppUtilXLS.Obj2String(_iRow, iColTrack[(int)enumCollsTrack.GASYSNR], _xlCells, out strSysCode);
+            ZSysAppUtilXLS.Obj2UInt32(_iRow, iColTrack[(int)enumCollsTrack.BEFORM], _xlCells, out u32Mode);
+            ZSysAppUtilXLS.Obj2UInt32(_iRow, iColTrack[(int)enumCollsTrack.HLUFIX], _xlCells, out u32FixLimit);
+            ZSysAppUtilXLS.Obj2UInt32(_iRow, iColTrack[(int)enumCollsTrack.PUFFIX], _xlCells, out u32FixTask);
+            ZSysAppUtilXLS.Obj2UInt32(_iRow, iColTrack[(int)enumCollsTrack.FUNFIX], _xlCells, out u32FixFu);
+            ZSysAppUtilXLS.Obj2UInt32(_iRow, iColTrack[(int)enumCollsTrack.POSFIX], _xlCells, out u32FixPos);
+            ZSysAppUtilXLS.Obj2UInt32(_iRow, iColTrack[(int)enumCollsTrack.BESMNOR], _xlCells, out u32Detect1);
+            ZSysAppUtilXLS.Obj2UInt32(_iRow, iColTrack[(int)enumCollsTrack.BESMFEU], _xlCells, out u32Detect2);
+            ZSysAppUtilXLS.Obj2UInt32(_iRow, iColTrack[(int)enumCollsTrack.BESMNAS], _xlCells, out u32Detect3);
+            ZSysAppUtilXLS.Obj2UInt32(_iRow, iColTrack[(int)enumCollsTrack.GKMINZT], _xlCells, out u32DetectT);
+            ZSysAppUtilXLS.Obj2UInt32(_iRow, iColTrack[(int)enumCollsTrack.GKPARAM], _xlCells, out u32DetectP);
+            ZSysAppUtilXLS.Obj2UInt32(_iRow, iColTrack[(int)enumCollsTrack.UESLAMP], _xlCells, out u32SlowMaxI);
+            ZSysAppUtilXLS.Obj2UInt32(_iRow, iColTrack[(int)enumCollsTrack.UESLAZT], _xlCells, out u32SlowTime);
+            ZSysAppUtilXLS.Obj2UInt32(_iRow, iColTrack[(int)enumCollsTrack.UESLEZT], _xlCells, out u32SlowPause);
+            ZSysAppUtilXLS.Obj2UInt32(_iRow, iColTrack[(int)enumCollsTrack.UESLEAZ], _xlCells, out u32SlowRetry);
+            ZSysAppUtilXLS.Obj2UInt32(_iRow, iColTrack[(int)enumCollsTrack.UESSAMP], _xlCells, out u32FastMaxI);
+            ZSysAppUtilXLS.Obj2UInt32(_iRow, iColTrack[(int)enumCollsTrack.UESSAZT], _xlCells, out u32FastTime);
+            ZSysAppUtilXLS.Obj2UInt32(_iRow, iColTrack[(int)enumCollsTrack.UESSEZT], _xlCells, out u32FastPause);
+            ZSysAppUtilXLS.Obj2UInt32(_iRow, iColTrack[(int)enumCollsTrack.UESSEAZ], _xlCells, out u32FastRetry);
+            ZSysAppUtilXLS.Obj2UInt32(_iRow, iColTrack[(int)enumCollsTrack.KUSAMP], _xlCells, out u32ProtectI);
+            ZSysAppUtilXLS.Obj2UInt32(_iRow, iColTrack[(int)enumCollsTrack.KUSEZT], _xlCells, out u32ProtectT);
+            ZSysAppUtilXLS.Obj2UInt32(_iRow, iColTrack[(int)enumCollsTrack.ANSPRMX9], _xlCells, out u32Mx009);
+            ZSysAppUtilXLS.Obj2UInt32(_iRow, iColTrack[(int)enumCollsTrack.APUGK1], _xlCells, out u32Device1);
+            ZSysAppUtilXLS.Obj2UInt32(_iRow, iColTrack[(int)enumCollsTrack.APUGK2], _xlCells, out u32Device2);
         }
 
     }

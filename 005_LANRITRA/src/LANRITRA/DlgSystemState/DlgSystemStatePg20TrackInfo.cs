@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 using Lib5GUI;
@@ -284,9 +285,9 @@ namespace LANRITRA.DlgSystemState
 
         private void tBarObjRowInc_Click(object sender, EventArgs e)
         {
-            // Paging stops when the next step would reach cols * rows. With 2 columns and 3 rows
-            // the offset takes 0, 2 and 4.
-            if ((this.iModulOffset + this.iCtrlCols) < (this.iCtrlCols * this.iCtrlRows))
+            // Paging stops when the next row would start past the last module, as CountModuls
+            // counts them. With 2 columns and 20 modules the offset takes 0, 2, ... 18.
+            if ((this.iModulOffset + this.iCtrlCols) < clsZSysAppDataGlobal.gZSysData.lstData.Count(x => x.IsModulByTyp()))
             {
                 this.iModulOffset += this.iCtrlCols;
                 BuildModulList();
@@ -426,8 +427,9 @@ namespace LANRITRA.DlgSystemState
 
             // Colls aus CtrlSize bestimmen oder Colls aus vorhander Colls bestimmen
 
+            // A panel narrower than one tile or lower than one row still gets one of each.
             if (this.iCtrlCols < 0)
-                this.iCtrlCols = this.pnlDialog.Width / this.iCtrlSizeX;
+                this.iCtrlCols = Math.Max(1, this.pnlDialog.Width / this.iCtrlSizeX);
 
             // CtrlSize aus Colls bestimmen
 
@@ -435,7 +437,7 @@ namespace LANRITRA.DlgSystemState
 
             // Rows bestimmen
 
-            this.iCtrlRows = pnlDialog.Height / this.iCtrlSizeY;
+            this.iCtrlRows = Math.Max(1, pnlDialog.Height / this.iCtrlSizeY);
 
             clsZSysAppDataGlobal.gLog.AppLogWrite("Cols=" + this.iCtrlCols.ToString().PadLeft(2) +
                                                                                             ", Rows=" +

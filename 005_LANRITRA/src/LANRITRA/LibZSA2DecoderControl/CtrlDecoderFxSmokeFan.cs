@@ -161,7 +161,8 @@ namespace LANRITRA.LibZSA2DecoderControl
 		private void DataClear()
 		{
 			// This runs when no locomotive record is set. Every slider, field and checkbox is put
-			// back to 0.
+			// back to 0, under the edit lock, so nothing is sent.
+			xLockEdit = true;
 			sldCfg137.Value = 0;
 			fldCfg137.xValueSet(0);
 			sldCfg138.Value = 0;
@@ -180,6 +181,7 @@ namespace LANRITRA.LibZSA2DecoderControl
 			fldCfg112_0.xValueSet(0);
 			fldCfg133_0.xValueSet(0);
 			fldCfg133_1.xValueSet(0);
+			xLockEdit = false;
 		}
 
 		/// <summary>

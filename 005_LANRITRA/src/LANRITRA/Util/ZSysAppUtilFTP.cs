@@ -15,8 +15,7 @@ namespace LANRITRA.Util;
 public class ZSysAppUtilFTP
 {
     /// <summary>
-    /// Never cleared in this class, so each UpDateInfoLoad call appends to the entries already
-    /// loaded.
+    /// Refilled by each UpDateInfoLoad call that fetches an update list.
     /// </summary>
     public List<ZSysAppUtilFtpUpdFile> lstFiles = new();
     // header of the loaded index, written again by UpDateInfoSave
@@ -42,8 +41,8 @@ public class ZSysAppUtilFTP
             }
 
             XmlDocument xmlDoc = new XmlDocument();
-            // ASCII decoding turns every byte above 0x7F into '?' before the XML is parsed.
-            xmlDoc.LoadXml(System.Text.Encoding.ASCII.GetString(tByte));
+            // The list is UTF-8, as UpDateInfoSave writes it; a leading byte order mark is dropped.
+            xmlDoc.LoadXml(System.Text.Encoding.UTF8.GetString(tByte).TrimStart('\uFEFF'));
         }
     }
 
@@ -59,7 +58,7 @@ public class ZSysAppUtilFTP
         {
             webClient.Credentials = new NetworkCredential(strUser, strPass);
             byte[] downloadedData = webClient.DownloadData(ftpPath); // Blocking download method
-            string xmlContent = System.Text.Encoding.ASCII.GetString(downloadedData);
+            string xmlContent = System.Text.Encoding.UTF8.GetString(downloadedData).TrimStart('\uFEFF');
             XmlDocument _ndSource = new XmlDocument();
             _ndSource.LoadXml(xmlContent);
             XmlNode ndRead = tRead.Load(_ndSource, LANRITRA.Data.clsZSysAppDataGlobal.gsRootNode );
@@ -73,6 +72,7 @@ public class ZSysAppUtilFTP
                 
             // Only direct "File" children of the node returned by the header load are taken.
             XmlNodeList ndFiles = ndRead.SelectNodes("File");
+            lstFiles.Clear();
 
             foreach (XmlNode ndFile in ndFiles)
             {
@@ -100,7 +100,7 @@ public class ZSysAppUtilFTP
         using (var webClient = new ZSysAppUtilFtpClient())
         {
             webClient.Credentials = new NetworkCredential(strUser, strPass);
-            // Written without a byte order mark, as UpDateInfoLoad decodes the bytes as ASCII.
+            // Written as UTF-8 without a byte order mark, as UpDateInfoLoad decodes it.
             webClient.UploadData(Path.Combine(strLink, "ZsUpd-Info.zsx"), System.Text.Encoding.UTF8.GetBytes(xDoc.OuterXml));
         }
     }
@@ -117,7 +117,7 @@ public class ZSysAppUtilFTP
 
         client.UploadFile(Path.Combine(strLink, "ZSA2Prog.zip"), _strFile);
 
-        // Reloading appends to lstFiles again, so entries read earlier are still in the list.
+        // Reloading replaces the entries read earlier.
         UpDateInfoLoad();
         foreach (ZSysAppUtilFtpUpdFile clFile in lstFiles)
         {

@@ -112,8 +112,9 @@ namespace LANRITRA.Util
                 if (Effects[iCnt] == null)
                 { Effects[iCnt] = new UtilZPPZPRSoundFx(); }
                 // UInt32.MaxValue marks a function slot as unused, and ZPR2ProjectAssignIcons
-                // skips such slots.
+                // skips such slots. The sound is cleared too, so ZPR2Project skips them as well.
                 Effects[iCnt].u32Num = UInt32.MaxValue;
+                Effects[iCnt].Sound = 0;
             }//for
             sPathFile = _sPathFile;
             sName = Path.GetFileNameWithoutExtension(sPathFile);

@@ -397,6 +397,10 @@ namespace LANRITRA.Dialogs.LocoXml2Zsb
             dlgOpen.RestoreDirectory = true;
             dlgOpen.ShowDialog();
 
+            // A cancelled dialog leaves FileName empty, and then the lists stay as they are.
+            if (dlgOpen.FileName == string.Empty)
+                return;
+
             // The drop-down and grid are emptied before loading so entries from the previous file
             // do not remain.
             fldAddrName.Items.Clear();

@@ -345,10 +345,10 @@ public class CtrlDbSoundFunction : xCtrlBaseDecoder
 
   private void ShowFx00()
   {
-    // Function 0 shows the outputs set in either CV 32 or CV 33. Bit i lights output i, for
-    // outputs 0..7.
-    byte _u8Map = (byte) (this.tActivSndProjetct.tDecoder.CfgValueGet(32U) |
-                          this.tActivSndProjetct.tDecoder.CfgValueGet(33U));
+    // Function 0 shows the outputs set in either CV 33 or CV 34, its forward and reverse
+    // mapping. Bit i lights output i, for outputs 0..7.
+    byte _u8Map = (byte) (this.tActivSndProjetct.tDecoder.CfgValueGet(33U) |
+                          this.tActivSndProjetct.tDecoder.CfgValueGet(34U));
     this.tipFunction.SetToolTip(this.btnOut01, "33/34=" + _u8Map.ToString("X2"));
     for (int index = 0; index < 8; ++index)
     {

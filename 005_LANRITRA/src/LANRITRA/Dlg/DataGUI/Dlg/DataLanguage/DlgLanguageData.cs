@@ -588,7 +588,9 @@ namespace LANRITRA.Dlg.DataGUI.Dlg.DataLanguage
                 case clsZSysDataTextLbl.enumBaseTag.SystemConfig:
                 switch(eViewMode)
                 {
-                    case enumViewMode.eBinTags :
+                    // The BinTag columns are loaded only under the SystemConfig filter; without
+                    // it the rows take the translate layout of the plain column set.
+                    case enumViewMode.eBinTags when eTag0Filter == clsZSysDataTextLbl.enumBaseTag.SystemConfig :
                         GridUpDateRowZSysCfgBinTag(_tLbl, _lviRow) ;
                         break ;
 
