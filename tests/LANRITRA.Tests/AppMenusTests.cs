@@ -6,6 +6,7 @@ using LANRITRA.Data.Util;
 using LANRITRA.DlgAppCfg;
 using LANRITRA.DlgUpdate;
 using LANRITRA.Dialogs.Config;
+using LANRITRA.Util;
 using Xunit;
 
 namespace LANRITRA.Tests
@@ -125,6 +126,35 @@ namespace LANRITRA.Tests
             Assert.Equal("2025.01.01", http.lstUpdate[1].strDate);
             Directory.Delete(strDir, true);
             foreach (string strZip in Directory.GetFiles(Path.GetTempPath(), "ZSA2Prog-*.zip").Except(strZipsBefore)) File.Delete(strZip);
+        }
+
+        /// <summary>
+        /// An update list saved as UTF-8 with a byte order mark loads with its umlauts, and a second
+        /// load (here the one FTP-UpLoad makes after an earlier load) replaces the entries, so the
+        /// index put back on the root lists each file once.
+        /// </summary>
+        [Fact]
+        public void FtpUpdateList_Utf8WithBom_LoadedAgain_KeepsEachEntryOnce()
+        {
+            string strDir = Path.Combine(Path.GetTempPath(), "ftproot_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(strDir);
+            string strIndex = File.ReadAllText(Path.Combine(SampleFtpDir(), "ZsUpd-Info.zsx")).Replace("File=\"ZSA2DlgText.Zsx\"", "File=\"ZSA2Dlg\u00dcbersicht.Zsx\"");
+            File.WriteAllText(Path.Combine(strDir, "ZsUpd-Info.zsx"), strIndex, new System.Text.UTF8Encoding(true));
+            string strZip = Path.Combine(strDir, "Prog.zip");
+            File.WriteAllBytes(strZip, new byte[] { 1, 2, 3 });
+
+            var ftp = new ZSysAppUtilFTP();
+            WithFtpRoot(new Uri(strDir).AbsoluteUri, () =>
+            {
+                ftp.UpDateInfoLoad();
+                ftp.UpLoadFile(strZip);
+            });
+
+            Assert.Equal(new[] { "ZSA2Prog.zip", "ZSA2Dlg\u00dcbersicht.Zsx" }, ftp.lstFiles.Select(obj => obj.strFile));
+            var xSaved = new System.Xml.XmlDocument();
+            xSaved.Load(Path.Combine(strDir, "ZsUpd-Info.zsx"));
+            Assert.Equal(new[] { "ZSA2Prog.zip", "ZSA2Dlg\u00dcbersicht.Zsx" }, xSaved.SelectNodes("//File").Cast<System.Xml.XmlNode>().Select(obj => obj.Attributes["File"].Value));
+            Directory.Delete(strDir, true);
         }
 
         [Fact]

@@ -91,6 +91,51 @@ namespace LANRITRA.Tests
             }
         }
 
+        /// <summary>
+        /// A ZS-2/3 unit (NId 0xC300) answers the open while no central is active: the data layer
+        /// takes it without an error, so the open reaches the link's later handlers, and no
+        /// central becomes the active one.
+        /// </summary>
+        [Fact]
+        public void Link_OpenAnsweredByAZs3Unit_ReachesTheLaterHandlers_NoActiveCentral()
+        {
+            var tData = LANRITRA.Data.clsZSysAppDataGlobal.gZSysData;
+            var lstOld = tData.lstData.ToList();
+            var tActivOld = tData.tActivZs100;
+            tData.lstData.Clear();
+            tData.tActivZs100 = null;
+            // The stand-in as a ZS-2/3 unit: central.xml with the root's NId 0xC300.
+            var xDoc = new XmlDocument();
+            xDoc.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "central.xml"));
+            xDoc.DocumentElement.SetAttribute("NId", "0xC300");
+            string strFile = Path.GetTempFileName();
+            xDoc.Save(strFile);
+            int iPortTx = FreePort(), iPortRx = FreePort();
+            LinkConfig(iPortRx, iPortTx);
+            var tStation = new CentralStation.Station(iPortTx, iPortRx, strFile);
+            // Joined after the data layer, which joined at its start.
+            var lstRx = new BlockingCollection<typeZ20MsgOpen>();
+            LibNetZ20.delegateRxOpen dOpen = lstRx.Add;
+            LibNetZ20.EventRxNetOpenAck += dOpen;
+            try
+            {
+                Assert.True(LibNetZ20.ConnectOpen());
+                Assert.True(lstRx.TryTake(out typeZ20MsgOpen tOpen, 2000), "the open stopped at the data layer");
+                Assert.Equal((ushort)0xC300, tOpen.u16SysNId);
+                Assert.Null(tData.tActivZs100);
+            }
+            finally
+            {
+                LibNetZ20.EventRxNetOpenAck -= dOpen;
+                LibNetZ20.ConnectClose();
+                tStation.Close();
+                File.Delete(strFile);
+                tData.tActivZs100 = tActivOld;
+                tData.lstData.Clear();
+                tData.lstData.AddRange(lstOld);
+            }
+        }
+
         [Fact]
         public void XPomWrite_ReachesTheStandInAndTheDecoderSet()
         {

@@ -107,6 +107,50 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
+        public void Zs900ExcelImport_SheetWithoutAColumn_ReadsItAsZeroAndBuildsTheTracks()
+        {
+            string strPath = TempXls();
+            string strDraft = Path.ChangeExtension(strPath, ".zsx");
+            clsZSysAppDataGlobal.gConfig.PathFileSet(clsZSysAppDataConfig.enumPathFile.ModulDraft, strDraft);
+            clsZSysAppDataGlobal.gConfig.PathFileSet(clsZSysAppDataConfig.enumPathFile.LogApp, Path.ChangeExtension(strPath, ".log"));
+            clsZSysAppDataGlobal.gZSysData.lstData.Remove(clsZSysAppDataGlobal.gZSysData.ItemFind((ushort)0xD062));
+            clsZSysAppDataGlobal.gModulDraft.lstDrafts.Remove(clsZSysAppDataGlobal.gModulDraft.TrackGet("XLT2"));
+            // The header has no KUSEZT column.
+            string[][] strRows =
+            {
+                new[] { "NAME", "MODULNR", "OBJKL", "GATYP", "GASYSNR", "BEFORM", "HLUFIX", "PUFFIX", "FUNFIX", "POSFIX", "GLEINF",
+                        "BESMNOR", "BESMFEU", "BESMNAS", "GKMINZT", "GKPARAM", "UESLAMP", "UESLAZT", "UESLEZT", "UESLEAZ", "UESSAMP",
+                        "UESSAZT", "UESSEZT", "UESSEAZ", "KUSAMP", "ANSPRMX9", "APUGA", "APUGAV", "APUGK1", "APUGK2" },
+                new[] { "", "", "GATYP", "XLT2", "", "", "", "", "", "", "", "100", "", "", "", "", "", "", "", "", "", "", "", "", "1500" },
+                new[] { "Gleis 2", "98", "GA", "XLT2", "", "", "", "", "", "", "", "250" },
+                new[] { "Gleis 2", "98", "GA", "XLT2", "", "", "", "", "", "", "", "300" },
+            };
+            HSSFWorkbook tBook = new HSSFWorkbook();
+            ISheet tSheet = tBook.CreateSheet("Gleise");
+            tSheet.CreateRow(0).CreateCell(0).SetCellValue("Zs900 Gleise");
+            for (int r = 0; r < strRows.Length; r++)
+            {
+                IRow tRow = tSheet.CreateRow(r + 2);
+                for (int c = 0; c < strRows[r].Length; c++)
+                    if (strRows[r][c] != "") tRow.CreateCell(c).SetCellValue(strRows[r][c]);
+            }
+            using (FileStream fs = File.Create(strPath)) tBook.Write(fs, false);
+
+            int iRet = new ZSysDataZs900Excel().ExcelImport(strPath);
+            var tModul = (ZSysDataTypeModul)clsZSysAppDataGlobal.gZSysData.ItemFind((ushort)0xD062);
+            var tDraft = (ZSysDataTypeDraftTrack)clsZSysAppDataGlobal.gModulDraft.TrackGet("XLT2");
+            clsZSysAppDataGlobal.gZSysData.lstData.Remove(tModul);
+            clsZSysAppDataGlobal.gModulDraft.lstDrafts.Remove(tDraft);
+            File.Delete(strPath);
+            File.Delete(strDraft);
+
+            Assert.Equal(0, iRet);
+            // The template keeps KUSAMP and reads the missing KUSEZT as 0.
+            Assert.Equal((1500, 0), (tDraft.iProtectI, tDraft.iProtectT));
+            Assert.Equal(("XLT2", 250, 300), (tModul.lstTrack[0].strTemplate, (int)tModul.lstTrack[0].u16DetectL, (int)tModul.lstTrack[1].u16DetectL));
+        }
+
+        [Fact]
         public void Zs900ExcelImport_OtherExtension_ReturnsMinus1()
         {
             Assert.Equal(-1, new ZSysDataZs900Excel().ExcelImport(Path.Combine(Path.GetTempPath(), "Zs900Tracks.csv")));

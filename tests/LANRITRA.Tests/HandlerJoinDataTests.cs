@@ -214,6 +214,33 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
+        public void LanguageData_BinTagViewThenNoFilter_ShowsAConfigGroupInThePlainColumns()
+        {
+            var lstOld = clsZSysAppDataGlobal.gTextLbl.lstText.ToList();
+            var tGroup = new ZSysDataTypeText(clsZSysDataTextLbl.enumBaseTag.SystemConfig, 0x1000, 0x01000000) { eUnit = clsZSysDataTextLbl.enumTagUnit.Group0 };
+            tGroup.strNameSys[0] = "Gruppe";
+            clsZSysAppDataGlobal.gTextLbl.lstText.Clear();
+            clsZSysAppDataGlobal.gTextLbl.lstText.Add(tGroup);
+            var page = new DlgLanguageData(null);
+            page.xBringToFront(null);
+            var lstLabels = Controls(page).OfType<ListView>().Single(c => c.Name == "xLstLanguage");
+            _ = lstLabels.Handle;
+            try
+            {
+                Item(page, "tbarListBinTag").PerformClick();
+                // No filter loads the plain column set; the BinTag view stays chosen.
+                Item(page, "tbarListFilterNone").PerformClick();
+            }
+            finally
+            {
+                clsZSysAppDataGlobal.gTextLbl.lstText.Clear();
+                clsZSysAppDataGlobal.gTextLbl.lstText.AddRange(lstOld);
+            }
+
+            Assert.Equal("Gruppe", Assert.Single(lstLabels.Items.Cast<ListViewItem>()).SubItems[11].Text);
+        }
+
+        [Fact]
         public void LocoImages_CollectionNew_EmptiesTheLibrary()
         {
             var lstOld = clsZSysAppDataGlobal.gLocoImg.lstImg.ToList();

@@ -50,6 +50,17 @@ namespace LANRITRA.Tests
             Assert.Equal(1.5, dValue);
         }
 
+        [Fact]
+        public void EditField_Int32U_ReadsDecimalPastInt32AndHexAsHex()
+        {
+            var fldInt = new xEditField { xFieldType = xEditField.eFieldType.Int, xInt32U = 3000000000u };
+            var fldHex = new xEditField { xFieldType = xEditField.eFieldType.Hex, xNumericFormat = "X4", xInt32U = 0xBEEFu };
+
+            Assert.Equal(3000000000u, fldInt.xInt32U);
+            Assert.Equal("BEEF", fldHex.Text);
+            Assert.Equal(0xBEEFu, fldHex.xInt32U);
+        }
+
         [DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr _name);
         [DllImport("libX11")] private static extern int XSetInputFocus(IntPtr _dpy, IntPtr _win, int _iRevert, IntPtr _time);
         [DllImport("libX11")] private static extern int XCloseDisplay(IntPtr _dpy);

@@ -37,6 +37,10 @@ namespace LANRITRA.Tests
             Assert.True(LibXML.AttributeGetBoolean(nd, "Activ", out bool activ));
             Assert.True(activ);
             File.Delete(path);
+
+            var bare = new XmlDocument();
+            bare.LoadXml("<ZSysLocoDb><Loco Addr=\"1\" /></ZSysLocoDb>");
+            Assert.False(new ZsxTypeHeader().Load(bare.DocumentElement));
         }
 
         [Fact]

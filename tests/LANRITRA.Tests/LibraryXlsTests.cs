@@ -89,16 +89,17 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
-        public void LocoImgXls_ExportedEpochsReadBackByTheImport()
+        public void LocoImgXls_ExportedEpochsAndDesignReadBackByTheImport()
         {
             string strPath = TempXls();
-            var tFirst = new ZSysTypeDesignLocoImg(4803) { uEpoche = 16, img280x092 = new Bitmap(279, 92) };
+            var tFirst = new ZSysTypeDesignLocoImg(4803) { uEpoche = 16, eDesign = clsZSysDesignLocoImg.enumImgDesign.SP, img280x092 = new Bitmap(279, 92) };
             var tLast = new ZSysTypeDesignLocoImg(4804) { uEpoche = 112, img280x092 = new Bitmap(279, 92) };
             clsZSysAppDataGlobal.gLocoImg.lstImg.AddRange(new[] { tFirst, tLast });
             MainForm frmMain = FrmMain();
 
             clsZSysAppDataGlobal.gLocoImg.SaveXls(strPath, frmMain);
             tFirst.uEpoche = tLast.uEpoche = 0;
+            tFirst.eDesign = clsZSysDesignLocoImg.enumImgDesign.None;
             int iRet = new clsConvertLocoImg2XLS().LoadXLS(strPath, frmMain);
             clsZSysAppDataGlobal.gLocoImg.lstImg.Remove(tFirst);
             clsZSysAppDataGlobal.gLocoImg.lstImg.Remove(tLast);
@@ -106,6 +107,7 @@ namespace LANRITRA.Tests
 
             Assert.Equal(0, iRet);
             Assert.Equal((16, 112), (tFirst.uEpoche, tLast.uEpoche));
+            Assert.Equal(clsZSysDesignLocoImg.enumImgDesign.SP, tFirst.eDesign);
         }
 
         [Fact]

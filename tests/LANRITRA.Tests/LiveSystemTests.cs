@@ -335,6 +335,39 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
+        public void TrackInfo_TwentyModules_PagingDownReachesTheLastRow_ASmallPanelStillGetsATile()
+        {
+            var lstOld = clsZSysAppDataGlobal.gZSysData.lstData.ToList();
+            clsZSysAppDataGlobal.gZSysData.lstData.Clear();
+            for (int i = 1; i <= 20; i++)
+                clsZSysAppDataGlobal.gZSysData.lstData.Add(new ZSysDataTypeModul((ushort)(0xD000 + i), ZSysDataBase.enumType.StEin3));
+            var frmMain = (MainForm)FormatterServices.GetUninitializedObject(typeof(MainForm));
+            GC.SuppressFinalize(frmMain);
+            try
+            {
+                // 2 columns by 3 rows; the arrow down pages a row at a time, past cols * rows, up
+                // to the row of modules 19 and 20, and stays there.
+                var pg = new DlgSystemStatePg20TrackInfo(frmMain) { Size = new Size(1700, 1300) };
+                pg.xBringToFront(null);
+                Assert.Equal((2, 3), ((int)Field(pg, "iCtrlCols"), (int)Field(pg, "iCtrlRows")));
+                for (int i = 0; i < 12; i++) ((ToolStripButton)Field(pg, "tBarObjRowInc")).PerformClick();
+                var lstTiles = (List<CtrlSystemTrack>)Field(pg, "lstCtrlTrack");
+                Assert.Equal((0xD013, 0xD014), (lstTiles[0].xModulNId, lstTiles[1].xModulNId));
+
+                // A panel narrower than one tile and lower than one row shows one tile: module 1.
+                var pgSmall = new DlgSystemStatePg20TrackInfo(frmMain) { Size = new Size(400, 200) };
+                pgSmall.xBringToFront(null);
+                var pnl = (Panel)Field(pgSmall, "pnlDialog");
+                Assert.Equal(0xD001, ((CtrlSystemTrack)Assert.Single(pnl.Controls)).xModulNId);
+            }
+            finally
+            {
+                clsZSysAppDataGlobal.gZSysData.lstData.Clear();
+                clsZSysAppDataGlobal.gZSysData.lstData.AddRange(lstOld);
+            }
+        }
+
+        [Fact]
         public void ConnectTest_WithoutAnswer_FreesItsPort_TheNextTryOpensAnew()
         {
             CentralStationTests.LinkConfig(CentralStationTests.FreePort(), CentralStationTests.FreePort());

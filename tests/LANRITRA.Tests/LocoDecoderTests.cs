@@ -4,6 +4,7 @@ using Lib5Z20;
 using LANRITRA.Data;
 using LANRITRA.DlgDbCfgDecoder;
 using LANRITRA.DlgDb.Loco;
+using LANRITRA.LibZSA2DecoderControl;
 using Xunit;
 
 namespace LANRITRA.Tests
@@ -80,6 +81,28 @@ namespace LANRITRA.Tests
                 LibNetZ20.ConnectClose();
                 tStation.Close();
             }
+        }
+
+        /// <summary>
+        /// The smoke/fan control, cleared (no loco) after a loco's CV 112 bit 0 and CV 137 were
+        /// shown, sends nothing.
+        /// </summary>
+        [Fact]
+        public void SmokeFan_ClearedAfterShowingALoco_WritesNothing()
+        {
+            var tLoco = new ZSysDataTypeLoco(3);
+            tLoco.tDecoder.CfgValueSet(112, 1, false);
+            tLoco.tDecoder.CfgValueSet(137, 30, false);
+            var ctrlFx = (CtrlDecoderFxSmokeFan)Field(Field(LocoPage(tLoco), "pgFxEffects2"), "ctrlSmokeFan");
+            var lstWritten = new List<uint>();
+            ctrlFx.EventCfgWrite08 += (n, v) => lstWritten.Add(n);
+            ctrlFx.EventCfgWriteBit += (n, v, b) => lstWritten.Add(n);
+            Assert.True(((CheckBox)Field(ctrlFx, "fldCfg112_0")).Checked);
+
+            ctrlFx.xLocoSet(null);
+
+            Assert.False(((CheckBox)Field(ctrlFx, "fldCfg112_0")).Checked);
+            Assert.Empty(lstWritten);
         }
 
         [Fact]

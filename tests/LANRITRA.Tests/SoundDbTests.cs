@@ -90,6 +90,15 @@ namespace LANRITRA.Tests
             Assert.Equal(new decimal[] { 12, 13, 16 }, new[] { "fldSoundCfg282", "fldCfg283", "fldCfg286" }.Select(n => Find<xEditUpDn>(pgSnd, n).Value));
         }
 
+        /// <summary>
+        /// The control of function _iFxNum on the Functionszuordnung page.
+        /// </summary>
+        private static CtrlDbSoundFunction FxCtrl(ZSysAppDlgDbSoundPgFx2Out _page, int _iFxNum)
+        {
+            return ((CtrlDbSoundFunction[])typeof(ZSysAppDlgDbSoundPgFx2Out)
+                .GetField("ctrlFx2SndWav", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(_page))[_iFxNum];
+        }
+
         [Fact]
         public void Functionszuordnung_VolumeInItsCvSurvivesSwitchAndSave_ListHoldsOnlyTheProjectsSamples()
         {
@@ -99,22 +108,33 @@ namespace LANRITRA.Tests
             tDb.lstProjects.Add(new ZSysDataSoundProject("Re 460") { strMD5Hash = "B2" });
             tDb.lstProjects[0].lstSamples.Add(new ZSysTypeSoundSamples(1, "pfiff.wav"));
             tDb.lstProjects[1].lstSamples.Add(new ZSysTypeSoundSamples(1, "horn.wav"));
-            CtrlDbSoundFunction Fx5(ZSysAppDlgDbSoundPgFx2Out _page) => ((CtrlDbSoundFunction[])typeof(ZSysAppDlgDbSoundPgFx2Out)
-                .GetField("ctrlFx2SndWav", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(_page))[5];
             var page = new ZSysAppDlgDbSoundPgFx2Out(null);
             page.xProjectSet(tDb.lstProjects[1]);
             page.xProjectSet(tDb.lstProjects[0]);
-            Find<xEditUpDn>(Fx5(page), "fldLoudnes").xValueSet(40);
+            Find<xEditUpDn>(FxCtrl(page, 5), "fldLoudnes").xValueSet(40);
             page.xProjectSet(tDb.lstProjects[1]);
-            Assert.Equal(new[] { "-", "horn" }, Find<xDropDown>(Fx5(page), "fldSample").Items.Cast<object>().Select(obj => obj.ToString()));
+            Assert.Equal(new[] { "-", "horn" }, Find<xDropDown>(FxCtrl(page, 5), "fldSample").Items.Cast<object>().Select(obj => obj.ToString()));
             tDb.SaveProjectsZsx(file);
 
             var tBack = new ZSysDataSoundDb();
             tBack.LoadProjectsZsx(file);
             var pageBack = new ZSysAppDlgDbSoundPgFx2Out(null);
             pageBack.xProjectSet(tBack.lstProjects.Find(obj => obj.strName == "BR 218"));
-            Assert.Equal(40m, Find<xEditUpDn>(Fx5(pageBack), "fldLoudnes").Value);
+            Assert.Equal(40m, Find<xEditUpDn>(FxCtrl(pageBack, 5), "fldLoudnes").Value);
             Assert.Equal(0, tBack.lstProjects.Find(obj => obj.strName == "Re 460").tDecoder.lstCfg.Count);
+        }
+
+        [Fact]
+        public void Functionszuordnung_Function0LightsTheOutputsOfCv33And34()
+        {
+            var tProject = new ZSysDataSoundProject("BR 01");
+            tProject.tDecoder.CfgValueSet(32, 0x01, false);
+            tProject.tDecoder.CfgValueSet(34, 0x04, false);
+            var page = new ZSysAppDlgDbSoundPgFx2Out(null);
+            page.xProjectSet(tProject);
+
+            CtrlDbSoundFunction ctrlFx0 = FxCtrl(page, 0);
+            Assert.Equal((0u, 1u), (Find<xBtnMultiState>(ctrlFx0, "btnOut01").xState, Find<xBtnMultiState>(ctrlFx0, "btnOut03").xState));
         }
 
         [Fact]
@@ -255,14 +275,20 @@ namespace LANRITRA.Tests
         {
             var tSymbol = new ZSysDataTypeSymbols(777) { u32DecoderDefaultCfg = 310 };
             clsZSysAppDataGlobal.gSymbols.lstImg.Add(tSymbol);
+            string dir = TempDir();
+            string fileFx = Path.Combine(dir, "V 100.zpr");
+            File.WriteAllLines(fileFx, new[] { "Func", "Nummer,2", "Sample,1", "/Func" });
             var cZPR = new ZprImporter();
-            cZPR.LoadZPR(ZprWrite(TempDir(), "E 44", 44), null);
+            // The same importer read a file with a function before; its slot must not come along.
+            cZPR.LoadZPR(fileFx, null);
+            cZPR.LoadZPR(ZprWrite(dir, "E 44", 44), null);
             var tProject = new ZSysDataSoundProject("E 44");
             cZPR.ZPR2Project(tProject);
             clsZSysAppDataGlobal.gSymbols.lstImg.Remove(tSymbol);
 
             Assert.Equal(7u, Assert.Single(tProject.lstSamples).u32FlashNum);
             Assert.Equal(777u, tProject.FunctionGet(5)?.u32Icon);
+            Assert.DoesNotContain(tProject.lstFx, obj => obj.u32Num == uint.MaxValue);
         }
 
         [Fact]

@@ -50,6 +50,7 @@ namespace LANRITRA.Tests
             tModul.lstTrack[0].u16DetectWait = 33;
             tModul.lstTrack[1].u16DetectWait = 40;
             tModul.lstTrack[0].strPosCode = "P7";
+            tModul.lstTrack[1].eTrackMode = ZSysDataTypeModulTrack.enumTrackMode.Loop;
             clsZSysAppDataGlobal.gZSysData.lstData.Add(tModul);
             clsZSysAppDataGlobal.gZSysData.SaveModulZsx(strFile);
             clsZSysAppDataGlobal.gZSysData.lstData.Clear();
@@ -61,6 +62,7 @@ namespace LANRITRA.Tests
 
             Assert.Equal(new ushort[] { 33, 40 }, new[] { tLoaded.lstTrack[0].u16DetectWait, tLoaded.lstTrack[1].u16DetectWait });
             Assert.Equal("P7", tLoaded.lstTrack[0].strPosCode);
+            Assert.Equal(ZSysDataTypeModulTrack.enumTrackMode.Loop, tLoaded.lstTrack[1].eTrackMode);
         }
 
         /// <summary>

@@ -328,13 +328,12 @@ namespace LANRITRA.Data
         }
 
         /// <summary>
-        /// Every column read here must have been found in the header row. A missing one keeps index
-        /// -1, which lies outside the 1-based cell array and throws. Each call overwrites the
-        /// shared row fields that LoadTrackTemplate and LoadTrackModul read afterwards.
+        /// A column the header row lacks keeps index -1, and the bounds-checked reads give an empty
+        /// text or 0 for it. Each call overwrites the shared row fields that LoadTrackTemplate and
+        /// LoadTrackModul read afterwards.
         /// </summary>
         private void LoadExcelTrackRow(object[,] _xlCells, int _iRow)
         {
-            // A column the header row lacks keeps -1 and reads as empty or 0.
             ZSysAppUtilXLS.Obj2String(_iRow, iColTrack[(int)enumCollsTrack.MODULNR], _xlCells, out strName);
             ZSysAppUtilXLS.Obj2String(_iRow, iColTrack[(int)enumCollsTrack.OBJKL], _xlCells, out strType);
             ZSysAppUtilXLS.Obj2String(_iRow, iColTrack[(int)enumCollsTrack.GATYP], _xlCells, out strTemplate);
