@@ -55,32 +55,46 @@ namespace LANRITRA.Tests
             File.Delete(strPath);
         }
 
+        private static readonly string[] strZs900Header =
+        {
+            "NAME", "MODULNR", "OBJKL", "GATYP", "GASYSNR", "BEFORM", "HLUFIX", "PUFFIX", "FUNFIX", "POSFIX", "GLEINF",
+            "BESMNOR", "BESMFEU", "BESMNAS", "GKMINZT", "GKPARAM", "UESLAMP", "UESLAZT", "UESLEZT", "UESLEAZ", "UESSAMP",
+            "UESSAZT", "UESSEZT", "UESSEAZ", "KUSAMP", "KUSEZT", "ANSPRMX9", "APUGA", "APUGAV", "APUGK1", "APUGK2"
+        };
+
+        /// <summary>
+        /// Points the template file and the log beside the sheet, and writes the rows from row 3 of
+        /// sheet "Gleise" under a title; empty texts leave their cell out.
+        /// </summary>
+        private static void Zs900SheetWrite(string _strPath, string _strDraft, string[][] _strRows)
+        {
+            clsZSysAppDataGlobal.gConfig.PathFileSet(clsZSysAppDataConfig.enumPathFile.ModulDraft, _strDraft);
+            clsZSysAppDataGlobal.gConfig.PathFileSet(clsZSysAppDataConfig.enumPathFile.LogApp, Path.ChangeExtension(_strPath, ".log"));
+            HSSFWorkbook tBook = new HSSFWorkbook();
+            ISheet tSheet = tBook.CreateSheet("Gleise");
+            tSheet.CreateRow(0).CreateCell(0).SetCellValue("Zs900 Gleise");
+            for (int r = 0; r < _strRows.Length; r++)
+            {
+                IRow tRow = tSheet.CreateRow(r + 2);
+                for (int c = 0; c < _strRows[r].Length; c++)
+                    if (_strRows[r][c] != "") tRow.CreateCell(c).SetCellValue(_strRows[r][c]);
+            }
+            using (FileStream fs = File.Create(_strPath)) tBook.Write(fs, false);
+        }
+
         [Fact]
         public void Zs900ExcelImport_BuildsModuleTracksFromSheet()
         {
             string strPath = TempXls();
             string strDraft = Path.ChangeExtension(strPath, ".zsx");
-            clsZSysAppDataGlobal.gConfig.PathFileSet(clsZSysAppDataConfig.enumPathFile.ModulDraft, strDraft);
-            clsZSysAppDataGlobal.gConfig.PathFileSet(clsZSysAppDataConfig.enumPathFile.LogApp, Path.ChangeExtension(strPath, ".log"));
             string[][] strRows =
             {
-                new[] { "NAME", "MODULNR", "OBJKL", "GATYP", "GASYSNR", "BEFORM", "HLUFIX", "PUFFIX", "FUNFIX", "POSFIX", "GLEINF",
-                        "BESMNOR", "BESMFEU", "BESMNAS", "GKMINZT", "GKPARAM", "UESLAMP", "UESLAZT", "UESLEZT", "UESLEAZ", "UESSAMP",
-                        "UESSAZT", "UESSEZT", "UESSEAZ", "KUSAMP", "KUSEZT", "ANSPRMX9", "APUGA", "APUGAV", "APUGK1", "APUGK2" },
+                strZs900Header,
                 new[] { "", "", "GATYP", "XLT1", "", "", "", "", "", "", "", "100" },
                 new[] { "Gleis 1", "97", "GA", "XLT1", "", "", "", "", "", "", "", "250" },
                 new[] { "Gleis 1", "97", "GA", "XLT1", "", "", "", "", "", "", "", "300" },
             };
-            HSSFWorkbook tBook = new HSSFWorkbook();
-            ISheet tSheet = tBook.CreateSheet("Gleise");
-            tSheet.CreateRow(0).CreateCell(0).SetCellValue("Zs900 Gleise");
-            for (int r = 0; r < strRows.Length; r++)
-            {
-                IRow tRow = tSheet.CreateRow(r + 2);
-                for (int c = 0; c < strRows[r].Length; c++)
-                    if (strRows[r][c] != "") tRow.CreateCell(c).SetCellValue(strRows[r][c]);
-            }
-            using (FileStream fs = File.Create(strPath)) tBook.Write(fs, false);
+            Zs900SheetWrite(strPath, strDraft, strRows);
 
             Assert.Equal(0, new ZSysDataZs900Excel().ExcelImport(strPath));
 
@@ -111,30 +125,17 @@ namespace LANRITRA.Tests
         {
             string strPath = TempXls();
             string strDraft = Path.ChangeExtension(strPath, ".zsx");
-            clsZSysAppDataGlobal.gConfig.PathFileSet(clsZSysAppDataConfig.enumPathFile.ModulDraft, strDraft);
-            clsZSysAppDataGlobal.gConfig.PathFileSet(clsZSysAppDataConfig.enumPathFile.LogApp, Path.ChangeExtension(strPath, ".log"));
             clsZSysAppDataGlobal.gZSysData.lstData.Remove(clsZSysAppDataGlobal.gZSysData.ItemFind((ushort)0xD062));
             clsZSysAppDataGlobal.gModulDraft.lstDrafts.Remove(clsZSysAppDataGlobal.gModulDraft.TrackGet("XLT2"));
             // The header has no KUSEZT column.
             string[][] strRows =
             {
-                new[] { "NAME", "MODULNR", "OBJKL", "GATYP", "GASYSNR", "BEFORM", "HLUFIX", "PUFFIX", "FUNFIX", "POSFIX", "GLEINF",
-                        "BESMNOR", "BESMFEU", "BESMNAS", "GKMINZT", "GKPARAM", "UESLAMP", "UESLAZT", "UESLEZT", "UESLEAZ", "UESSAMP",
-                        "UESSAZT", "UESSEZT", "UESSEAZ", "KUSAMP", "ANSPRMX9", "APUGA", "APUGAV", "APUGK1", "APUGK2" },
+                strZs900Header.Where(obj => obj != "KUSEZT").ToArray(),
                 new[] { "", "", "GATYP", "XLT2", "", "", "", "", "", "", "", "100", "", "", "", "", "", "", "", "", "", "", "", "", "1500" },
                 new[] { "Gleis 2", "98", "GA", "XLT2", "", "", "", "", "", "", "", "250" },
                 new[] { "Gleis 2", "98", "GA", "XLT2", "", "", "", "", "", "", "", "300" },
             };
-            HSSFWorkbook tBook = new HSSFWorkbook();
-            ISheet tSheet = tBook.CreateSheet("Gleise");
-            tSheet.CreateRow(0).CreateCell(0).SetCellValue("Zs900 Gleise");
-            for (int r = 0; r < strRows.Length; r++)
-            {
-                IRow tRow = tSheet.CreateRow(r + 2);
-                for (int c = 0; c < strRows[r].Length; c++)
-                    if (strRows[r][c] != "") tRow.CreateCell(c).SetCellValue(strRows[r][c]);
-            }
-            using (FileStream fs = File.Create(strPath)) tBook.Write(fs, false);
+            Zs900SheetWrite(strPath, strDraft, strRows);
 
             int iRet = new ZSysDataZs900Excel().ExcelImport(strPath);
             var tModul = (ZSysDataTypeModul)clsZSysAppDataGlobal.gZSysData.ItemFind((ushort)0xD062);
