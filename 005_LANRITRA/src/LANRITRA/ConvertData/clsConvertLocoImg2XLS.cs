@@ -163,8 +163,10 @@ namespace LANRITRA.ConvertData {
                               pSheet.Cells[cy, iColSpeedMax].Value = tImg.uSpeedFwd;
                             if (tImg.u32Length != 0)
                               pSheet.Cells[cy, iColLength].Value = tImg.u32Length;
+                            // The weight in kg goes out in tonnes, as text with one decimal and
+                            // at least three digits ("05.0"), which the import scales back to kg.
                             if (tImg.u32Weight != 0)
-                              pSheet.Cells[cy, iColWeight].Value = tImg.u32Weight;
+                              pSheet.Cells[cy, iColWeight].Value = "'" + (tImg.u32Weight / 1000.0).ToString("00.0");
                             pSheet.Cells[cy, iColLastChange].Value = tImg.dtChanged.ToString();
                             pSheet.Cells[cy, iColInfo].Value = tImg.strInfo;
                             pSheet.Cells[cy, iColImg150x50].Value = tImg.strImageFile[1];
@@ -353,24 +355,25 @@ namespace LANRITRA.ConvertData {
       string strDlgCompany = string.Empty;
       #region 1Base-Data
       // Each field is read from the column whose heading is strHdrCols[iColX - 2]. Value2 arrays
-      // are 1-based, like sheet columns.
+      // are 1-based, like sheet columns, so a heading the sheet lacks (column 0) leaves the field
+      // empty.
       if (_xlCells[_iRow, iImportCols[iColCode1 - 2]] != null)
       {
         strBuffer = _xlCells[_iRow, iImportCols[iColCode1 - 2]].ToString();
         uint.TryParse(strBuffer, out u32Code);
       }
 
-      if (_xlCells[_iRow, iImportCols[iColName1 - 2]] != null)
+      if (iImportCols[iColName1 - 2] > 0 && _xlCells[_iRow, iImportCols[iColName1 - 2]] != null)
         strRSTNUSYS = _xlCells[_iRow, iImportCols[iColName1 - 2]].ToString();
-      if (_xlCells[_iRow, iImportCols[iColName2 - 2]] != null)
+      if (iImportCols[iColName2 - 2] > 0 && _xlCells[_iRow, iImportCols[iColName2 - 2]] != null)
         strRSTNUAPP = _xlCells[_iRow, iImportCols[iColName2 - 2]].ToString();
-      if (_xlCells[_iRow, iImportCols[iColName3 - 2]] != null)
+      if (iImportCols[iColName3 - 2] > 0 && _xlCells[_iRow, iImportCols[iColName3 - 2]] != null)
         strDlgName = _xlCells[_iRow, iImportCols[iColName3 - 2]].ToString();
-      if (_xlCells[_iRow, iImportCols[iColName4 - 2]] != null)
+      if (iImportCols[iColName4 - 2] > 0 && _xlCells[_iRow, iImportCols[iColName4 - 2]] != null)
         strDlgVariant = _xlCells[_iRow, iImportCols[iColName4 - 2]].ToString();
-      if (_xlCells[_iRow, iImportCols[iColCountry - 2]] != null)
+      if (iImportCols[iColCountry - 2] > 0 && _xlCells[_iRow, iImportCols[iColCountry - 2]] != null)
         strDlgCountry = _xlCells[_iRow, iImportCols[iColCountry - 2]].ToString();
-      if (_xlCells[_iRow, iImportCols[iColCompany - 2]] != null)
+      if (iImportCols[iColCompany - 2] > 0 && _xlCells[_iRow, iImportCols[iColCompany - 2]] != null)
         strDlgCompany = _xlCells[_iRow, iImportCols[iColCompany - 2]].ToString();
       #endregion
       clsZSysAppDataGlobal.gLog.AppLogWrite("Row: " + _iRow.ToString() + ", Num=" + u32Code.ToString() + ", Country=" + strDlgCountry

@@ -669,8 +669,9 @@ namespace LANRITRA.Data
                 // in place rather than duplicated.
                 tObj = ItemFindAdd(u16NetId);
 
-                // Only entries that resolve to a Loco are loaded and counted.
-                if (tObj.TypeGet() == ZSysDataBase.enumType.Loco)
+                // Only entries that resolve to a Loco are loaded and counted. An address in no
+                // known range (or none) gives null and is skipped.
+                if (tObj != null && tObj.TypeGet() == ZSysDataBase.enumType.Loco)
                 {
                     tLoco = (ZSysDataTypeLoco)tObj;
                     tLoco.LoadXML(ndFind);
@@ -893,17 +894,18 @@ namespace LANRITRA.Data
             LibXML.AttributeSetString(xdDoc, xmCom, "Name", "Just Test");
 
             // The layout holds one fixed module object. Its configuration entries are written in
-            // lstConfig order.
+            // lstConfig order; without that module the object is written empty.
             ZSysDataTypeModul zBrett = (ZSysDataTypeModul)ItemFind(0xD033);
 
             XmlElement xmDot = xdDoc.CreateElement("Object");
             LibXML.AttributeSetInt32U(xdDoc, xmDot, "NId", 0xD033, "X4");
             LibXML.AttributeSetString(xdDoc, xmDot, "Name", "StEin 51");
 
-            foreach (ZSysDataTypeModulConfig clBtn in zBrett.lstConfig)
-            {
-                clBtn.SaveXml(xdDoc, xmDot);
-            }
+            if (zBrett != null)
+                foreach (ZSysDataTypeModulConfig clBtn in zBrett.lstConfig)
+                {
+                    clBtn.SaveXml(xdDoc, xmDot);
+                }
 
             xmCom.AppendChild(xmDot);
 
@@ -1195,11 +1197,12 @@ namespace LANRITRA.Data
         private void ZSysDataEventRxLocoSpeed(typeZ20MsgLocoSpeed _tSpeedAck)
         {
             // 65.535 ist Broadcast der Schiene, messages sind fehlgeleitet.
+            if (_tSpeedAck.u16NId == 0xFFFF) { return; }
             typeZSysData tData = ItemFindAdd(_tSpeedAck.u16NId, ZSysDataBase.enumType.Loco);
 
-            // Because enumType.Loco is passed, an unknown NId is always added as a loco, whatever
-            // its range. The else branch is reached only when the NId already belongs to another
-            // type.
+            // Because enumType.Loco is passed, an unknown NId other than the broadcast is always
+            // added as a loco, whatever its range. The else branch is reached only when the NId
+            // already belongs to another type.
             if (tData.TypeGet() == ZSysDataBase.enumType.Loco)
             {
                 ZSysDataTypeLoco tLoco = (ZSysDataTypeLoco)tData;
@@ -1221,6 +1224,7 @@ namespace LANRITRA.Data
         private void ZSysDataEventRxLocoFx(typeZ20MsgLocoFx _tLocoFx)
         {
             // 65.535 ist Broadcast der Schiene, messages sind fehlgeleitet.
+            if (_tLocoFx.u16NId == 0xFFFF) { return; }
             typeZSysData tData = ItemFindAdd(_tLocoFx.u16NId, ZSysDataBase.enumType.Loco);
 
             // The event is raised on every function message, not only when a value changed.
@@ -1465,6 +1469,7 @@ namespace LANRITRA.Data
         private void ZSysDataEventRxBiDiSpeed(typeZ20MsgInfoBiDi32 _tBiDi32)
         {
             // 65.535 ist Broadcast der Schiene, messages sind fehlgeleitet.
+            if (_tBiDi32.u16DataNId == 0xFFFF) { return; }
             typeZSysData tData = ItemFindAdd(_tBiDi32.u16DataNId, ZSysDataBase.enumType.Loco);
 
             if (tData.TypeGet() == ZSysDataBase.enumType.Loco)
@@ -1485,6 +1490,7 @@ namespace LANRITRA.Data
         private void ZSysDataEventRxBiDiDirection(typeZ20MsgInfoBiDi32 _tBiDi32)
         {
             // 65.535 ist Broadcast der Schiene, messages sind fehlgeleitet.
+            if (_tBiDi32.u16DataNId == 0xFFFF) { return; }
             typeZSysData tData = ItemFindAdd(_tBiDi32.u16DataNId, ZSysDataBase.enumType.Loco);
 
             if (tData.TypeGet() == ZSysDataBase.enumType.Loco)
@@ -1500,6 +1506,7 @@ namespace LANRITRA.Data
         private void ZSysDataEventRxBiDiTrackVolt(typeZ20MsgInfoBiDi32 _tBiDi32)
         {
             // 65.535 ist Broadcast der Schiene, messages sind fehlgeleitet.
+            if (_tBiDi32.u16DataNId == 0xFFFF) { return; }
             typeZSysData tData = ItemFindAdd(_tBiDi32.u16DataNId, ZSysDataBase.enumType.Loco);
 
             if (tData.TypeGet() == ZSysDataBase.enumType.Loco)
@@ -1515,6 +1522,7 @@ namespace LANRITRA.Data
         private void ZSysDataEventRxBiDiQoS(typeZ20MsgInfoBiDi32 _tBiDi32)
         {
             // 65.535 ist Broadcast der Schiene, messages sind fehlgeleitet.
+            if (_tBiDi32.u16DataNId == 0xFFFF) { return; }
             typeZSysData tData = ItemFindAdd(_tBiDi32.u16DataNId, ZSysDataBase.enumType.Loco);
 
             if (tData.TypeGet() == ZSysDataBase.enumType.Loco)

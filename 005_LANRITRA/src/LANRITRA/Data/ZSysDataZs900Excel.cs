@@ -291,9 +291,9 @@ namespace LANRITRA.Data
         {
             UInt16 u16NetId = 0;
             // The first two characters of the module number are parsed as a decimal number and
-            // OR-ed into 0xD000. For example, "07" gives 0xD007. A string shorter than two
-            // characters throws, and a failed parse leaves 0.
-            UInt16.TryParse(_strModulNum.Substring(0, 2), out u16NetId);
+            // OR-ed into 0xD000. For example, "07" gives 0xD007. A shorter string is parsed as
+            // it stands ("7" gives 0xD007), and a failed parse leaves 0.
+            UInt16.TryParse(_strModulNum.Substring(0, Math.Min(2, _strModulNum.Length)), out u16NetId);
             u16NetId |= 0xD000;
 
             ZSysDataTypeModul objModul = null;

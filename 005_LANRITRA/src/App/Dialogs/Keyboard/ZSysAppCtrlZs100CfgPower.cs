@@ -159,10 +159,9 @@ namespace App.Dialogs.Keyboard
          fldCfgTrackPwrTolT.Items.Clear();
 
          fldCfgTrackPwrTolT.xAddItem( 0, "Inactiv" );
-         // These show whole seconds, not tenths: id 5 reads "5 Sec.", yet it is still sent as 500,
-         // like the tenth-second fields.
+         // Ids 1 to 59 read as tenths, as they are sent: id 5 reads "0.5 Sec." and is sent as 500.
          for( int iIdx2 = 1; iIdx2 < 60; iIdx2++ )
-            fldCfgTrackPwrTolT.xAddItem( iIdx2, iIdx2.ToString() + " Sec." );
+            fldCfgTrackPwrTolT.xAddItem( iIdx2, (iIdx2 / 10).ToString() + "." + (iIdx2 % 10).ToString() + " Sec." );
 
          fldCfgTrackPwrTolT.xRecIdSet( 0 );
       }

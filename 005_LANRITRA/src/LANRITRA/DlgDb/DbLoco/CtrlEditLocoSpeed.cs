@@ -204,6 +204,8 @@ namespace LANRITRA.DlgDb.DbLoco
                 xFld[i, 2].xValueSet(tLoco.tSpeedTab.ForwardValues[i]);
             }
             this.bLockRedraw = false;
+            // The graph is drawn again for the loco now shown.
+            this.pnlSpeedKurve.Invalidate();
         }
 
 
