@@ -93,10 +93,15 @@ namespace LANRITRA.Tests
                 new[] { "", "", "GATYP", "XLT1", "", "", "", "", "", "", "", "100" },
                 new[] { "Gleis 1", "97", "GA", "XLT1", "", "", "", "", "", "", "", "250" },
                 new[] { "Gleis 1", "97", "GA", "XLT1", "", "", "", "", "", "", "", "300" },
+                new[] { "Gleis 3", "7", "GA", "XLT1", "", "", "", "", "", "", "", "400" },
             };
             Zs900SheetWrite(strPath, strDraft, strRows);
 
             Assert.Equal(0, new ZSysDataZs900Excel().ExcelImport(strPath));
+            // A one-character module number "7" gives net id 0xD007; its tracks take the template too.
+            var tModul7 = (ZSysDataTypeModul)clsZSysAppDataGlobal.gZSysData.ItemFind((ushort)0xD007);
+            clsZSysAppDataGlobal.gZSysData.lstData.Remove(tModul7);
+            Assert.Equal(("XLT1", 400, 100), (tModul7.lstTrack[0].strTemplate, (int)tModul7.lstTrack[0].u16DetectL, (int)tModul7.lstTrack[1].u16DetectL));
 
             // Module number "97" gives net id 0xD061; its tracks take template XLT1, and a detection value in the row wins.
             ZSysDataTypeModul tModul = (ZSysDataTypeModul)clsZSysAppDataGlobal.gZSysData.ItemFind((ushort)0xD061);

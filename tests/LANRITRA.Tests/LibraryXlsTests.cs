@@ -32,14 +32,17 @@ namespace LANRITRA.Tests
             return frmMain;
         }
 
-        [Fact]
-        public void LocoImgXlsImport_ReadsEveryRowAndColumnOfAShortSheet()
+        [Theory]
+        [InlineData("")]
+        // A sheet without one of the base headings leaves that field empty and applies the rest of the row.
+        [InlineData("Variante")]
+        public void LocoImgXlsImport_ReadsEveryRowAndColumnOfAShortSheet(string _strNoHdr)
         {
             string strPath = TempXls();
             string[][] strRows =
             {
-                new[] { "RSTNUSYS", "RSTNUAPP", "Baureihe", "Variante", "Zusatz", "Vulgoname", "Land", "Betreiber", "Epo", "MaxKmh" },
-                new[] { "4801", "", "BR 01", "", "Schnellzug", "", "", "", "", "130" },
+                new[] { "RSTNUSYS", "RSTNUAPP", "Baureihe", "Variante", "Zusatz", "Vulgoname", "Land", "Betreiber", "Epo", "MaxKmh" }.Select(s => s == _strNoHdr ? "" : s).ToArray(),
+                new[] { "4801", "", "BR 01", "V1", "Schnellzug", "", "", "", "", "130" },
                 new[] { "4802", "", "Rh 1044", "", "Universal", "", "", "", "", "160" },
             };
             HSSFWorkbook tBook = new HSSFWorkbook();
@@ -51,7 +54,8 @@ namespace LANRITRA.Tests
             using (FileStream fs = File.Create(strPath)) tBook.Write(fs, false);
             var tFirst = new ZSysTypeDesignLocoImg(4801);
             var tLast = new ZSysTypeDesignLocoImg(4802);
-            clsZSysAppDataGlobal.gLocoImg.lstImg.AddRange(new[] { tFirst, tLast });
+            // Ahead of any image a failed run left with the same numbers.
+            clsZSysAppDataGlobal.gLocoImg.lstImg.InsertRange(0, new[] { tFirst, tLast });
 
             int iRet = new clsConvertLocoImg2XLS().LoadXLS(strPath, FrmMain());
             clsZSysAppDataGlobal.gLocoImg.lstImg.Remove(tFirst);
@@ -59,7 +63,7 @@ namespace LANRITRA.Tests
             File.Delete(strPath);
 
             Assert.Equal(0, iRet);
-            Assert.Equal(130, tFirst.uSpeedFwd);
+            Assert.Equal((130, _strNoHdr == "" ? "V1" : ""), (tFirst.uSpeedFwd, tFirst.strNameS[1]));
             Assert.Equal("Universal", tLast.strNameS[2]);
             Assert.Equal(160, tLast.uSpeedFwd);
         }
@@ -92,21 +96,26 @@ namespace LANRITRA.Tests
         public void LocoImgXls_ExportedEpochsAndDesignReadBackByTheImport()
         {
             string strPath = TempXls();
-            var tFirst = new ZSysTypeDesignLocoImg(4803) { uEpoche = 16, eDesign = clsZSysDesignLocoImg.enumImgDesign.SP, img280x092 = new Bitmap(279, 92) };
-            var tLast = new ZSysTypeDesignLocoImg(4804) { uEpoche = 112, img280x092 = new Bitmap(279, 92) };
-            clsZSysAppDataGlobal.gLocoImg.lstImg.AddRange(new[] { tFirst, tLast });
+            var tFirst = new ZSysTypeDesignLocoImg(4803) { uEpoche = 16, eDesign = clsZSysDesignLocoImg.enumImgDesign.SP, u32Weight = 85000, img280x092 = new Bitmap(279, 92) };
+            var tMid = new ZSysTypeDesignLocoImg(4805) { u32Weight = 500, img280x092 = new Bitmap(279, 92) };
+            var tLast = new ZSysTypeDesignLocoImg(4804) { uEpoche = 112, u32Weight = 120000, img280x092 = new Bitmap(279, 92) };
+            clsZSysAppDataGlobal.gLocoImg.lstImg.InsertRange(0, new[] { tFirst, tMid, tLast });
             MainForm frmMain = FrmMain();
 
             clsZSysAppDataGlobal.gLocoImg.SaveXls(strPath, frmMain);
             tFirst.uEpoche = tLast.uEpoche = 0;
+            tFirst.u32Weight = tMid.u32Weight = tLast.u32Weight = 0;
             tFirst.eDesign = clsZSysDesignLocoImg.enumImgDesign.None;
             int iRet = new clsConvertLocoImg2XLS().LoadXLS(strPath, frmMain);
             clsZSysAppDataGlobal.gLocoImg.lstImg.Remove(tFirst);
+            clsZSysAppDataGlobal.gLocoImg.lstImg.Remove(tMid);
             clsZSysAppDataGlobal.gLocoImg.lstImg.Remove(tLast);
             File.Delete(strPath);
 
             Assert.Equal(0, iRet);
             Assert.Equal((16, 112), (tFirst.uEpoche, tLast.uEpoche));
+            // The weight in kg goes out in tonnes under "Gewicht T" and reads back unchanged.
+            Assert.Equal((85000u, 500u, 120000u), (tFirst.u32Weight, tMid.u32Weight, tLast.u32Weight));
             Assert.Equal(clsZSysDesignLocoImg.enumImgDesign.SP, tFirst.eDesign);
         }
 

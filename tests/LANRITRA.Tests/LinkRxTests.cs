@@ -27,6 +27,46 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
+        public void SpeedAnswer_OfTheBroadcastNId_AddsNoLoco_ALocoNIdIsAdded()
+        {
+            ZSysDataBase tData = clsZSysAppDataGlobal.gZSysData;
+            var lstOld = tData.lstData.ToList();
+            tData.lstData.Clear();
+            // Each datagram as the link's receiver hands it on: 02 03 speed answer, NId, speed 5.
+            foreach (byte u08NIdLo in new byte[] { 0xFF, 3 })
+                typeof(LibNetZ20).GetMethod("MsgRx", BindingFlags.NonPublic | BindingFlags.Static)
+                    .Invoke(null, new object[] { new byte[] { 12, 0, 0x02, 0x03, 3, 0, 0x00, 0xC0, u08NIdLo, (byte)(u08NIdLo == 3 ? 0 : 0xFF), 5, 0 } });
+            var lstRx = tData.lstData.ToList();
+            tData.lstData.Clear();
+            tData.lstData.AddRange(lstOld);
+
+            Assert.DoesNotContain(lstRx, t => t.u16NetId == 0xFFFF);
+            Assert.IsType<ZSysDataTypeLoco>(Assert.Single(lstRx, t => t.u16NetId == 3));
+        }
+
+        [Fact]
+        public void LayoutSave_WithoutModuleD033_WritesTheObjectEmpty()
+        {
+            ZSysDataBase tData = clsZSysAppDataGlobal.gZSysData;
+            var lstOld = tData.lstData.ToList();
+            tData.lstData.RemoveAll(t => t.u16NetId == 0xD033);
+            string strFile = Path.GetTempFileName();
+            try
+            {
+                tData.SaveLayoutZsx(strFile);
+                var xDoc = new System.Xml.XmlDocument();
+                xDoc.Load(strFile);
+                Assert.Contains("D033", xDoc.SelectSingleNode("//Layout/Object/@NId").Value);
+            }
+            finally
+            {
+                tData.lstData.Clear();
+                tData.lstData.AddRange(lstOld);
+                File.Delete(strFile);
+            }
+        }
+
+        [Fact]
         public void BuildInfo_ShowsAsVersionDateAndTime()
         {
             var tZs100 = new typeZSysData(0xC000);

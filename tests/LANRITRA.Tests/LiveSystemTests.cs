@@ -191,6 +191,29 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
+        public void TrackPowerToleranceTime_ReadsTenths_AsItIsSent()
+        {
+            using var udpCentral = CentralSocketLinked(2000);
+            IPEndPoint ipFrom = null;
+            try
+            {
+                udpCentral.Receive(ref ipFrom); // the open request
+                var ctrl = new ZSysAppCtrlZs100CfgPower();
+                ctrl.xDataSet(0, new ZSysDataTypeCentral(0xC000));
+                var fldTolT = (xDropDown)Field(ctrl, "fldCfgTrackPwrTolT");
+                fldTolT.xRecIdSet(5);
+                Assert.Equal("0.5 Sec.", fldTolT.SelectedItem.ToString());
+                // 08 config command: node, tag, value in ms.
+                byte[] u08Tx = udpCentral.Receive(ref ipFrom);
+                Assert.Equal(((uint)ZSysDataTypeCentral.enumCfgTag.Track1PulsT, (ushort)500), (BitConverter.ToUInt32(u08Tx, 10), BitConverter.ToUInt16(u08Tx, 14)));
+            }
+            finally
+            {
+                LibNetZ20.ConnectClose();
+            }
+        }
+
+        [Fact]
         public void DccSettings_CentralInZackSearchMode_ShowsSuchen()
         {
             // The central holds ZACK in its search mode (3).

@@ -213,13 +213,20 @@ namespace LANRITRA.Tests
         }
 
         [Fact]
-        public void LocoSpeedTable_SetSpeedOfTheEighthRow_IsKeptInTheLoco()
+        public void LocoSpeedTable_SetSpeedOfTheEighthRow_IsKeptInTheLoco_NextLocoRedrawsTheCurve()
         {
             var tLoco = new ZSysDataTypeLoco(3);
             tLoco.tSpeedTab.u16Step[7] = 126;
             object ctrl = Field(Field(LocoPage(tLoco), "pgLocoGUI2"), "ctrlSpeedCurve");
             ((NumericUpDown)Field(ctrl, "fldSpeedCalc7")).Value = 90;
             Assert.Equal(90, tLoco.tSpeedTab.ForwardValues[7]);
+
+            var pnl = (Panel)Field(ctrl, "pnlSpeedKurve");
+            _ = pnl.Handle;
+            bool bRedraw = false;
+            pnl.Invalidated += (s, e) => bRedraw = true;
+            ((LANRITRA.DlgDb.DbLoco.CtrlEditLocoSpeed)ctrl).xLocoSet(new ZSysDataTypeLoco(4));
+            Assert.True(bRedraw);
         }
 
         [Fact]
@@ -448,11 +455,16 @@ namespace LANRITRA.Tests
             var tLoco = new ZSysDataTypeLoco(0x0F12) { eTrackSteps = Lib5Z20Enums.enumTrkSteps.Steps28 };
             tLoco.tSpeedTab.u16Step[1] = 31;
             tLoco.tSpeedTab.ForwardValues[1] = 40;
+            tData.lstData.RemoveAll(t => t.TypeGet() == ZSysDataBase.enumType.Loco);
             tData.lstData.Add(tLoco);
             tData.SaveLocoZsx(file);
             tData.lstData.Remove(tLoco);
+            // A Loco node without Addr is skipped; the others still load.
+            var xd = System.Xml.Linq.XDocument.Load(file);
+            xd.Root.Add(new System.Xml.Linq.XElement("Loco"));
+            xd.Save(file);
 
-            tData.LoadZsx(file, false);
+            Assert.Equal(1, tData.LoadZsx(file, false));
             ZSysDataTypeLoco tBack = tData.LocoFind(0x0F12);
             tData.lstData.Remove(tBack);
 
