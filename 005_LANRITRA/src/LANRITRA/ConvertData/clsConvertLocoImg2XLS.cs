@@ -355,26 +355,20 @@ namespace LANRITRA.ConvertData {
       string strDlgCompany = string.Empty;
       #region 1Base-Data
       // Each field is read from the column whose heading is strHdrCols[iColX - 2]. Value2 arrays
-      // are 1-based, like sheet columns, so a heading the sheet lacks (column 0) leaves the field
-      // empty.
+      // are 1-based, like sheet columns; the bounds-checked reads leave a field empty when the
+      // sheet lacks its heading (column 0).
       if (_xlCells[_iRow, iImportCols[iColCode1 - 2]] != null)
       {
         strBuffer = _xlCells[_iRow, iImportCols[iColCode1 - 2]].ToString();
         uint.TryParse(strBuffer, out u32Code);
       }
 
-      if (iImportCols[iColName1 - 2] > 0 && _xlCells[_iRow, iImportCols[iColName1 - 2]] != null)
-        strRSTNUSYS = _xlCells[_iRow, iImportCols[iColName1 - 2]].ToString();
-      if (iImportCols[iColName2 - 2] > 0 && _xlCells[_iRow, iImportCols[iColName2 - 2]] != null)
-        strRSTNUAPP = _xlCells[_iRow, iImportCols[iColName2 - 2]].ToString();
-      if (iImportCols[iColName3 - 2] > 0 && _xlCells[_iRow, iImportCols[iColName3 - 2]] != null)
-        strDlgName = _xlCells[_iRow, iImportCols[iColName3 - 2]].ToString();
-      if (iImportCols[iColName4 - 2] > 0 && _xlCells[_iRow, iImportCols[iColName4 - 2]] != null)
-        strDlgVariant = _xlCells[_iRow, iImportCols[iColName4 - 2]].ToString();
-      if (iImportCols[iColCountry - 2] > 0 && _xlCells[_iRow, iImportCols[iColCountry - 2]] != null)
-        strDlgCountry = _xlCells[_iRow, iImportCols[iColCountry - 2]].ToString();
-      if (iImportCols[iColCompany - 2] > 0 && _xlCells[_iRow, iImportCols[iColCompany - 2]] != null)
-        strDlgCompany = _xlCells[_iRow, iImportCols[iColCompany - 2]].ToString();
+      ZSysAppUtilXLS.Obj2String(_iRow, iImportCols[iColName1 - 2], _xlCells, out strRSTNUSYS);
+      ZSysAppUtilXLS.Obj2String(_iRow, iImportCols[iColName2 - 2], _xlCells, out strRSTNUAPP);
+      ZSysAppUtilXLS.Obj2String(_iRow, iImportCols[iColName3 - 2], _xlCells, out strDlgName);
+      ZSysAppUtilXLS.Obj2String(_iRow, iImportCols[iColName4 - 2], _xlCells, out strDlgVariant);
+      ZSysAppUtilXLS.Obj2String(_iRow, iImportCols[iColCountry - 2], _xlCells, out strDlgCountry);
+      ZSysAppUtilXLS.Obj2String(_iRow, iImportCols[iColCompany - 2], _xlCells, out strDlgCompany);
       #endregion
       clsZSysAppDataGlobal.gLog.AppLogWrite("Row: " + _iRow.ToString() + ", Num=" + u32Code.ToString() + ", Country=" + strDlgCountry
         + ", Company=" + strDlgCompany);
